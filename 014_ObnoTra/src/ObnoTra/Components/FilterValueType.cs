@@ -1,0 +1,8 @@
+namespace ObnoTra.Components
+{
+    public enum FilterValueType
+    {
+        Single,
+        Multiple,
+    }
+}

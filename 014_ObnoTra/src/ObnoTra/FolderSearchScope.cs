@@ -1,0 +1,11 @@
+namespace ObnoTra
+{
+    /// <summary>
+    /// Used to return search scope
+    /// </summary>
+    public enum FolderSearchScope
+    {
+        CurrentFolder,
+        SubFolders,
+    }
+}

@@ -1,0 +1,2 @@
+using System.Reflection;
+[assembly: System.Reflection.AssemblyVersionAttribute("0.0.0.0")]
