@@ -1,0 +1,38 @@
+#!/usr/bin/env bash
+# Builds everything, then runs every test project under tests/ (net48 ones under Mono with the
+# xunit console runner; a project with its own run.sh runs that instead) and prints one closing line.
+set -uo pipefail
+cd "$(dirname "$0")"
+root=$(pwd)
+bash build.sh || exit 1
+export MONO_IOMAP=all
+results=$(mktemp -d)
+status=0
+for proj in tests/*/*.csproj; do
+  dir=$(dirname "$proj"); name=$(basename "$proj" .csproj)
+  echo "== $name"
+  export XDG_DATA_HOME=$(mktemp -d)
+  if [ -x "$dir/run.sh" ]; then
+    (cd "$dir" && ./run.sh "$results/$name.xml") || status=1
+  else
+    runner=$(ls -d ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe)
+    (cd "$dir/bin" && xvfb-run -a mono "$runner" "$name.dll" -noshadow -parallel none -xml "$results/$name.xml") || status=1
+  fi
+done
+python3 - "$results" <<'PY'
+import glob, sys, xml.etree.ElementTree as ET
+p = f = 0
+for path in glob.glob(sys.argv[1] + "/*.xml"):
+    try:
+        root = ET.parse(path).getroot()
+    except Exception:
+        f += 1
+        continue
+    if root.tag == "assemblies":
+        for a in root.iter("assembly"):
+            p += int(a.get("passed", 0)); f += int(a.get("failed", 0)) + int(a.get("errors", 0) or 0)
+    elif root.tag == "test-run":
+        p += int(root.get("passed", 0)); f += int(root.get("failed", 0))
+print(f"{p} passed, {f} failed")
+PY
+exit $status
