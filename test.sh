@@ -1,6 +1,6 @@
 #!/usr/bin/env bash
 # Builds everything, then runs every test project under tests/ (net48 ones under Mono with the
-# xunit console runner; a project with its own run.sh runs that instead) and prints one closing line.
+# xunit console runner; a project with its own run.sh runs that instead, writing an xunit, NUnit or trx result) and prints one closing line.
 set -uo pipefail
 cd "$(dirname "$0")"
 root=$(pwd)
@@ -33,6 +33,10 @@ for path in glob.glob(sys.argv[1] + "/*.xml"):
             p += int(a.get("passed", 0)); f += int(a.get("failed", 0)) + int(a.get("errors", 0) or 0)
     elif root.tag == "test-run":
         p += int(root.get("passed", 0)); f += int(root.get("failed", 0))
+    elif root.tag.endswith("TestRun"):
+        for c in root.iter():
+            if c.tag.endswith("Counters"):
+                p += int(c.get("passed", 0)); f += int(c.get("failed", 0)) + int(c.get("error", 0))
 print(f"{p} passed, {f} failed")
 PY
 exit $status
