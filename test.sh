@@ -2,6 +2,7 @@
 # Builds everything, then runs every test project under tests/ (net48 ones under Mono with the
 # xunit console runner; a project with its own run.sh runs that instead, writing an xunit, NUnit or trx result) and prints one closing line.
 set -uo pipefail
+shopt -s nullglob
 cd "$(dirname "$0")"
 root=$(pwd)
 bash build.sh || exit 1

@@ -20,7 +20,7 @@ namespace eDocSDK
         /// method reads and writes its files here and never creates the folder or the files, so a
         /// missing file makes Load throw.
         /// </summary>
-        public string AppData_configure = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData) + @"\PlustekEdoc\configure";
+        public string AppData_configure = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData) + @"\BelmezaEdoc\configure";
         public void test(CONFIGURE ch)
         {
             MessageBox.Show(ch.ToString());

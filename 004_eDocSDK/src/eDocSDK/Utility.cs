@@ -3,13 +3,9 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.Windows.Forms;
 using System.Drawing.Imaging;
-using MESNACRYPTOLib;
 using System.DirectoryServices;
 using eDocSDK;
 using System.IO;
-using PdfSharp.Pdf;
-using PdfSharp.Pdf.IO;
-using PdfSharp;
 using System.Linq;
 using System.Text.RegularExpressions;
 
