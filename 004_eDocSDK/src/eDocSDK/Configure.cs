@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using System.Security.Cryptography.X509Certificates;
 using Newtonsoft.Json;
 using System.Xml;
+using System.IO;
 
 namespace eDocSDK
 {
@@ -17,10 +18,22 @@ namespace eDocSDK
     {
         /// <summary>
         /// The folder is built from the local application data path with a fixed subfolder. Every
-        /// method reads and writes its files here and never creates the folder or the files, so a
-        /// missing file makes Load throw.
+        /// method reads and writes its files here.
         /// </summary>
         public string AppData_configure = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData) + @"\BelmezaEdoc\configure";
+
+        /// <summary>
+        /// First run: lays the folder and copies in each settings file it lacks from the empty
+        /// templates shipped beside the program (configure\), so a fresh user can create entries.
+        /// </summary>
+        public Configure()
+        {
+            string templates = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "configure");
+            Directory.CreateDirectory(this.AppData_configure);
+            foreach (string template in Directory.GetFiles(templates))
+                if (!File.Exists(this.AppData_configure + "\\" + Path.GetFileName(template)))
+                    File.Copy(template, this.AppData_configure + "\\" + Path.GetFileName(template));
+        }
         public void test(CONFIGURE ch)
         {
             MessageBox.Show(ch.ToString());
@@ -172,7 +185,7 @@ namespace eDocSDK
                     {
                         XmlNode znode = (XmlNode)item;
                         meta_content_link_setting S = new meta_content_link_setting();
-                        S.metadataID = i;
+                        S.metadataID = i; i = i + 1;
                         S.metaitems = JsonConvert.DeserializeObject<List<edoc_KeyValeItem_link_setting>>(znode["metaitems"].InnerText);
                         if (index == S.metadataID.ToString())
                             return S;

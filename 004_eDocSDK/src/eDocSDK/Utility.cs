@@ -234,7 +234,8 @@ namespace eDocSDK
 
                     ProcessStartInfo p = new ProcessStartInfo();
                     p.WindowStyle = ProcessWindowStyle.Hidden;
-                    p.FileName = crtpath;
+                    // '/' also on Windows: Mono takes a managed program's base folder from this path as given.
+                    p.FileName = crtpath.Replace('\\', '/');
                     p.Arguments = "\"" + escapeArg(src) + "\" \"" + escapeArg(dest) + "\"";
                     p.RedirectStandardOutput = true;
                     p.UseShellExecute = false;
@@ -296,7 +297,8 @@ namespace eDocSDK
 
             ProcessStartInfo p = new ProcessStartInfo();
             p.WindowStyle = ProcessWindowStyle.Hidden;
-            p.FileName = crtpath;
+            // '/' also on Windows: Mono takes a managed program's base folder from this path as given.
+            p.FileName = crtpath.Replace('\\', '/');
             p.Arguments = "\"" + escapeArg(src) + "\" \"" + escapeArg(dest) + "\"";
             p.RedirectStandardOutput = true;
             p.UseShellExecute = false;

@@ -122,7 +122,7 @@ namespace edocStatusService
 
         private static void watch_config_change_event()
         {
-            watcher_config.Path = System.Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData) + "\\BelmezaEdoc\\configure\\";
+            watcher_config.Path = Path.Combine(System.Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "BelmezaEdoc", "configure");
 
             watcher_config.NotifyFilter = NotifyFilters.LastWrite;
 
@@ -156,7 +156,7 @@ namespace edocStatusService
                 // list is rebuilt from scratch. need_stop does not skip this step.
                 Configure cf = new Configure();
 
-                List<Object> list = cf.getConfigs(CONFIGURE.CONFIGURE_BATCH_PROCESS);
+                List<Object> list = cf.getConfigs(CONFIGURE.BATCHPROCESS);
 
                 bool need_stop = false;
 
@@ -227,7 +227,7 @@ namespace edocStatusService
 
             Configure cf = new Configure();
             
-            List<Object> list = cf.getConfigs(CONFIGURE.CONFIGURE_BATCH_PROCESS);
+            List<Object> list = cf.getConfigs(CONFIGURE.BATCHPROCESS);
 
 
             // Folders that are missing or badly formed are skipped. A path repeated in the config
@@ -452,9 +452,9 @@ namespace edocStatusService
 
         private static String get_last_dir(String path)
         {
-            // Splits on backslash only, and a single trailing separator is dropped, so "C:\a\b\"
-            // still gives "b".
-            List<String> a = path.Split(@"\"[0]).ToList<String>();
+            // Splits on backslash and the system's separator, and a single trailing separator is
+            // dropped, so "C:\a\b\" still gives "b".
+            List<String> a = path.Split(@"\"[0], Path.DirectorySeparatorChar).ToList<String>();
 
             if (a[a.Count - 1] == "") a.RemoveAt(a.Count - 1);
 

@@ -230,8 +230,8 @@ namespace sqlite_lib_sdk
 
 
       /// <summary>
-      /// Looks up a metadata preset by metadataID in MetaData.xml under the local application data
-      /// folder; the first node with a matching ID wins.
+      /// Looks up a metadata preset by its position from 1 (as Configure numbers it) in MetaData.xml
+      /// under the local application data folder; the first node with a matching ID wins.
       /// </summary>
       public meta_content_link_setting get_metadata_by_id(int index)
       {
@@ -246,7 +246,7 @@ namespace sqlite_lib_sdk
               foreach (XmlNode node in metadata_setting["MetadataSetting"])
               {
                   meta_content_link_setting metadata = new meta_content_link_setting();
-                  metadata.metadataID = int.Parse(node["metadataID"].InnerText);
+                  counter = counter + 1; metadata.metadataID = counter;
                   metadata.metaitems = JsonConvert.DeserializeObject<List<edoc_KeyValeItem_link_setting>>(node["metaitems"].InnerText);
 
 
