@@ -725,7 +725,7 @@ namespace eDoc.Model
                 System.Console.WriteLine("s3");
                 // A cursor of -1 means the server has no further batch. Any other value means the
                 // caller should request again with a later start index.
-                return result.Cursor == -1 ? FolderStatus.Done : FolderStatus.Processing;
+                return result.Cursor == -1 ? FolderStatus.Done : FolderStatus.Continue;
             }
             catch (Exception ex)
             {
@@ -990,7 +990,7 @@ namespace eDoc.Model
         /// <param name="sFulltext">Update main fulltext content.</param>
         /// <param name="acPreview">Preview file path list, if GP_PREVIEW exist.</param>
         /// <returns>True, the operation succeed/tag field existed;otherwise, false.</returns>
-        public bool UpdateFile(string sFilePath, IEnumerable<MetadataItem> aCSetTags, IEnumerable<MetadataItem> aCRemoveTags, string sFulltext, IEnumerable<string> acPreview)
+        public bool UpdateFile(string sFilePath, IEnumerable<MetadataItem> aCSetTags, IEnumerable<MetadataItem> aCRemoveTags = null, string sFulltext = "", IEnumerable<string> acPreview = null)
         {
             try
             {

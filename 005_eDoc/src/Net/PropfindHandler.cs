@@ -119,10 +119,21 @@ namespace eDoc.Net {
                     string size = contentlength != null ? contentlength.InnerText : "";
                     string id = propnode["id"].InnerText;
 
+                    // The file's tags and previews come with its edoc node (ServerAPITest reads them
+                    // from GetFileList), in the form GetSharedFileDetail reads.
+                    var metadata = new List<MetadataItem>();
+                    foreach (XmlNode tag in propnode.SelectNodes("tag"))
+                        metadata.Add(new MetadataItem(tag["key"].InnerText, tag["value"].InnerText, tag["type"].InnerText));
+                    var preview = new List<string>();
+                    for (int i = 1; i <= 3; i++)
+                        if (propnode["preview_" + i] != null && propnode["preview_" + i].InnerText.Length > 0) preview.Add(propnode["preview_" + i].InnerText);
+
                     try {
                         DateTime createTime = Convert.ToDateTime(creationDate.InnerText);
                         DateTime lastModified = Convert.ToDateTime(lastmodified.InnerText, CultureInfo.InvariantCulture.DateTimeFormat);
                         var archivefile = new ArchiveFile {
+                            Metadata = metadata,
+                            Preview = preview,
                             Uid = id,
                             Name = name,
                             Extension = extension,

@@ -15,19 +15,19 @@ namespace ServerAPITest
     [TestFixture()]
     class ServerAPITest
     {
-        String server = "http://10.2.0.246/";
+        String server = Environment.GetEnvironmentVariable("EDOC_TEST_SERVER") ?? "http://10.2.0.246/";
         String user = "BD";
         String password = "<password>";
         String Root = "/BD/";
         String CreateFolderName = "myOwnFolder";
         String CreateFolderPath = "/BD/myOwnFolder/";
-        String UploadFilePath = @"D:\新文字文件.txt";
+        String UploadFilePath = Path.Combine(Environment.GetEnvironmentVariable("EDOC_TEST_DIR") ?? @"D:\", "新文字文件.txt");
         String UploadFileName = "新文字文件.txt";
         Configure config = new Configure();
 
         private IServer eDocServer;
         
-        [TestFixtureSetUpAttribute]
+        [OneTimeSetUp]
         public void BrowserInit()
         {
             this.eDocServer = new eDocServer();
@@ -311,7 +311,7 @@ namespace ServerAPITest
         public void Test07001DownloadTest()
         {
             String testPath = CreateFolderPath;
-            String target = "d:\\id\\kerkerker\\";
+            String target = Path.Combine(Environment.GetEnvironmentVariable("EDOC_TEST_DIR") ?? "d:\\", "id", "kerkerker") + Path.DirectorySeparatorChar;
             List<ArchiveFile> res = new List<ArchiveFile>();
             bool items = eDocServer.Download(testPath,target);
             System.Console.WriteLine(items);
