@@ -10,9 +10,6 @@ using System.Text;
 using System.IO;
 using eDoc.Model;
 
-using edoc_client_w_sdk;
-using SnowFire.Common;
-using SQLite.Linq.Extensions; 
 using System.Net;
 using  Newtonsoft.Json.Linq ;
 using System.Collections.Specialized;

@@ -1,4 +1,3 @@
-using SqliteLibSyn;
 using System.Security.Cryptography;
 using eDocSDK;
 

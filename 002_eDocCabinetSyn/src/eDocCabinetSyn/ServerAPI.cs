@@ -6,7 +6,6 @@ using System.IO;
 using System.Text;
 using System.Collections.Specialized;
 using System.Diagnostics;
-using eDoc.Helpers;
 
 namespace eDocCabinetSyn
 {

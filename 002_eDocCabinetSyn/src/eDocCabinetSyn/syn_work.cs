@@ -1,6 +1,5 @@
 using eDoc.Model;
 using eDocSDK;
-using SqliteLibSyn;
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
