@@ -28,6 +28,27 @@ namespace Microsoft.Office.Interop.Outlook
             [DispId(0x0000FBE9)]
             get;
         }
+
+        // Members below are what 015 calls on this interface (one set is built).
+        Microsoft.Office.Interop.Outlook.PropertyAccessor PropertyAccessor {
+            [DispId(0x0000FAFD)]
+            [return: MarshalAsAttribute(UnmanagedType.Interface)]
+            get;
+        }
+
+        string DisplayName {
+            [DispId(0x00003001)]
+            [return: MarshalAsAttribute(UnmanagedType.BStr)]
+            get;
+        }
+
+        Microsoft.Office.Interop.Outlook.OlAttachmentType Type {
+            [DispId(0x00003705)]
+            get;
+        }
+
+        [DispId(0x00000069)]
+        void Delete();
     }
 }
 

@@ -46,7 +46,7 @@ namespace Microsoft.Office.Interop.Outlook
         /// they expect before use.
         /// </summary>
         [DispId(61441)]
-		object Parent { [return: MarshalAs(UnmanagedType.IDispatch)] get; }
+		dynamic Parent { [return: MarshalAs(UnmanagedType.IDispatch)] get; }
 
         [DispId(8704)]
 		View CurrentView { [return: MarshalAs(UnmanagedType.Interface)] get; }
@@ -65,6 +65,10 @@ namespace Microsoft.Office.Interop.Outlook
 
         [DispId(64217)] 
 		Store Store { [return: MarshalAs(UnmanagedType.Interface)] get; }
+
+        // Members below come from 014's copy of this interface (one set is built).
+        [DispId(64253)]
+		PropertyAccessor PropertyAccessor { [return: MarshalAs(UnmanagedType.Interface)] get; }
 	}
 
 	/// <summary>
@@ -238,6 +242,12 @@ namespace Microsoft.Office.Interop.Outlook
 
 		[DispId(409)]
 		string Filter { [return: MarshalAs(UnmanagedType.BStr)] get; [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+		[DispId(408)]
+		void Save();
+
+		[DispId(0)]
+		string Name { [return: MarshalAs(UnmanagedType.BStr)] get; [param: In, MarshalAs(UnmanagedType.BStr)] set; }
 	}
 
 	[TypeIdentifier]
@@ -250,7 +260,7 @@ namespace Microsoft.Office.Interop.Outlook
 		/// checking.
 		/// </summary>
 		[DispId(61441)]
-		object Parent { [return: MarshalAs(UnmanagedType.IDispatch)] get; }
+		dynamic Parent { [return: MarshalAs(UnmanagedType.IDispatch)] get; }
 
 		[DispId(63509)]
 		Attachments Attachments { [return: MarshalAs(UnmanagedType.Interface)] get; }
@@ -342,6 +352,38 @@ namespace Microsoft.Office.Interop.Outlook
 
         [DispId(64635)]
 		AddressEntry Sender { [return: MarshalAs(UnmanagedType.Interface)] get; [param: In, MarshalAs(UnmanagedType.Interface)] set; }
+
+        // Members below come from 014's copy of this interface (one set is built).
+        [DispId(61514)]
+        void Delete();
+
+        [DispId(61492)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        object Move([In, MarshalAs(UnmanagedType.Interface)] MAPIFolder DestFldr);
+
+        [DispId(61512)]
+        void Save();
+
+        [DispId(62468)]
+        string HTMLBody { [return: MarshalAs(UnmanagedType.BStr)] get; [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+        [DispId(63507)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        MailItem Forward();
+
+        [DispId(63504)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        MailItem Reply();
+
+        [DispId(63505)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        MailItem ReplyAll();
+
+        [DispId(64510)]
+        void MarkAsTask([In] OlMarkInterval MarkInterval);
+
+        [DispId(64521)]
+        void ClearTaskFlag();
 
     }
 
