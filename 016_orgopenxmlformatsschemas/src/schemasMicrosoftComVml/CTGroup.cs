@@ -902,13 +902,13 @@ namespace schemasMicrosoftComVml
 		
 		void unsetSpid();
 		
-		global::schemasMicrosoftComOfficeOffice.arq getOned();
+		global::schemasMicrosoftComOfficeOffice.STTrueFalse.Enum getOned();
 		
 		object xgetOned();
 		
 		bool isSetOned();
 		
-		void setOned(global::schemasMicrosoftComOfficeOffice.arq sttfe);
+		void setOned(global::schemasMicrosoftComOfficeOffice.STTrueFalse.Enum sttfe);
 		
 		void xsetOned(object sttf);
 		
@@ -927,85 +927,85 @@ namespace schemasMicrosoftComVml
 		
 		void unsetRegroupid();
 		
-		global::schemasMicrosoftComOfficeOffice.arq getDoubleclicknotify();
+		global::schemasMicrosoftComOfficeOffice.STTrueFalse.Enum getDoubleclicknotify();
 		
 		object xgetDoubleclicknotify();
 		
 		bool isSetDoubleclicknotify();
 		
-		void setDoubleclicknotify(global::schemasMicrosoftComOfficeOffice.arq sttfe);
+		void setDoubleclicknotify(global::schemasMicrosoftComOfficeOffice.STTrueFalse.Enum sttfe);
 		
 		void xsetDoubleclicknotify(object sttf);
 		
 		void unsetDoubleclicknotify();
 		
-		global::schemasMicrosoftComOfficeOffice.arq getButton();
+		global::schemasMicrosoftComOfficeOffice.STTrueFalse.Enum getButton();
 		
 		object xgetButton();
 		
 		bool isSetButton();
 		
-		void setButton(global::schemasMicrosoftComOfficeOffice.arq sttfe);
+		void setButton(global::schemasMicrosoftComOfficeOffice.STTrueFalse.Enum sttfe);
 		
 		void xsetButton(object sttf);
 		
 		void unsetButton();
 		
-		global::schemasMicrosoftComOfficeOffice.arq getUserhidden();
+		global::schemasMicrosoftComOfficeOffice.STTrueFalse.Enum getUserhidden();
 		
 		object xgetUserhidden();
 		
 		bool isSetUserhidden();
 		
-		void setUserhidden(global::schemasMicrosoftComOfficeOffice.arq sttfe);
+		void setUserhidden(global::schemasMicrosoftComOfficeOffice.STTrueFalse.Enum sttfe);
 		
 		void xsetUserhidden(object sttf);
 		
 		void unsetUserhidden();
 		
-		global::schemasMicrosoftComOfficeOffice.arq getBullet();
+		global::schemasMicrosoftComOfficeOffice.STTrueFalse.Enum getBullet();
 		
 		object xgetBullet();
 		
 		bool isSetBullet();
 		
-		void setBullet(global::schemasMicrosoftComOfficeOffice.arq sttfe);
+		void setBullet(global::schemasMicrosoftComOfficeOffice.STTrueFalse.Enum sttfe);
 		
 		void xsetBullet(object sttf);
 		
 		void unsetBullet();
 		
-		global::schemasMicrosoftComOfficeOffice.arq getHr();
+		global::schemasMicrosoftComOfficeOffice.STTrueFalse.Enum getHr();
 		
 		object xgetHr();
 		
 		bool isSetHr();
 		
-		void setHr(global::schemasMicrosoftComOfficeOffice.arq sttfe);
+		void setHr(global::schemasMicrosoftComOfficeOffice.STTrueFalse.Enum sttfe);
 		
 		void xsetHr(object sttf);
 		
 		void unsetHr();
 		
-		global::schemasMicrosoftComOfficeOffice.arq getHrstd();
+		global::schemasMicrosoftComOfficeOffice.STTrueFalse.Enum getHrstd();
 		
 		object xgetHrstd();
 		
 		bool isSetHrstd();
 		
-		void setHrstd(global::schemasMicrosoftComOfficeOffice.arq sttfe);
+		void setHrstd(global::schemasMicrosoftComOfficeOffice.STTrueFalse.Enum sttfe);
 		
 		void xsetHrstd(object sttf);
 		
 		void unsetHrstd();
 		
-		global::schemasMicrosoftComOfficeOffice.arq getHrnoshade();
+		global::schemasMicrosoftComOfficeOffice.STTrueFalse.Enum getHrnoshade();
 		
 		object xgetHrnoshade();
 		
 		bool isSetHrnoshade();
 		
-		void setHrnoshade(global::schemasMicrosoftComOfficeOffice.arq sttfe);
+		void setHrnoshade(global::schemasMicrosoftComOfficeOffice.STTrueFalse.Enum sttfe);
 		
 		void xsetHrnoshade(object sttf);
 		
@@ -1025,49 +1025,49 @@ namespace schemasMicrosoftComVml
 		
 		void unsetHrpct();
 		
-		global::schemasMicrosoftComOfficeOffice.arp getHralign();
+		global::schemasMicrosoftComOfficeOffice.STHrAlign.Enum getHralign();
 		
 		object xgetHralign();
 		
 		bool isSetHralign();
 		
-		void setHralign(global::schemasMicrosoftComOfficeOffice.arp sthae);
+		void setHralign(global::schemasMicrosoftComOfficeOffice.STHrAlign.Enum sthae);
 		
 		void xsetHralign(object stha);
 		
 		void unsetHralign();
 		
-		global::schemasMicrosoftComOfficeOffice.arq getAllowincell();
+		global::schemasMicrosoftComOfficeOffice.STTrueFalse.Enum getAllowincell();
 		
 		object xgetAllowincell();
 		
 		bool isSetAllowincell();
 		
-		void setAllowincell(global::schemasMicrosoftComOfficeOffice.arq sttfe);
+		void setAllowincell(global::schemasMicrosoftComOfficeOffice.STTrueFalse.Enum sttfe);
 		
 		void xsetAllowincell(object sttf);
 		
 		void unsetAllowincell();
 		
-		global::schemasMicrosoftComOfficeOffice.arq getAllowoverlap();
+		global::schemasMicrosoftComOfficeOffice.STTrueFalse.Enum getAllowoverlap();
 		
 		object xgetAllowoverlap();
 		
 		bool isSetAllowoverlap();
 		
-		void setAllowoverlap(global::schemasMicrosoftComOfficeOffice.arq sttfe);
+		void setAllowoverlap(global::schemasMicrosoftComOfficeOffice.STTrueFalse.Enum sttfe);
 		
 		void xsetAllowoverlap(object sttf);
 		
 		void unsetAllowoverlap();
 		
-		global::schemasMicrosoftComOfficeOffice.arq getUserdrawn();
+		global::schemasMicrosoftComOfficeOffice.STTrueFalse.Enum getUserdrawn();
 		
 		object xgetUserdrawn();
 		
 		bool isSetUserdrawn();
 		
-		void setUserdrawn(global::schemasMicrosoftComOfficeOffice.arq sttfe);
+		void setUserdrawn(global::schemasMicrosoftComOfficeOffice.STTrueFalse.Enum sttfe);
 		
 		void xsetUserdrawn(object sttf);
 		
@@ -1199,13 +1199,13 @@ namespace schemasMicrosoftComVml
 		
 		void unsetFillcolor();
 		
-		global::schemasMicrosoftComVml.aru getEditas();
+		global::schemasMicrosoftComVml.STEditAs getEditas();
 		
 		object xgetEditas();
 		
 		bool isSetEditas();
 		
-		void setEditas(global::schemasMicrosoftComVml.aru steae);
+		void setEditas(global::schemasMicrosoftComVml.STEditAs steae);
 		
 		void xsetEditas(object stea);
 		

@@ -743,11 +743,11 @@ namespace schemasMicrosoftComVml
 			}
 
 			/// <summary>
-			/// The value is read through getEnumValue and cast to ExtrusionFlag, so the attribute's
-			/// stored enum must be an ExtrusionFlag instance or the cast throws.
+			/// The value is read through getEnumValue and cast to schemasMicrosoftComOfficeOffice.STTrueFalse.Enum, so the attribute's
+			/// stored enum must be an schemasMicrosoftComOfficeOffice.STTrueFalse.Enum instance or the cast throws.
 			/// </summary>
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public virtual ExtrusionFlag getOned()
+			public virtual schemasMicrosoftComOfficeOffice.STTrueFalse.Enum getOned()
 			{
 				global::System.Object obj;
 				global::System.Threading.Monitor.Enter(obj = monitor());
@@ -761,7 +761,7 @@ namespace schemasMicrosoftComVml
 					}
 					// Returns the shared enum instance from the store, so callers compare by
 					// reference or by its int value.
-					return (ExtrusionFlag)val.getEnumValue();
+					return (schemasMicrosoftComOfficeOffice.STTrueFalse.Enum)val.getEnumValue();
 				}
 				finally
 				{
@@ -817,7 +817,7 @@ namespace schemasMicrosoftComVml
 			/// add a second attribute with the same name.
 			/// </summary>
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public virtual void setOned(ExtrusionFlag sttfe)
+			public virtual void setOned(schemasMicrosoftComOfficeOffice.STTrueFalse.Enum sttfe)
 			{
 				global::System.Object obj;
 				global::System.Threading.Monitor.Enter(obj = monitor());
@@ -1012,10 +1012,10 @@ namespace schemasMicrosoftComVml
 
 			/// <summary>
 			/// Reads the same way as getOned: null when absent, otherwise the stored enum cast to
-			/// ExtrusionFlag.
+			/// schemasMicrosoftComOfficeOffice.STTrueFalse.Enum.
 			/// </summary>
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public virtual ExtrusionFlag getDoubleclicknotify()
+			public virtual schemasMicrosoftComOfficeOffice.STTrueFalse.Enum getDoubleclicknotify()
 			{
 				global::System.Object obj;
 				global::System.Threading.Monitor.Enter(obj = monitor());
@@ -1027,7 +1027,7 @@ namespace schemasMicrosoftComVml
 					{
 						return null;
 					}
-					return (ExtrusionFlag)val.getEnumValue();
+					return (schemasMicrosoftComOfficeOffice.STTrueFalse.Enum)val.getEnumValue();
 				}
 				finally
 				{

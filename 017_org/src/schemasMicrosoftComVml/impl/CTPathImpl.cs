@@ -1214,7 +1214,7 @@ namespace schemasMicrosoftComVml.impl
     // ExtrusionFlag. It does not use the type named in the NameSig attributes, so get, set, isSet
     // and unset keep working while xset cannot.
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public virtual global::schemasMicrosoftComOfficeOffice.ExtrusionFlag getExtrusionok()
+    public virtual global::schemasMicrosoftComOfficeOffice.STTrueFalse.Enum getExtrusionok()
     {
       lock (monitor())
       {
@@ -1224,7 +1224,7 @@ namespace schemasMicrosoftComVml.impl
         {
           return null;
         }
-        return (global::schemasMicrosoftComOfficeOffice.ExtrusionFlag)target.getEnumValue();
+        return (global::schemasMicrosoftComOfficeOffice.STTrueFalse.Enum)target.getEnumValue();
       }
     }
 
@@ -1259,7 +1259,7 @@ namespace schemasMicrosoftComVml.impl
     // The setter writes through SimpleValue.setEnumValue. This path bypasses the type the
     // x-accessors need, so it is the working way to assign this attribute.
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public virtual void setExtrusionok(global::schemasMicrosoftComOfficeOffice.ExtrusionFlag sttfe)
+    public virtual void setExtrusionok(global::schemasMicrosoftComOfficeOffice.STTrueFalse.Enum sttfe)
     {
       lock (monitor())
       {

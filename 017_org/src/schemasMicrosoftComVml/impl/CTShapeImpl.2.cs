@@ -716,7 +716,7 @@ namespace schemasMicrosoftComVml.impl
 		/// is absent, so it can return a value even when isSetConnectortype is false. It returns
 		/// null only when there is neither an attribute nor a default.
 		/// </summary>
-		public virtual global::schemasMicrosoftComOfficeOffice.ConnectorType getConnectortype()
+		public virtual global::schemasMicrosoftComOfficeOffice.STConnectorType.Enum getConnectortype()
 		{
 			global::System.Object obj;
 			global::System.Threading.Monitor.Enter(obj = monitor());
@@ -734,7 +734,7 @@ namespace schemasMicrosoftComVml.impl
 				{
 					return null;
 				}
-				return (global::schemasMicrosoftComOfficeOffice.ConnectorType)simpleValue.getEnumValue();
+				return (global::schemasMicrosoftComOfficeOffice.STConnectorType.Enum)simpleValue.getEnumValue();
 			}
 			finally
 			{
@@ -792,7 +792,7 @@ namespace schemasMicrosoftComVml.impl
 		/// This writes the attribute explicitly even when stcte equals the schema default, so
 		/// isSetConnectortype becomes true afterwards.
 		/// </summary>
-		public virtual void setConnectortype(global::schemasMicrosoftComOfficeOffice.ConnectorType stcte)
+		public virtual void setConnectortype(global::schemasMicrosoftComOfficeOffice.STConnectorType.Enum stcte)
 		{
 			global::System.Object obj;
 			global::System.Threading.Monitor.Enter(obj = monitor());
@@ -860,7 +860,7 @@ namespace schemasMicrosoftComVml.impl
 		/// There is no schema-default fallback here, unlike getConnectortype: an absent attribute
 		/// always gives null.
 		/// </summary>
-		public virtual global::schemasMicrosoftComOfficeOffice.BlackWhiteMode getBwmode()
+		public virtual global::schemasMicrosoftComOfficeOffice.STBWMode.Enum getBwmode()
 		{
 			global::System.Object obj;
 			global::System.Threading.Monitor.Enter(obj = monitor());
@@ -872,7 +872,7 @@ namespace schemasMicrosoftComVml.impl
 				{
 					return null;
 				}
-				return (global::schemasMicrosoftComOfficeOffice.BlackWhiteMode)simpleValue.getEnumValue();
+				return (global::schemasMicrosoftComOfficeOffice.STBWMode.Enum)simpleValue.getEnumValue();
 			}
 			finally
 			{
@@ -920,7 +920,7 @@ namespace schemasMicrosoftComVml.impl
 		/// Find-or-add keeps a single black-and-white mode attribute, stored in the enum's schema
 		/// text form.
 		/// </summary>
-		public virtual void setBwmode(global::schemasMicrosoftComOfficeOffice.BlackWhiteMode stbwme)
+		public virtual void setBwmode(global::schemasMicrosoftComOfficeOffice.STBWMode.Enum stbwme)
 		{
 			global::System.Object obj;
 			global::System.Threading.Monitor.Enter(obj = monitor());

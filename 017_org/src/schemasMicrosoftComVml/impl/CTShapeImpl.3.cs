@@ -3,7 +3,7 @@ namespace schemasMicrosoftComVml.impl
 	public partial class CTShapeImpl : org.apache.xmlbeans.impl.values.XmlComplexContentImpl, org.apache.xmlbeans.XmlTokenSource, org.apache.xmlbeans.XmlObject, schemasMicrosoftComVml.CTShape
 	{
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public virtual schemasMicrosoftComOfficeOffice.BlackWhiteMode getBwpure()
+		public virtual schemasMicrosoftComOfficeOffice.STBWMode.Enum getBwpure()
 		{
 			object @lock;
 			// The lock comes from monitor() and is entered before the try block, so the finally
@@ -28,7 +28,7 @@ namespace schemasMicrosoftComVml.impl
 				}
 				// The stored enum value is cast to BlackWhiteMode, so the attribute's simple value
 				// must hold a value of that enum type.
-				return (schemasMicrosoftComOfficeOffice.BlackWhiteMode)target.getEnumValue();
+				return (schemasMicrosoftComOfficeOffice.STBWMode.Enum)target.getEnumValue();
 			}
 			finally
 			{
@@ -79,7 +79,7 @@ namespace schemasMicrosoftComVml.impl
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public virtual void setBwpure(schemasMicrosoftComOfficeOffice.BlackWhiteMode stbwme)
+		public virtual void setBwpure(schemasMicrosoftComOfficeOffice.STBWMode.Enum stbwme)
 		{
 			object @lock;
 			System.Threading.Monitor.Enter(@lock = monitor());
@@ -146,7 +146,7 @@ namespace schemasMicrosoftComVml.impl
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public virtual schemasMicrosoftComOfficeOffice.BlackWhiteMode getBwnormal()
+		public virtual schemasMicrosoftComOfficeOffice.STBWMode.Enum getBwnormal()
 		{
 			object @lock;
 			System.Threading.Monitor.Enter(@lock = monitor());
@@ -162,7 +162,7 @@ namespace schemasMicrosoftComVml.impl
 					// absent from present.
 					return null;
 				}
-				return (schemasMicrosoftComOfficeOffice.BlackWhiteMode)target.getEnumValue();
+				return (schemasMicrosoftComOfficeOffice.STBWMode.Enum)target.getEnumValue();
 			}
 			finally
 			{
@@ -210,7 +210,7 @@ namespace schemasMicrosoftComVml.impl
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public virtual void setBwnormal(schemasMicrosoftComOfficeOffice.BlackWhiteMode stbwme)
+		public virtual void setBwnormal(schemasMicrosoftComOfficeOffice.STBWMode.Enum stbwme)
 		{
 			object @lock;
 			System.Threading.Monitor.Enter(@lock = monitor());
@@ -274,7 +274,7 @@ namespace schemasMicrosoftComVml.impl
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public virtual schemasMicrosoftComOfficeOffice.ExtrusionFlag getForcedash()
+		public virtual schemasMicrosoftComOfficeOffice.STTrueFalse.Enum getForcedash()
 		{
 			object @lock;
 			System.Threading.Monitor.Enter(@lock = monitor());
@@ -290,7 +290,7 @@ namespace schemasMicrosoftComVml.impl
 					// itself.
 					return null;
 				}
-				return (schemasMicrosoftComOfficeOffice.ExtrusionFlag)target.getEnumValue();
+				return (schemasMicrosoftComOfficeOffice.STTrueFalse.Enum)target.getEnumValue();
 			}
 			finally
 			{
@@ -338,7 +338,7 @@ namespace schemasMicrosoftComVml.impl
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public virtual void setForcedash(schemasMicrosoftComOfficeOffice.ExtrusionFlag sttfe)
+		public virtual void setForcedash(schemasMicrosoftComOfficeOffice.STTrueFalse.Enum sttfe)
 		{
 			object @lock;
 			System.Threading.Monitor.Enter(@lock = monitor());
@@ -401,7 +401,7 @@ namespace schemasMicrosoftComVml.impl
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public virtual schemasMicrosoftComOfficeOffice.ExtrusionFlag getOleicon()
+		public virtual schemasMicrosoftComOfficeOffice.STTrueFalse.Enum getOleicon()
 		{
 			object @lock;
 			System.Threading.Monitor.Enter(@lock = monitor());
@@ -414,7 +414,7 @@ namespace schemasMicrosoftComVml.impl
 				{
 					return null;
 				}
-				return (schemasMicrosoftComOfficeOffice.ExtrusionFlag)target.getEnumValue();
+				return (schemasMicrosoftComOfficeOffice.STTrueFalse.Enum)target.getEnumValue();
 			}
 			finally
 			{
@@ -461,7 +461,7 @@ namespace schemasMicrosoftComVml.impl
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public virtual void setOleicon(schemasMicrosoftComOfficeOffice.ExtrusionFlag sttfe)
+		public virtual void setOleicon(schemasMicrosoftComOfficeOffice.STTrueFalse.Enum sttfe)
 		{
 			object @lock;
 			System.Threading.Monitor.Enter(@lock = monitor());
@@ -523,7 +523,7 @@ namespace schemasMicrosoftComVml.impl
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public virtual schemasMicrosoftComOfficeOffice.TrueFalseBlank getOle()
+		public virtual schemasMicrosoftComOfficeOffice.STTrueFalseBlank.Enum getOle()
 		{
 			object @lock;
 			System.Threading.Monitor.Enter(@lock = monitor());
@@ -539,7 +539,7 @@ namespace schemasMicrosoftComVml.impl
 					// the enum may hold.
 					return null;
 				}
-				return (schemasMicrosoftComOfficeOffice.TrueFalseBlank)target.getEnumValue();
+				return (schemasMicrosoftComOfficeOffice.STTrueFalseBlank.Enum)target.getEnumValue();
 			}
 			finally
 			{
@@ -586,7 +586,7 @@ namespace schemasMicrosoftComVml.impl
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public virtual void setOle(schemasMicrosoftComOfficeOffice.TrueFalseBlank sttfbe)
+		public virtual void setOle(schemasMicrosoftComOfficeOffice.STTrueFalseBlank.Enum sttfbe)
 		{
 			object @lock;
 			System.Threading.Monitor.Enter(@lock = monitor());
@@ -648,7 +648,7 @@ namespace schemasMicrosoftComVml.impl
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public virtual schemasMicrosoftComOfficeOffice.ExtrusionFlag getPreferrelative()
+		public virtual schemasMicrosoftComOfficeOffice.STTrueFalse.Enum getPreferrelative()
 		{
 			object @lock;
 			System.Threading.Monitor.Enter(@lock = monitor());
@@ -661,7 +661,7 @@ namespace schemasMicrosoftComVml.impl
 				{
 					return null;
 				}
-				return (schemasMicrosoftComOfficeOffice.ExtrusionFlag)target.getEnumValue();
+				return (schemasMicrosoftComOfficeOffice.STTrueFalse.Enum)target.getEnumValue();
 			}
 			finally
 			{
@@ -708,7 +708,7 @@ namespace schemasMicrosoftComVml.impl
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public virtual void setPreferrelative(schemasMicrosoftComOfficeOffice.ExtrusionFlag sttfe)
+		public virtual void setPreferrelative(schemasMicrosoftComOfficeOffice.STTrueFalse.Enum sttfe)
 		{
 			object @lock;
 			System.Threading.Monitor.Enter(@lock = monitor());
@@ -770,7 +770,7 @@ namespace schemasMicrosoftComVml.impl
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public virtual schemasMicrosoftComOfficeOffice.ExtrusionFlag getCliptowrap()
+		public virtual schemasMicrosoftComOfficeOffice.STTrueFalse.Enum getCliptowrap()
 		{
 			object @lock;
 			System.Threading.Monitor.Enter(@lock = monitor());
@@ -786,7 +786,7 @@ namespace schemasMicrosoftComVml.impl
 					// An absent attribute yields null, as with the other flags.
 					return null;
 				}
-				return (schemasMicrosoftComOfficeOffice.ExtrusionFlag)target.getEnumValue();
+				return (schemasMicrosoftComOfficeOffice.STTrueFalse.Enum)target.getEnumValue();
 			}
 			finally
 			{
@@ -833,7 +833,7 @@ namespace schemasMicrosoftComVml.impl
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public virtual void setCliptowrap(schemasMicrosoftComOfficeOffice.ExtrusionFlag sttfe)
+		public virtual void setCliptowrap(schemasMicrosoftComOfficeOffice.STTrueFalse.Enum sttfe)
 		{
 			object @lock;
 			System.Threading.Monitor.Enter(@lock = monitor());

@@ -58,7 +58,7 @@ namespace schemasMicrosoftComVml.impl
         /// the attribute partway through.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public virtual global::schemasMicrosoftComOfficeOffice.ExtrusionFlag getClip()
+        public virtual global::schemasMicrosoftComOfficeOffice.STTrueFalse.Enum getClip()
         {
             object obj = this.monitor();
             System.Threading.Monitor.Enter(obj);
@@ -78,7 +78,7 @@ namespace schemasMicrosoftComVml.impl
                 }
                 // The stored value is read through its enumeration form, so the result is whatever
                 // enum instance the store holds for this attribute's text, cast to the flag type.
-                return (global::schemasMicrosoftComOfficeOffice.ExtrusionFlag)(object)simpleValue.getEnumValue();
+                return (global::schemasMicrosoftComOfficeOffice.STTrueFalse.Enum)(object)simpleValue.getEnumValue();
             }
             finally
             {
@@ -130,7 +130,7 @@ namespace schemasMicrosoftComVml.impl
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public virtual void setClip(global::schemasMicrosoftComOfficeOffice.ExtrusionFlag sttfe)
+        public virtual void setClip(global::schemasMicrosoftComOfficeOffice.STTrueFalse.Enum sttfe)
         {
             object obj = this.monitor();
             System.Threading.Monitor.Enter(obj);

@@ -77,9 +77,9 @@ namespace schemasMicrosoftComVml.impl {
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public virtual schemasMicrosoftComOfficeOffice.HorizontalAlignment getHralign() {
+        public virtual schemasMicrosoftComOfficeOffice.STHrAlign.Enum getHralign() {
             object obj = this.monitor();
-            schemasMicrosoftComOfficeOffice.HorizontalAlignment result;
+            schemasMicrosoftComOfficeOffice.STHrAlign.Enum result;
             lock (obj) {
                 this.check_orphaned();
                 // If the attribute is absent, this falls back to the schema default for horizontal
@@ -93,7 +93,7 @@ namespace schemasMicrosoftComVml.impl {
                 if (simpleValue2 == null) {
                     return null;
                 }
-                result = (schemasMicrosoftComOfficeOffice.HorizontalAlignment)simpleValue2.getEnumValue();
+                result = (schemasMicrosoftComOfficeOffice.STHrAlign.Enum)simpleValue2.getEnumValue();
             }
             return result;
         }
@@ -131,7 +131,7 @@ namespace schemasMicrosoftComVml.impl {
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public virtual void setHralign(schemasMicrosoftComOfficeOffice.HorizontalAlignment sthae) {
+        public virtual void setHralign(schemasMicrosoftComOfficeOffice.STHrAlign.Enum sthae) {
             object obj = this.monitor();
             lock (obj) {
                 this.check_orphaned();
@@ -177,9 +177,9 @@ namespace schemasMicrosoftComVml.impl {
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public virtual schemasMicrosoftComOfficeOffice.ExtrusionFlag getAllowincell() {
+        public virtual schemasMicrosoftComOfficeOffice.STTrueFalse.Enum getAllowincell() {
             object obj = this.monitor();
-            schemasMicrosoftComOfficeOffice.ExtrusionFlag result;
+            schemasMicrosoftComOfficeOffice.STTrueFalse.Enum result;
             lock (obj) {
                 this.check_orphaned();
                 org.apache.xmlbeans.SimpleValue simpleValue;
@@ -188,7 +188,7 @@ namespace schemasMicrosoftComVml.impl {
                 if ((simpleValue = (org.apache.xmlbeans.SimpleValue)this.get_store().find_attribute_user(schemasMicrosoftComVml.impl.CTShapeImpl.allowInCellName)) == null) {
                     result = null;
                 } else {
-                    result = (schemasMicrosoftComOfficeOffice.ExtrusionFlag)simpleValue.getEnumValue();
+                    result = (schemasMicrosoftComOfficeOffice.STTrueFalse.Enum)simpleValue.getEnumValue();
                 }
             }
             return result;
@@ -221,7 +221,7 @@ namespace schemasMicrosoftComVml.impl {
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public virtual void setAllowincell(schemasMicrosoftComOfficeOffice.ExtrusionFlag sttfe) {
+        public virtual void setAllowincell(schemasMicrosoftComOfficeOffice.STTrueFalse.Enum sttfe) {
             object obj = this.monitor();
             lock (obj) {
                 this.check_orphaned();
@@ -263,9 +263,9 @@ namespace schemasMicrosoftComVml.impl {
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public virtual schemasMicrosoftComOfficeOffice.ExtrusionFlag getAllowoverlap() {
+        public virtual schemasMicrosoftComOfficeOffice.STTrueFalse.Enum getAllowoverlap() {
             object obj = this.monitor();
-            schemasMicrosoftComOfficeOffice.ExtrusionFlag result;
+            schemasMicrosoftComOfficeOffice.STTrueFalse.Enum result;
             lock (obj) {
                 this.check_orphaned();
                 org.apache.xmlbeans.SimpleValue simpleValue;
@@ -274,7 +274,7 @@ namespace schemasMicrosoftComVml.impl {
                 if ((simpleValue = (org.apache.xmlbeans.SimpleValue)this.get_store().find_attribute_user(schemasMicrosoftComVml.impl.CTShapeImpl.allowOverlapName)) == null) {
                     result = null;
                 } else {
-                    result = (schemasMicrosoftComOfficeOffice.ExtrusionFlag)simpleValue.getEnumValue();
+                    result = (schemasMicrosoftComOfficeOffice.STTrueFalse.Enum)simpleValue.getEnumValue();
                 }
             }
             return result;
@@ -307,7 +307,7 @@ namespace schemasMicrosoftComVml.impl {
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public virtual void setAllowoverlap(schemasMicrosoftComOfficeOffice.ExtrusionFlag sttfe) {
+        public virtual void setAllowoverlap(schemasMicrosoftComOfficeOffice.STTrueFalse.Enum sttfe) {
             object obj = this.monitor();
             lock (obj) {
                 this.check_orphaned();
@@ -349,9 +349,9 @@ namespace schemasMicrosoftComVml.impl {
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public virtual schemasMicrosoftComOfficeOffice.ExtrusionFlag getUserdrawn() {
+        public virtual schemasMicrosoftComOfficeOffice.STTrueFalse.Enum getUserdrawn() {
             object obj = this.monitor();
-            schemasMicrosoftComOfficeOffice.ExtrusionFlag result;
+            schemasMicrosoftComOfficeOffice.STTrueFalse.Enum result;
             lock (obj) {
                 this.check_orphaned();
                 org.apache.xmlbeans.SimpleValue simpleValue;
@@ -359,7 +359,7 @@ namespace schemasMicrosoftComVml.impl {
                 if ((simpleValue = (org.apache.xmlbeans.SimpleValue)this.get_store().find_attribute_user(schemasMicrosoftComVml.impl.CTShapeImpl.userDrawnName)) == null) {
                     result = null;
                 } else {
-                    result = (schemasMicrosoftComOfficeOffice.ExtrusionFlag)simpleValue.getEnumValue();
+                    result = (schemasMicrosoftComOfficeOffice.STTrueFalse.Enum)simpleValue.getEnumValue();
                 }
             }
             return result;
@@ -392,7 +392,7 @@ namespace schemasMicrosoftComVml.impl {
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public virtual void setUserdrawn(schemasMicrosoftComOfficeOffice.ExtrusionFlag sttfe) {
+        public virtual void setUserdrawn(schemasMicrosoftComOfficeOffice.STTrueFalse.Enum sttfe) {
             object obj = this.monitor();
             lock (obj) {
                 this.check_orphaned();

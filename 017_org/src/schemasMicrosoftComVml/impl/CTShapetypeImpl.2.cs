@@ -419,7 +419,7 @@ namespace schemasMicrosoftComVml.impl
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public virtual schemasMicrosoftComOfficeOffice.ConnectorType getConnectortype()
+        public virtual schemasMicrosoftComOfficeOffice.STConnectorType.Enum getConnectortype()
         {
             lock (monitor())
             {
@@ -442,7 +442,7 @@ namespace schemasMicrosoftComVml.impl
                     return null;
                 }
 
-                return (schemasMicrosoftComOfficeOffice.ConnectorType)target.getEnumValue();
+                return (schemasMicrosoftComOfficeOffice.STConnectorType.Enum)target.getEnumValue();
             }
         }
 
@@ -481,7 +481,7 @@ namespace schemasMicrosoftComVml.impl
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public virtual void setConnectortype(schemasMicrosoftComOfficeOffice.ConnectorType stcte)
+        public virtual void setConnectortype(schemasMicrosoftComOfficeOffice.STConnectorType.Enum stcte)
         {
             lock (monitor())
             {
@@ -535,7 +535,7 @@ namespace schemasMicrosoftComVml.impl
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public virtual schemasMicrosoftComOfficeOffice.BlackWhiteMode getBwmode()
+        public virtual schemasMicrosoftComOfficeOffice.STBWMode.Enum getBwmode()
         {
             lock (monitor())
             {
@@ -550,7 +550,7 @@ namespace schemasMicrosoftComVml.impl
                     return null;
                 }
 
-                return (schemasMicrosoftComOfficeOffice.BlackWhiteMode)target.getEnumValue();
+                return (schemasMicrosoftComOfficeOffice.STBWMode.Enum)target.getEnumValue();
             }
         }
 
@@ -578,7 +578,7 @@ namespace schemasMicrosoftComVml.impl
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public virtual void setBwmode(schemasMicrosoftComOfficeOffice.BlackWhiteMode stbwme)
+        public virtual void setBwmode(schemasMicrosoftComOfficeOffice.STBWMode.Enum stbwme)
         {
             lock (monitor())
             {
@@ -628,7 +628,7 @@ namespace schemasMicrosoftComVml.impl
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public virtual schemasMicrosoftComOfficeOffice.BlackWhiteMode getBwpure()
+        public virtual schemasMicrosoftComOfficeOffice.STBWMode.Enum getBwpure()
         {
             lock (monitor())
             {
@@ -643,7 +643,7 @@ namespace schemasMicrosoftComVml.impl
                     return null;
                 }
 
-                return (schemasMicrosoftComOfficeOffice.BlackWhiteMode)target.getEnumValue();
+                return (schemasMicrosoftComOfficeOffice.STBWMode.Enum)target.getEnumValue();
             }
         }
 
@@ -671,7 +671,7 @@ namespace schemasMicrosoftComVml.impl
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public virtual void setBwpure(schemasMicrosoftComOfficeOffice.BlackWhiteMode stbwme)
+        public virtual void setBwpure(schemasMicrosoftComOfficeOffice.STBWMode.Enum stbwme)
         {
             lock (monitor())
             {
@@ -720,7 +720,7 @@ namespace schemasMicrosoftComVml.impl
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public virtual schemasMicrosoftComOfficeOffice.BlackWhiteMode getBwnormal()
+        public virtual schemasMicrosoftComOfficeOffice.STBWMode.Enum getBwnormal()
         {
             lock (monitor())
             {
@@ -734,7 +734,7 @@ namespace schemasMicrosoftComVml.impl
                     return null;
                 }
 
-                return (schemasMicrosoftComOfficeOffice.BlackWhiteMode)target.getEnumValue();
+                return (schemasMicrosoftComOfficeOffice.STBWMode.Enum)target.getEnumValue();
             }
         }
 

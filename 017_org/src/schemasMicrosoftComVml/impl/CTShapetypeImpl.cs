@@ -338,7 +338,7 @@ namespace schemasMicrosoftComVml.impl
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public virtual global::schemasMicrosoftComOfficeOffice.ExtrusionFlag getOned()
+		public virtual global::schemasMicrosoftComOfficeOffice.STTrueFalse.Enum getOned()
 		{
 		    lock (monitor())
 		    {
@@ -353,7 +353,7 @@ namespace schemasMicrosoftComVml.impl
 		        }
 		        // The parsed enumeration value is cast to ExtrusionFlag, so the stored value must
 		        // be of that type for this to succeed.
-		        return (global::schemasMicrosoftComOfficeOffice.ExtrusionFlag)target.getEnumValue();
+		        return (global::schemasMicrosoftComOfficeOffice.STTrueFalse.Enum)target.getEnumValue();
 		    }
 		}
 
@@ -383,7 +383,7 @@ namespace schemasMicrosoftComVml.impl
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public virtual void setOned(global::schemasMicrosoftComOfficeOffice.ExtrusionFlag sttfe)
+		public virtual void setOned(global::schemasMicrosoftComOfficeOffice.STTrueFalse.Enum sttfe)
 		{
 		    lock (monitor())
 		    {
@@ -519,7 +519,7 @@ namespace schemasMicrosoftComVml.impl
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public virtual global::schemasMicrosoftComOfficeOffice.ExtrusionFlag getDoubleclicknotify()
+		public virtual global::schemasMicrosoftComOfficeOffice.STTrueFalse.Enum getDoubleclicknotify()
 		{
 		    lock (monitor())
 		    {
@@ -532,7 +532,7 @@ namespace schemasMicrosoftComVml.impl
 		        {
 		            return null;
 		        }
-		        return (global::schemasMicrosoftComOfficeOffice.ExtrusionFlag)target.getEnumValue();
+		        return (global::schemasMicrosoftComOfficeOffice.STTrueFalse.Enum)target.getEnumValue();
 		    }
 		}
 
@@ -560,7 +560,7 @@ namespace schemasMicrosoftComVml.impl
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public virtual void setDoubleclicknotify(global::schemasMicrosoftComOfficeOffice.ExtrusionFlag sttfe)
+		public virtual void setDoubleclicknotify(global::schemasMicrosoftComOfficeOffice.STTrueFalse.Enum sttfe)
 		{
 		    lock (monitor())
 		    {
@@ -606,7 +606,7 @@ namespace schemasMicrosoftComVml.impl
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public virtual global::schemasMicrosoftComOfficeOffice.ExtrusionFlag getButton()
+		public virtual global::schemasMicrosoftComOfficeOffice.STTrueFalse.Enum getButton()
 		{
 		    lock (monitor())
 		    {
@@ -619,7 +619,7 @@ namespace schemasMicrosoftComVml.impl
 		        {
 		            return null;
 		        }
-		        return (global::schemasMicrosoftComOfficeOffice.ExtrusionFlag)target.getEnumValue();
+		        return (global::schemasMicrosoftComOfficeOffice.STTrueFalse.Enum)target.getEnumValue();
 		    }
 		}
 
@@ -647,7 +647,7 @@ namespace schemasMicrosoftComVml.impl
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public virtual void setButton(global::schemasMicrosoftComOfficeOffice.ExtrusionFlag sttfe)
+		public virtual void setButton(global::schemasMicrosoftComOfficeOffice.STTrueFalse.Enum sttfe)
 		{
 		    lock (monitor())
 		    {

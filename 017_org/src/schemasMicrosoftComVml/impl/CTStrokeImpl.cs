@@ -2423,7 +2423,7 @@ namespace schemasMicrosoftComVml.impl
         }
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public virtual schemasMicrosoftComOfficeOffice.ExtrusionFlag getForcedash()
+        public virtual schemasMicrosoftComOfficeOffice.STTrueFalse.Enum getForcedash()
         {
             lock(monitor()) {
                 check_orphaned();
@@ -2434,7 +2434,7 @@ namespace schemasMicrosoftComVml.impl
                 {
                     return null;
                 }
-                return (schemasMicrosoftComOfficeOffice.ExtrusionFlag)target.getEnumValue();
+                return (schemasMicrosoftComOfficeOffice.STTrueFalse.Enum)target.getEnumValue();
             }
         }
         
@@ -2462,7 +2462,7 @@ namespace schemasMicrosoftComVml.impl
         }
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public virtual void setForcedash(schemasMicrosoftComOfficeOffice.ExtrusionFlag sttfe)
+        public virtual void setForcedash(schemasMicrosoftComOfficeOffice.STTrueFalse.Enum sttfe)
         {
             lock(monitor()) {
                 check_orphaned();

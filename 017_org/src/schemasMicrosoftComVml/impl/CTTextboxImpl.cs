@@ -510,7 +510,7 @@ namespace schemasMicrosoftComVml.impl
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public virtual ExtrusionFlag getSingleclick()
+		public virtual schemasMicrosoftComOfficeOffice.STTrueFalse.Enum getSingleclick()
 		{
 			object sync;
 			Monitor.Enter(sync = monitor());
@@ -523,7 +523,7 @@ namespace schemasMicrosoftComVml.impl
 				{
 					return null;
 				}
-				return (ExtrusionFlag)(object)target.getEnumValue();
+				return (schemasMicrosoftComOfficeOffice.STTrueFalse.Enum)(object)target.getEnumValue();
 			}
 			finally
 			{
@@ -570,7 +570,7 @@ namespace schemasMicrosoftComVml.impl
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public virtual void setSingleclick(ExtrusionFlag sttfe)
+		public virtual void setSingleclick(schemasMicrosoftComOfficeOffice.STTrueFalse.Enum sttfe)
 		{
 			object sync;
 			Monitor.Enter(sync = monitor());

@@ -1,4 +1,3 @@
-using java = global::java;
 
 namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 {

@@ -17,7 +17,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main.impl {
             "org.openxmlformats.schemas.drawingml.x2006.main.CTTable"})]
     [SerializableAttribute()]
     [SourceFile(null)]
-    public class CTTableImpl : org.apache.xmlbeans.impl.values.XmlComplexContentImpl, org.apache.xmlbeans.XmlTokenSource, org.apache.xmlbeans.XmlObject, CTTable {
+    public partial class CTTableImpl : org.apache.xmlbeans.impl.values.XmlComplexContentImpl, org.apache.xmlbeans.XmlTokenSource, org.apache.xmlbeans.XmlObject, CTTable {
         // Qualified names used as keys into the store; they are set once in the static
         // constructor.
         private static readonly javax.xml.@namespace.QName TblPrName;

@@ -7,7 +7,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main.impl
     /// demand, and unset methods remove them. Every call holds the store monitor.
     /// </summary>
     [global::System.Serializable, global::IKVM.Attributes.Implements(new string[] { "org.openxmlformats.schemas.drawingml.x2006.main.CTTextBodyProperties" }), global::IKVM.Attributes.SourceFile(null)]
-    public class CTTextBodyPropertiesImpl : org.apache.xmlbeans.impl.values.XmlComplexContentImpl, org.apache.xmlbeans.XmlTokenSource, org.apache.xmlbeans.XmlObject, CTTextBodyProperties
+    public partial class CTTextBodyPropertiesImpl : org.apache.xmlbeans.impl.values.XmlComplexContentImpl, org.apache.xmlbeans.XmlTokenSource, org.apache.xmlbeans.XmlObject, CTTextBodyProperties
     {
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [global::System.Runtime.CompilerServices.SpecialName]
@@ -802,7 +802,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main.impl
         // An absent vertOverflow reads as null, not as some default value, so callers must handle
         // null.
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public virtual global::TextVertOverflow getVertOverflow()
+        public virtual global::org.openxmlformats.schemas.drawingml.x2006.main.STTextVertOverflowType.Enum getVertOverflow()
         {
             lock (this.monitor())
             {
@@ -814,7 +814,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main.impl
                     return null;
                 }
                 // The enum value from the store is cast through object to TextVertOverflow.
-                return (global::TextVertOverflow)(object)target.getEnumValue();
+                return (global::org.openxmlformats.schemas.drawingml.x2006.main.STTextVertOverflowType.Enum)(object)target.getEnumValue();
             }
         }
         
@@ -846,7 +846,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main.impl
         
         // Adds the attribute when absent and passes the value straight to setEnumValue.
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public virtual void setVertOverflow(global::TextVertOverflow sttvote)
+        public virtual void setVertOverflow(global::org.openxmlformats.schemas.drawingml.x2006.main.STTextVertOverflowType.Enum sttvote)
         {
             lock (this.monitor())
             {
@@ -892,7 +892,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main.impl
         
         // An absent horzOverflow reads as null; callers must handle that case.
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public virtual global::TextHorzOverflow getHorzOverflow()
+        public virtual global::org.openxmlformats.schemas.drawingml.x2006.main.STTextHorzOverflowType.Enum getHorzOverflow()
         {
             lock (this.monitor())
             {
@@ -904,7 +904,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main.impl
                     return null;
                 }
                 // Cast through object to TextHorzOverflow, as with vertOverflow.
-                return (global::TextHorzOverflow)(object)target.getEnumValue();
+                return (global::org.openxmlformats.schemas.drawingml.x2006.main.STTextHorzOverflowType.Enum)(object)target.getEnumValue();
             }
         }
         
@@ -934,7 +934,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main.impl
         
         // Adds horzOverflow when absent, then writes the enum value.
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public virtual void setHorzOverflow(global::TextHorzOverflow stthote)
+        public virtual void setHorzOverflow(global::org.openxmlformats.schemas.drawingml.x2006.main.STTextHorzOverflowType.Enum stthote)
         {
             lock (this.monitor())
             {
@@ -980,7 +980,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main.impl
         
         // An absent vert reads as null, not as a default orientation.
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public virtual global::TextVertical getVert()
+        public virtual global::org.openxmlformats.schemas.drawingml.x2006.main.STTextVerticalType.Enum getVert()
         {
             lock (this.monitor())
             {
@@ -992,7 +992,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main.impl
                     return null;
                 }
                 // Cast through object to TextVertical.
-                return (global::TextVertical)(object)target.getEnumValue();
+                return (global::org.openxmlformats.schemas.drawingml.x2006.main.STTextVerticalType.Enum)(object)target.getEnumValue();
             }
         }
         
@@ -1022,7 +1022,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main.impl
         
         // Adds vert when absent, then writes the enum value.
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public virtual void setVert(global::TextVertical sttvte)
+        public virtual void setVert(global::org.openxmlformats.schemas.drawingml.x2006.main.STTextVerticalType.Enum sttvte)
         {
             lock (this.monitor())
             {
@@ -1068,7 +1068,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main.impl
         
         // An absent wrap reads as null, not as a default wrapping mode.
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public virtual global::TextWrapping getWrap()
+        public virtual global::org.openxmlformats.schemas.drawingml.x2006.main.STTextWrappingType.Enum getWrap()
         {
             lock (this.monitor())
             {
@@ -1080,7 +1080,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main.impl
                     return null;
                 }
                 // Cast through object to TextWrapping.
-                return (global::TextWrapping)(object)target.getEnumValue();
+                return (global::org.openxmlformats.schemas.drawingml.x2006.main.STTextWrappingType.Enum)(object)target.getEnumValue();
             }
         }
         
@@ -1110,7 +1110,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main.impl
         
         // Adds wrap when absent, then writes the enum value.
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public virtual void setWrap(global::TextWrapping sttwte)
+        public virtual void setWrap(global::org.openxmlformats.schemas.drawingml.x2006.main.STTextWrappingType.Enum sttwte)
         {
             lock (this.monitor())
             {

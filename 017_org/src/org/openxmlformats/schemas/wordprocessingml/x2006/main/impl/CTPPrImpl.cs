@@ -25,7 +25,6 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 
         #region Static Constructor
         [MethodImpl(MethodImplOptions.NoInlining)]
-        [SpecialName]
         static CTPPrImpl()
         {
             // Runs the base type's static setup before this type is first used, so base state is

@@ -27,7 +27,6 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 
         #region Static Constructor
         [MethodImpl(MethodImplOptions.NoInlining)]
-        [SpecialName]
         static CTPTabImpl()
         {
             // Runs the base content type's static setup before this type is first used.
