@@ -168,6 +168,7 @@ namespace eDOCUI
             // Must follow InitializeComponent, because each script module is bound to the
             // webBrowser created there.
             jsModuleInit();
+            jsEventTableInit();
 
         }
 
@@ -411,7 +412,7 @@ namespace eDOCUI
         {
             Console.WriteLine("init_cabinet - " + server_id);
             Configure settingConfig = new Configure();
-            List<object> allCabinetInfo = settingConfig.getConfigs(CONFIGURE.BATCH);
+            List<object> allCabinetInfo = settingConfig.getConfigs(CONFIGURE.BATCHPROCESS);
             List<ViewData.Cabinet> autoCabinetInfo = new List<ViewData.Cabinet>();
             string user_id = settingConfig.getCurrectNetUse().userID;
             string server_url = settingConfig.getCurrectNetUse().serverURL;
@@ -474,7 +475,7 @@ namespace eDOCUI
             {
                 // Removes the stored configuration itself, not just its entry in the list sent to
                 // the page.
-                settingConfig.deleteConfig(CONFIGURE.BATCH, cabinetName);
+                settingConfig.deleteConfig(CONFIGURE.BATCHPROCESS, cabinetName);
             }
 
             jscabinetIconView.addCabinet(autoCabinetInfo);
