@@ -20,7 +20,7 @@ namespace html2epub
             if (!File.Exists(filePath))
                 return;
             
-            var tempPath = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData) + @"\PlustekEdoc\temp";
+            var tempPath = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData) + @"\BelmezaEdoc\temp";
             var staticPath = Application.StartupPath;
 
             // Seconds since 1970 after adding 8 hours to UTC; two runs in the same second share

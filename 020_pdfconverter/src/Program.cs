@@ -46,12 +46,17 @@ namespace pdf_converter
                 // The printer path prints its own true or false here. The export path writes
                 // nothing on success and exits the process after printing "false" on failure.
                 if (checkresult == "need_printer")
+                {
                     Console.WriteLine(PrintPDF(from_file, to_file).ToString().ToLower());
+                    return;
+                }
                 if (checkresult == "none")
+                {
                     Console.WriteLine("false");
+                    return;
+                }
             }
-
-            if ((fi.Extension.ToLower() == ".png")
+            else if ((fi.Extension.ToLower() == ".png")
                 || (fi.Extension.ToLower() == ".jpg")
                 || (fi.Extension.ToLower() == ".bmp")
                 || (fi.Extension.ToLower() == ".tif")
@@ -59,9 +64,11 @@ namespace pdf_converter
             {
                 image2pdf(from_file, to_file);
             }
-            // This line runs on every path that reaches it, including after "false" was already
-            // printed by the office branch and for extensions matched by neither branch. A caller
-            // reading the output must not assume a single line.
+            else
+            {
+                Console.WriteLine("false");
+                return;
+            }
             Console.WriteLine("true");
 
         }

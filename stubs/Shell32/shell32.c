@@ -1,6 +1,8 @@
 /* Stand-in for the Windows shell's file-drop calls (shell32.dll DragAcceptFiles / DragQueryFile),
-   which eDOCUI's WebBrowserEx calls when its window is made and when WM_DROPFILES arrives.
-   Built by 003_eDOCUI/eDOCUI.csproj into bin/libshell32.so; eDOCUI.exe.config maps shell32.dll to it.
+   which eDOCUI's WebBrowserEx calls when its window is made and when WM_DROPFILES arrives, and for
+   its change notice SHChangeNotify, which BatchProcess and edocSynUpdateTool send after a sync.
+   Built by 003_eDOCUI/eDOCUI.csproj into bin/libshell32.so; each program's .exe.config maps
+   shell32.dll to it under Mono.
    An HDROP is read as Windows lays it out: a DROPFILES header (pFiles, pt.x, pt.y, fNC, fWide),
    then at pFiles the names, each ending in a NUL, the list ending in an empty name. Names are
    8-bit text (UTF-8 here) when fWide is 0, UTF-16 when it is 1; DragQueryFile hands them back as
@@ -9,6 +11,10 @@
 #include <string.h>
 
 typedef struct { uint32_t pFiles; int32_t x, y; int32_t fNC, fWide; } DROPFILES;
+
+/* No file manager here refreshes overlay icons: the change notice reaches nobody. */
+void SHChangeNotify(int32_t wEventId, uint32_t uFlags, const void *dwItem1, const void *dwItem2)
+{ (void)wEventId; (void)uFlags; (void)dwItem1; (void)dwItem2; }
 
 /* X11 has no per-window registration for this message: accepting is a no-op. */
 void DragAcceptFiles(void *hWnd, int fAccept) { (void)hWnd; (void)fAccept; }

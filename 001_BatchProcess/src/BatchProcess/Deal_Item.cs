@@ -25,6 +25,7 @@ using System.Drawing.Imaging;
 using System.Security.Policy;
 using OCR_Tool;
 using ServerAPI;
+using ezMetaItem = eDocSDK.edoc_KeyValeItem;
 
 
 /// <summary>
@@ -82,7 +83,7 @@ namespace BatchProcess
         public Thread t_syn;
         public SqliteLib sql_connect;
         public SqliteLibDIR sql_connect_dir;
-        string AppData_temp = (Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData) + @"\PlustekEdoc\temp");
+        string AppData_temp = (Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData) + @"\BelmezaEdoc\temp");
     
 
         public bool folder_running = true;
@@ -284,6 +285,8 @@ namespace BatchProcess
                         url = "127.0.0." + rn.ToString();
                         port = 10001;
                     }
+                    // the port of the configured server address (host:port), 80 when it names none
+                    if (url.Contains(":")) { port = int.Parse(url.Split(':')[1]); url = url.Split(':')[0]; }
                     long old_timestamp = timestamp;
                     Client = new TcpClient(url, port);
                     Client.NoDelay = true;
@@ -1698,7 +1701,7 @@ namespace BatchProcess
                     }
 
 
-                    List<file_status> fs = new sqlite_lib(folder_at).file_db;
+                    List<file_status> fs = new sqlite_lib(folder_at).get_file_db();
 
                     if (fs.Count == 0)
                     {
@@ -1833,7 +1836,7 @@ namespace BatchProcess
                     }
 
 
-                    List<file_status> fs = new sqlite_lib(folder_at).file_db;
+                    List<file_status> fs = new sqlite_lib(folder_at).get_file_db();
 
                     if (fs.Count == 0)
                     {
@@ -1965,7 +1968,7 @@ namespace BatchProcess
                             break;
                         }
 
-                        List<file_status> fs = new sqlite_lib(folder_at).file_db;
+                        List<file_status> fs = new sqlite_lib(folder_at).get_file_db();
 
                         if (fs.Count == 0)
                         {
@@ -2122,7 +2125,7 @@ namespace BatchProcess
             if (!System.IO.File.Exists(file_path))
             {
                 // 路徑錯了
-                string s = new sqlite_lib(folder_at).del_filename(fs.filename);
+                new sqlite_lib(folder_at).del_filename(fs.filename);
                 return;
             }
 
@@ -2315,12 +2318,12 @@ namespace BatchProcess
             if (!System.IO.File.Exists(file_path))
             {
                 //路徑錯了
-                string s = new sqlite_lib(folder_at).del_filename(fs.filename);
+                new sqlite_lib(folder_at).del_filename(fs.filename);
                 return;
             }
             if ((File.GetAttributes(file_path) & FileAttributes.Hidden) == FileAttributes.Hidden)
             {
-                string s = new sqlite_lib(folder_at).del_filename(fs.filename);
+                new sqlite_lib(folder_at).del_filename(fs.filename);
                 return;
             }
 
@@ -2832,7 +2835,7 @@ namespace BatchProcess
                 string file_name = fi.Name;
                 string file_name_org = fixname(fi.Name.Replace((stamp + "-"), ""));
 
-                config.uploadPth = ((batchProcessDataStructure)(configure.getConfig(CONFIGURE.BatchProcessDataStructure, BatchProcessName))).uploadPth;
+                config.uploadPth = ((batchProcessDataStructure)(configure.getConfig(CONFIGURE.BATCHPROCESS, BatchProcessName))).uploadPth;
 
                 mkdirs(config.uploadPth);
                 var d = new eDoc.Model.eDocServer();
@@ -2884,7 +2887,7 @@ namespace BatchProcess
                 string path = (config.uploadPth + fi.Name);
                 if (stamp != "") path = path.Replace((stamp + "-"), "");
 
-                config.uploadPth = ((batchProcessDataStructure)(configure.getConfig(CONFIGURE.BatchProcessDataStructure, BatchProcessName))).uploadPth;
+                config.uploadPth = ((batchProcessDataStructure)(configure.getConfig(CONFIGURE.BATCHPROCESS, BatchProcessName))).uploadPth;
 
                 mkdirs(config.uploadPth);
                 var d = new eDoc.Model.eDocServer();

@@ -25,7 +25,8 @@ namespace eDocSDK
 					sAppPath = class_at + @"\BatchProcess.exe";
 				ProcessStartInfo startInfo = new ProcessStartInfo();
                 startInfo.WindowStyle = ProcessWindowStyle.Hidden; //執行的視窗狀態
-				startInfo.FileName = sAppPath;
+				// '/' also on Windows: Mono takes a managed program's base folder from this path as given.
+				startInfo.FileName = sAppPath.Replace('\\', '/');
 
 				startInfo.RedirectStandardOutput = true;
 				// Redirecting standard output requires UseShellExecute to be false.

@@ -16,6 +16,7 @@ namespace TikaOnDotNet.TextExtraction
     {
         public static string Read(string path, out string contentType)
         {
+            path = path.Replace('\\', '/'); // the callers' dir\file paths, as the Debian tools read them
             string ext = Path.GetExtension(path).ToLowerInvariant();
             switch (ext)
             {
