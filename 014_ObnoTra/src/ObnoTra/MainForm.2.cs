@@ -896,12 +896,12 @@ namespace ObnoTra
 				// ReceivedOn only.
 				if (requiredFields.Length > 1 || (requiredFields.Length == 1 && requiredFields.Contains("ReceivedOn")))
 				{
-					opts.OrderBy.Add(new SortOrder("ReceivedOn", Order.DESC));
+					opts.OrderBy.Add(new SolrNet.SortOrder("ReceivedOn", Order.DESC));
 				}
 				else
 				{
-					opts.OrderBy.Add(new SortOrder("ReceivedOn", Order.DESC));
-					opts.OrderBy.Add(new SortOrder(requiredFields[0], Order.ASC));
+					opts.OrderBy.Add(new SolrNet.SortOrder("ReceivedOn", Order.DESC));
+					opts.OrderBy.Add(new SolrNet.SortOrder(requiredFields[0], Order.ASC));
 				}
 
 				// hvmessagefiltercount caps how many documents come back, so every filter list is
@@ -945,7 +945,7 @@ namespace ObnoTra
 
 						// The namespace COM reference is released here. The returned mail item
 						// stays owned by the caller.
-						System.Runtime.InteropServices.Marshal.FinalReleaseComObject(ns);
+						Marshal.FinalReleaseComObject(ns);
 					}
 
 					ns = null;

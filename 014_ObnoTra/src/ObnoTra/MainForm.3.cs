@@ -516,7 +516,7 @@ namespace ObnoTra
 
                         // The COM object is released at once so Outlook does not keep the item
                         // open behind the grid.
-                        System.Runtime.InteropServices.Marshal.FinalReleaseComObject(mail);
+                        Marshal.FinalReleaseComObject(mail);
                         mail = null;
                     }
                     catch (System.Exception ex)

@@ -43,7 +43,7 @@ namespace ObnoTra
                     {
                         // 1. Delete, 2. add to deletedItems, 
                         // 3. update solr
-                        if (mailItems[i].Parent.EntryID == deletedItems.EntryID)
+                        if (((Outlook.MAPIFolder)mailItems[i].Parent).EntryID == deletedItems.EntryID)
                         // Item is already in deleted items, delete permanently
                         {
                             mailItems[i].Delete();

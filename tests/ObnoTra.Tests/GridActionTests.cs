@@ -1,0 +1,38 @@
+using System.Linq;
+using Microsoft.Office.Interop.Outlook;
+using Microsoft.Office.Interop.Outlook.Mailbox;
+using Xunit;
+
+[Collection("HV")]
+public class GridActionTests
+{
+    private readonly HVWorld world;
+    public GridActionTests(HVWorld world) { this.world = world; }
+
+    [Fact]
+    public void MarkFlagAndDeleteChangeOutlookAndTheIndex()
+    {
+        var projects = world.Outlook.MailboxSession.AllFolders().Single(f => f.Name == "Projects");
+        var mail = (MailboxMail)projects.ItemList.Single();
+        string id = "Id:\"" + mail.EntryID + "\"";
+        using (var form = UI.On(world, @"\\Mailbox\Inbox\Projects"))
+        {
+            UI.Select(form, "Kick-off notes");
+            HVWorld.Call(form, "markAsUnreadItem_Click", null, null);
+            Assert.True(mail.UnRead);
+            Assert.Contains("name=\"Unreadflag\">1<", world.Select(id));
+
+            UI.Select(form, "Kick-off notes");
+            HVWorld.Call(form, "flagMessageToolStripMenuItem_Click", null, null);
+            Assert.True(mail.IsMarkedAsTask);
+            Assert.Contains("name=\"FlagStatus\">2<", world.Select(id));
+
+            UI.Select(form, "Kick-off notes");
+            HVWorld.Call(form, "deleteToolStripMenuItem1_Click", null, null);
+            Assert.Empty(projects.ItemList);
+            Assert.Equal("Deleted Items", mail.Folder.Name);
+            Assert.Contains("numFound=\"0\"", world.Select(id));
+            Assert.Empty(UI.Rows(form));
+        }
+    }
+}
