@@ -39,7 +39,7 @@ namespace EvviRia
 
         private System.ComponentModel.IContainer components = null;
         internal QuareTec.NoFocusButton btnPriortize;
-        public QuareTec.CtlEvviRia ctlEvviRia1;
+        public QuareTec.CtlFewClix ctlEvviRia1;
         public System.Windows.Forms.Label lblShowhide;
         private NoFocusButton CloseButton;
         public System.Windows.Forms.Label lblClose;
@@ -791,9 +791,9 @@ namespace EvviRia
             //MenuItem Enable Option
             ctlEvviRia1.quickStartDemosToolStripMenuItem.Enabled = enabled;
             ctlEvviRia1.quickStartToolStripMenuItem.Enabled = enabled;
-            ctlEvviRia1.aboutEvviRiaUnityToolStripMenuItem.Enabled = enabled;
+            ctlEvviRia1.aboutFewClixUnityToolStripMenuItem.Enabled = enabled;
             ctlEvviRia1.sendLogToolStripMenuItem.Enabled = enabled;
-            ctlEvviRia1.activateEvviRiaUnityToolStripMenuItem.Enabled = enabled;
+            ctlEvviRia1.activateFewClixUnityToolStripMenuItem.Enabled = enabled;
             ctlEvviRia1.btnClearAll.Enabled = enabled;
             ctlEvviRia1.btnOptions.Enabled = enabled;
             ctlEvviRia1.btnOptions.BackgroundImage = Properties.Resources.settings_button_icon;
@@ -1296,7 +1296,7 @@ namespace EvviRia
         /// </summary>
         public void CallSenseInitActivate(string btnShowHide)
         {
-            if (FCCallSense != null)
+            if (FCCallSense == null)
             {
                 FCCallSense = QuareTec.FCCallSense.CreateForm();
             }
@@ -1384,7 +1384,7 @@ namespace EvviRia
         {
             if (FCCallSense != null)
             {
-                FCCallSense.CtlEvviRia = ctlEvviRia1;
+                FCCallSense.CtlFewClix = ctlEvviRia1;
                 FCCallSense.ActiveExplorer = (Outlook.Explorer)Exp;
                 FCCallSense.MailStoreName = (Outlook.Store)Exp.CurrentFolder.Store;
                 FCCallSense.txtName.Text = "";

@@ -10,6 +10,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 
 using SolrNet;
+using SortOrder = SolrNet.SortOrder;
 using SolrNet.Commands.Parameters;
 using SolrNet.Exceptions;
 using SolrNet.Mapping;
@@ -24,7 +25,7 @@ using Microsoft.Practices.ServiceLocation;
 
 namespace QuareTec
 {
-    public partial class CtlEvviRia : UserControl
+    public partial class CtlFewClix : UserControl
     {
         /// <summary>
         /// Enter applies the attachment-name filter; any other key marks the text as typed by the
@@ -58,7 +59,7 @@ namespace QuareTec
                         // The same key "Attachmentnames" is used to remove the filter below, so
                         // the two must stay in step.
                         filterStrings.AddFilterString("Attachmentnames", txtName.Text.Trim(), false);
-                        this.setSolr = true;
+                        setSolr = true;
                     }
                     else
                     {
@@ -72,7 +73,7 @@ namespace QuareTec
                 else
                 {
                     filterStrings.RemoveFilterString("Attachmentnames");
-                    this.setSolr = false;
+                    setSolr = false;
                 }
 
                 // The result is not used to change the outcome: Enter is marked handled on both

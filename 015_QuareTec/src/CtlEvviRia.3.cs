@@ -29,7 +29,7 @@ using System.Security.Cryptography;
 
 namespace QuareTec
 {
-    public partial class CtlEvviRia : UserControl
+    public partial class CtlFewClix : UserControl
     {
         #region "Events..."
 
@@ -446,7 +446,7 @@ namespace QuareTec
                                         {
                                             if(ExtraVal == "00")
                                             {
-                                                stDate = DateTime.Parse(CodeGen.GetInstallDate());
+                                                stDate = DateTime.Parse(ObnoTra.CodeGen.GetInstallDate());
                                             }
                                             else
                                             {
@@ -576,7 +576,7 @@ namespace QuareTec
             if (File.Exists(filePath))
             {
                 string encryptInfo = File.ReadAllText(filePath);
-                string decryptedInfo = Crypto.DecryptString(encryptInfo);
+                string decryptedInfo = ObnoTra.Crypto.DecryptString(encryptInfo);
                 info = decryptedInfo.Split(new[] { '|' });
             }
             return info;

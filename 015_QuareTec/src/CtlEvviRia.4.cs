@@ -29,7 +29,7 @@ namespace QuareTec
     using QuareTec.Forms;
     using System.Drawing.Drawing2D;
     
-    public partial class CtlEvviRia : UserControl
+    public partial class CtlFewClix : UserControl
     {
         #region Class construction
 

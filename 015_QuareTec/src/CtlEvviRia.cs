@@ -13,7 +13,7 @@ using Microsoft.Practices.ServiceLocation;
 using SolrNet;
 namespace QuareTec
 {
-    public partial class CtlEvviRia : UserControl
+    public partial class CtlFewClix : UserControl
     {
         #region Process Attachments
         /// <summary>

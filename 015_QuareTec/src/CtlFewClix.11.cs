@@ -18,6 +18,9 @@ using System.Security.Cryptography;
 using TikaOnDotNet.TextExtraction;
 using QuareTec.Preferences;
 using QuareTec.MySearches;
+using HVMySearchForm = ObnoTra.UI.HVMySearchForm;
+using HVOrgSaveAlert = ObnoTra.UI.HVOrgSaveAlert;
+using ViewMySearches = ObnoTra.UI.ViewMySearches;
 using System.ComponentModel;
 namespace QuareTec
 {

@@ -657,7 +657,7 @@ namespace QuareTec
                 // so a null bx never falls back to bz.
                 if (containsQueryNew)
                 {
-                    EventHandler handler = bx;
+                    EventHandler handler = OnPrioritizeSearchClicked;
                     if (handler != null)
                     {
                         handler(this, new EventArgs());
@@ -668,7 +668,7 @@ namespace QuareTec
                 {
                     if (containsQuery)
                     {
-                        EventHandler handler = bz;
+                        EventHandler handler = onTextSearchClicked;
 
                         if (handler != null)
                         {

@@ -3,6 +3,7 @@ namespace QuareTec {
     using FewClixHVMode;
     using SolrHelper;
     using SolrNet;
+    using SortOrder = SolrNet.SortOrder;
 
     using SolrNet.Commands.Parameters;
 

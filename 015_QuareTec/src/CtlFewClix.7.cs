@@ -781,7 +781,7 @@ namespace QuareTec
           if (txtSearchAll.Text.Trim().Length >= 3)
           {
             filterStrings.AddFilterString("SearchAll", txtSearchAll.Text);
-            this.setSolr = true;
+            setSolr = true;
           }
           else
           {
@@ -798,7 +798,7 @@ namespace QuareTec
         // This branch is reached only when the text is empty, which happens only if the field has
         // been edited. It turns off the Solr search flag.
         filterStrings.RemoveFilterString("SearchAll");
-        this.setSolr = false;
+        setSolr = false;
       }
       // Moves focus to the sender box, so leaving the search box does not trap focus there after
       // validation.

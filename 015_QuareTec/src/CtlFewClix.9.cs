@@ -101,7 +101,7 @@ namespace QuareTec
         /// <summary>
         /// Implements filter - called by all filter functions
         /// </summary>
-        private bool ApplyFilter(bool callSolr, bool ApplyMySearch = false)
+        private bool ApplyFilter(bool callSolr = false, bool ApplyMySearch = false)
         {
             string strOutlookQuery = "";
             bool isSolrApplied = false;
@@ -860,7 +860,7 @@ namespace QuareTec
         /// UTC. With UTC+2, 5 May 00:00 gives 4 May 22:00 to 5 May 22:00 UTC. Dates that do not
         /// parse are skipped. With no valid dates the result is "()".
         /// </summary>
-        internal string GetDateFilterString(string[] dates, bool forOutlook)
+        internal string GetDateFilterString(string[] dates, bool forOutlook = false)
         {
             StringBuilder EntrySetString = new StringBuilder();
 

@@ -8,6 +8,7 @@ using System.Windows.Forms;
 using FewClix.Indexer;
 using Microsoft.Practices.ServiceLocation;
 using SolrNet;
+using SortOrder = SolrNet.SortOrder;
 using SolrNet.Utils;
 using System.Reflection;
 using System.Linq;
@@ -50,7 +51,7 @@ namespace QuareTec
         public Label lblIndexStatus;
         private NoFocusButton btnSaveMySearches;
         private int yearCount;
-        private string FewClix = "FewClix";
+        private string FewClix = AppDomain.CurrentDomain.BaseDirectory + "Indexer\\EvviRia.xml";
         private string shortDatePattern;
         private string shortTimePattern;
 
@@ -218,7 +219,7 @@ namespace QuareTec
             // A missing RowCountDisplay setting converts to 0, because Convert.ToInt32 returns 0
             // for null.
             rowCountDisplay = Convert.ToInt32(System.Configuration.ConfigurationManager.AppSettings["RowCountDisplay"]);
-            CodeGen.GenerateAssembly(DateTime.Today);
+            ObnoTra.CodeGen.GenerateAssembly(DateTime.Today);
             filterStrings = new SolrFilterContainer();
             olFilterString = new OutlookFilterContainer();
 

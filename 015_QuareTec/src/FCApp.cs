@@ -18,7 +18,6 @@ namespace QuareTec
         private static readonly IntPtr HWND_TOPMOST = new IntPtr(0);
 
         private static bool setSolr = false;
-        private static bool _isExecutedFirst = false;
 
         public void InitializeTimer()
         {

@@ -1284,10 +1284,10 @@ namespace QuareTec
             this.lblFilterAndAnswer = new System.Windows.Forms.Label();
             this.label4 = new System.Windows.Forms.Label();
             this.timer1 = new System.Windows.Forms.Timer(this.components);
-            this.picFilterOnly = new CallSense.NoFocusButton();
-            this.picAnswerOnly = new CallSense.NoFocusButton();
-            this.picFilterAndAnswer = new CallSense.NoFocusButton();
-            this.picIgnore = new CallSense.NoFocusButton();
+            this.picFilterOnly = new NoFocusButton();
+            this.picAnswerOnly = new NoFocusButton();
+            this.picFilterAndAnswer = new NoFocusButton();
+            this.picIgnore = new NoFocusButton();
             this.panel1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.picPlantronics)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.picTELLAVEL)).BeginInit();
@@ -1577,7 +1577,7 @@ namespace QuareTec
             this.picFilterOnly.TabIndex = 56;
             this.picFilterOnly.TabStop = false;
             this.picFilterOnly.UseVisualStyleBackColor = false;
-            this.picFilterOnly.ButtonClick += new CallSense.NoFocusButton.ButtonClickEventHandler(this.picFilterOnly_Click);
+            this.picFilterOnly.ButtonClick += new NoFocusButton.ButtonClickEventHandler(this.picFilterOnly_Click);
             // 
             // picAnswerOnly
             // 
@@ -1597,7 +1597,7 @@ namespace QuareTec
             this.picAnswerOnly.TabIndex = 55;
             this.picAnswerOnly.TabStop = false;
             this.picAnswerOnly.UseVisualStyleBackColor = false;
-            this.picAnswerOnly.ButtonClick += new CallSense.NoFocusButton.ButtonClickEventHandler(this.picAnswerOnly_Click);
+            this.picAnswerOnly.ButtonClick += new NoFocusButton.ButtonClickEventHandler(this.picAnswerOnly_Click);
             // 
             // picFilterAndAnswer
             // 
@@ -1618,7 +1618,7 @@ namespace QuareTec
             this.picFilterAndAnswer.TabStop = false;
             this.picFilterAndAnswer.Tag = "unclicked";
             this.picFilterAndAnswer.UseVisualStyleBackColor = false;
-            this.picFilterAndAnswer.ButtonClick += new CallSense.NoFocusButton.ButtonClickEventHandler(this.picFilterAndAnswer_Click);
+            this.picFilterAndAnswer.ButtonClick += new NoFocusButton.ButtonClickEventHandler(this.picFilterAndAnswer_Click);
             // 
             // picIgnore
             // 
@@ -1638,7 +1638,7 @@ namespace QuareTec
             this.picIgnore.TabIndex = 57;
             this.picIgnore.TabStop = false;
             this.picIgnore.UseVisualStyleBackColor = false;
-            this.picIgnore.ButtonClick += new CallSense.NoFocusButton.ButtonClickEventHandler(this.picIgnore_Click);
+            this.picIgnore.ButtonClick += new NoFocusButton.ButtonClickEventHandler(this.picIgnore_Click);
             // 
             // FCCallSense
             // 
@@ -1682,13 +1682,13 @@ namespace QuareTec
 
         }
 
-        public CallSense.NoFocusButton picFilterOnly;
+        public NoFocusButton picFilterOnly;
         public System.Windows.Forms.Label lblPoweredby;
-        public CallSense.NoFocusButton picAnswerOnly;
+        public NoFocusButton picAnswerOnly;
         public System.Windows.Forms.Label lblPhoneNumber;
         public System.Windows.Forms.Label lblCurrentFolder;
         public System.Windows.Forms.Label lblContextual;
-        public CallSense.NoFocusButton picFilterAndAnswer;
+        public NoFocusButton picFilterAndAnswer;
         public System.Windows.Forms.Panel panel1;
         public System.Windows.Forms.Label lblEmail;
         public System.Windows.Forms.Label lblName;
@@ -1702,7 +1702,7 @@ namespace QuareTec
         public System.Windows.Forms.PictureBox picCallSenseAgent;
         public System.Windows.Forms.Label label2;
         public System.Windows.Forms.Label label3;
-        public CallSense.NoFocusButton picIgnore;
+        public NoFocusButton picIgnore;
         public System.Windows.Forms.Label lblCurrentFolderText;
         public System.Windows.Forms.Label lblFolderName;
         public System.Windows.Forms.Label lblFilterAndAnswer;

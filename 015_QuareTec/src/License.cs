@@ -594,7 +594,7 @@ namespace QuareTec
         public bool CheckTrial()
         {
             DateTime tToday = DateTime.Today;
-            DateTime tInstall = DateTime.Parse(CodeGen.GetInstallDate());
+            DateTime tInstall = DateTime.Parse(ObnoTra.CodeGen.GetInstallDate());
             DateTime tReceived;
             tReceived = DateTime.Today;
 

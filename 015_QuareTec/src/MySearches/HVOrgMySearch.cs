@@ -8,6 +8,7 @@ using System.Xml;
 using System.IO;
 using QuareTec.MySearches;
 using Microsoft.Practices.ServiceLocation;
+using ObnoTra.UI;
 
 namespace QuareTec.MySearches
 {

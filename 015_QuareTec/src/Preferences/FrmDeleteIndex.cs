@@ -26,7 +26,7 @@ namespace QuareTec.Preferences
         string pref_xml = AppDomain.CurrentDomain.BaseDirectory + "\\Indexer" + "\\" + "preferences.xml";
         string idx_files = AppDomain.CurrentDomain.BaseDirectory + "\\Indexer" + "\\IndexData" + "\\collection1" + "\\" +
                 "data" + "\\" + "index";
-        public CtlEvviRia Indexinglblstatus { get; set; }
+        public CtlFewClix Indexinglblstatus { get; set; }
         public FrmDeleteIndex()
         {
             InitializeComponent();

@@ -48,7 +48,7 @@ namespace QuareTec.Search
         const int BorderWidth = 6;
         #endregion
         private MAPIFolder _objFolder = null;
-        private CtlEvviRia ctlFwClix;
+        private CtlFewClix ctlFwClix;
         /// <summary>
         /// Maps each trimmed, lower-case name to its trimmed display text. Names are therefore
         /// deduplicated case-insensitively, and the first casing seen is the one shown. A new table
@@ -82,7 +82,7 @@ namespace QuareTec.Search
         /// Only this overload sets ctlFwClix. Nearly every handler dereferences it, so the
         /// parameterless constructor is fit only for the designer.
         /// </summary>
-        public SrchForm(CtlEvviRia ctrlFX)
+        public SrchForm(CtlFewClix ctrlFX)
         {
             InitializeComponent();
             ctlFwClix = ctrlFX;
@@ -580,7 +580,7 @@ namespace QuareTec.Search
                     ctlFwClix.CurrentView = ctlFwClix.CurrentFolder.CurrentView;
                     if (ctlFwClix.CurrentView != null)
                     {
-                        Table tblEmailItems = CtlEvviRia.GetTableFromView(ctlFwClix.CurrentView);
+                        Table tblEmailItems = CtlFewClix.GetTableFromView(ctlFwClix.CurrentView);
                         if (tblEmailItems != null)
                         {
                             // Every column is removed before the needed ones are added, because a

@@ -1,0 +1,46 @@
+// Plays Outlook's part for the search add-in: OutlookHost <mailbox folder>
+// (one sub-folder per store, mail as .eml files, contacts as .vcf; see stubs/Outlook). Loads the
+// add-in's module as Outlook does at start, shows its panel (the filter bar) above the Inbox in a
+// window, and unloads the module when the window closes.
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using AddinExpress.OL;
+using OlDefaultFolders = Microsoft.Office.Interop.Outlook.OlDefaultFolders;
+using Microsoft.Office.Interop.Outlook.Mailbox;
+
+namespace OutlookHost
+{
+    public static class Program
+    {
+        [STAThread]
+        public static int Main(string[] args)
+        {
+            if (args.Length < 1)
+            {
+                Console.Error.WriteLine("usage: OutlookHost <mailbox folder>");
+                return 2;
+            }
+            OutlookApplication outlook = MailboxLoader.Load(args[0]);
+            MailboxExplorer explorer = outlook.MailboxExplorer;
+
+            var module = new EvviRia.AddinModule();
+            module.ConnectToHost(outlook);
+
+            Application.EnableVisualStyles();
+            var window = new Form { Text = explorer.Caption, ClientSize = new Size(960, 300) };
+            foreach (ADXOlForm panel in module.FormsManager.ShowForms(explorer))
+            {
+                panel.TopLevel = false;
+                panel.Dock = DockStyle.Top;
+                window.Controls.Add(panel);
+                panel.Show();
+            }
+            // The explorer opens on the Inbox: the panel follows the folder switch.
+            window.Shown += (s, e) => explorer.CurrentFolder = outlook.Session.GetDefaultFolder(OlDefaultFolders.olFolderInbox);
+            window.FormClosing += (s, e) => module.DisconnectFromHost();
+            Application.Run(window);
+            return 0;
+        }
+    }
+}
