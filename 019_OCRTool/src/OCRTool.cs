@@ -18,7 +18,7 @@ namespace OCR_Tool
 
         //作為安裝回報用 register表格中的至”InstallLocation”
         public string abbyy_ver9 = "ABBYY FineReader 9.0 Sprint";
-        public string AppData_temp = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData) + @"\PlustekEdoc\temp";
+        public string AppData_temp = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData) + @"\BelmezaEdoc\temp";
         //OCR14
         public string abbyy_ver12 = "{F1200000-0001-0001-0000-074957833700}";
 
@@ -175,7 +175,7 @@ namespace OCR_Tool
                 FileSystemWatcher folder_close = new FileSystemWatcher();
                 // This must be the same folder that OCRfile is written into; otherwise the handler
                 // never sees the output and the children are never stopped.
-                folder_close.Path = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData) + @"\PlustekEdoc\temp";
+                folder_close.Path = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData) + @"\BelmezaEdoc\temp";
                 folder_close.NotifyFilter = NotifyFilters.FileName | NotifyFilters.LastWrite;
 
                 // Only Changed events are handled, so the handler runs when the output is written,
@@ -316,7 +316,7 @@ namespace OCR_Tool
                 Process process = System.Diagnostics.Process.Start(info);
 
                 FileSystemWatcher folder_close = new FileSystemWatcher();
-                folder_close.Path = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData) + @"\PlustekEdoc\temp";
+                folder_close.Path = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData) + @"\BelmezaEdoc\temp";
                 folder_close.NotifyFilter = NotifyFilters.FileName | NotifyFilters.LastWrite;
 
                 folder_close.Changed += new System.IO.FileSystemEventHandler(folder_update_add_ok);

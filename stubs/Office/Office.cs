@@ -32,6 +32,7 @@ namespace OfficeStandIn
         // Converts src into the PDF dest; throws when no PDF comes out (Office's export throws likewise).
         public static void ToPdf(string src, string dest)
         {
+            src = src.Replace('\\', '/'); // the callers' dir\file paths, as soffice reads them
             string outdir = Path.Combine(Path.GetTempPath(), "officestandin-" + Guid.NewGuid().ToString("N"));
             string profile = Path.Combine(Path.GetTempPath(), "officestandin-profile-" + Environment.UserName);
             Directory.CreateDirectory(outdir);

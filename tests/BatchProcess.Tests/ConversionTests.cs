@@ -45,7 +45,7 @@ namespace BatchProcess.Tests
             try { return File.ReadAllText(path).StartsWith("%PDF"); } catch { return false; }
         }
 
-        [Fact(Skip = "waits on 019 OCRTool's temp folder (PlustekEdoc -> BelmezaEdoc) and on stubs/Office and stubs/Tika taking dir\\file paths")]
+        [Fact]
         public void Fileconversion_converts_an_office_file_a_pdf_and_an_image_and_uploads_them_with_metadata_and_full_text()
         {
             using (Stand s = new Stand())
