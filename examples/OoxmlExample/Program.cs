@@ -28,7 +28,7 @@ public static class Program
 
     static void Save(string dir, string name, string xml)
     {
-        File.WriteAllText(Path.Combine(dir, name), xml);
+        File.WriteAllText(Path.Combine(dir, name), "<parts>" + xml + "</parts>"); // one area's parts, each saved as it is
         Console.WriteLine("== " + name);
         Console.WriteLine(xml);
     }
