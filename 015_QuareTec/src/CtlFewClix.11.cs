@@ -573,7 +573,7 @@ namespace QuareTec
             try
             {
                 XmlDocument document = new XmlDocument();
-                document.Load(System.AppDomain.CurrentDomain.BaseDirectory + "Indexer\\Preferences.xml");
+                document.Load(System.AppDomain.CurrentDomain.BaseDirectory + "Indexer\\preferences.xml");
                 // Finds a "global" node only if its SortOrder already equals the new value, and
                 // sets the same value again in that case. Any other value takes the first branch,
                 // where Append replaces an existing SortOrder attribute of the same name.
@@ -589,7 +589,7 @@ namespace QuareTec
                 {
                     sortNode.Attributes["SortOrder"].Value = value;
                 }
-                document.Save(System.AppDomain.CurrentDomain.BaseDirectory + "Indexer\\Preferences.xml");
+                document.Save(System.AppDomain.CurrentDomain.BaseDirectory + "Indexer\\preferences.xml");
             }
             catch (Exception e)
             {

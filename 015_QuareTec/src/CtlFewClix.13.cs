@@ -523,7 +523,7 @@ namespace QuareTec
             // Saved searches are read relative to the application base directory. The method
             // returns an empty string when the file has no "filter" element, and carriage returns
             // are stripped from the id.
-            xmlData.Load(System.AppDomain.CurrentDomain.BaseDirectory + "Indexer\\mysearches\\" + filename);
+            xmlData.Load(System.AppDomain.CurrentDomain.BaseDirectory + "Indexer\\MySearches\\" + filename);
             XmlNode filterNode = xmlData.DocumentElement.SelectSingleNode("filter");
             if (filterNode != null)
             {

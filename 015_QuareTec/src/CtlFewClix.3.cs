@@ -234,7 +234,7 @@ namespace QuareTec
             Logger _Logger = new Logger();
             try
             {
-                object result = e.Result;
+                object result = e.Cancelled || e.Error != null ? null : e.Result;   // Result throws after a cancel or an error
                 bool cancelled = e.Cancelled;
 
                 this.toggleswitch(false);

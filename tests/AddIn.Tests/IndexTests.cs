@@ -1,7 +1,9 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Text;
 using System.Windows.Forms;
+using Microsoft.Office.Interop.Outlook.Mailbox;
 using Microsoft.Practices.ServiceLocation;
 using QuareTec;
 using QuareTec.Preferences;
@@ -35,6 +37,72 @@ namespace AddIn.Tests
                     AddinHost.Call(form, "btnDeleteIndex_Click", null, EventArgs.Empty);
                 Assert.Empty(solr.Query(store));
                 Assert.Equal("Not Indexed", host.Bar.lblIndexStatus.Text);
+            }
+        }
+
+        [Fact]
+        public void IndexWithAttachmentText_DocumentsButtonFindsThatMail()
+        {
+            using (var host = new AddinHost(h =>
+            {
+                h.Mail("Inbox", "m1", "Ann Lee <ann@example.com>", "Notes", DateTime.Now.AddDays(-2), "see attached",
+                    attachmentName: "notes.txt", attachmentText: "quarterly quokka census");
+                h.Mail("Inbox", "m2", "Bob Ray <bob@contoso.net>", "Lunch", DateTime.Now.AddDays(-1), "noon");
+            }))
+            {
+                var bar = host.Bar;
+                var solr = ServiceLocator.Current.GetInstance<ISolrOperations<SolrMail>>();
+                string store = "OutlookStore:\"" + host.Inbox.StoreID + "\"";
+                bar.StartIndexFolder(host.Inbox, true);
+                Assert.True(AddinHost.WaitFor(() => solr.Query(store).Count == 2 && !bar.CurrentBackgroundStatus()));
+                Assert.Equal("Notes", solr.Query(store + " AND Attachmentcontents:quokka").Single().Subject);
+
+                AddinHost.Call(host.Panel, "btnPriortize_Click", null, EventArgs.Empty);
+                using (AddinHost.AnswerDialogs(DialogResult.OK))
+                    AddinHost.Call(bar.btnDocuments, "OnClick", EventArgs.Empty);   // attachment type: documents
+                AddinHost.ApplyBehindLicence(bar);
+                Assert.Equal(1, AddinHost.Shown(bar));
+            }
+        }
+
+        [Fact]
+        public void RefreshIndex_PicksUpNewMail()
+        {
+            using (var host = new AddinHost(h => h.Mail("Inbox", "m1", "Ann Lee <ann@example.com>", "Budget", DateTime.Now.AddDays(-2), "one")))
+            {
+                var bar = host.Bar;
+                var solr = ServiceLocator.Current.GetInstance<ISolrOperations<SolrMail>>();
+                string store = "OutlookStore:\"" + host.Inbox.StoreID + "\"";
+                bar.StartIndexFolder(host.Inbox, true);
+                Assert.True(AddinHost.WaitFor(() => solr.Query(store).Count == 1 && !bar.CurrentBackgroundStatus()));
+
+                host.Mail("Inbox", "m2", "Bob Ray <bob@contoso.net>", "Fresh news", DateTime.Now, "arrived now");   // new mail arrives
+                ((MailboxFolder)host.Inbox).AddItem(MailboxLoader.ReadMail(File.ReadAllBytes(Path.Combine(host.Root, host.Store, "Inbox", "m2.eml"))));
+                bar.StartIndexFolder(host.Inbox, true);                  // as the refresh button does
+                Assert.True(AddinHost.WaitFor(() => solr.Query(store).Count == 2 && !bar.CurrentBackgroundStatus()));
+                Assert.Single(solr.Query(store + " AND Subject:Fresh"));
+            }
+        }
+
+        [Fact]
+        public void StopIndex_LeavesTheRestOfTheFolderUnindexed()
+        {
+            const int count = 60;
+            using (var host = new AddinHost(h =>
+            {
+                for (int i = 0; i < count; i++)
+                    h.Mail("Inbox", "m" + i, "Ann Lee <ann@example.com>", "Mail " + i, DateTime.Now.AddHours(-i - 1), "body " + i);
+            }))
+            {
+                var bar = host.Bar;
+                var solr = ServiceLocator.Current.GetInstance<ISolrOperations<SolrMail>>();
+                string store = "OutlookStore:\"" + host.Inbox.StoreID + "\"";
+                bar.StartIndexFolder(host.Inbox, true);
+                AddinHost.Call(bar, "mnuItemStopIndex_Click", null, EventArgs.Empty);   // the menu's Stop, before the run can end
+                Assert.True(AddinHost.WaitFor(() => !bar.CurrentBackgroundStatus()));
+                System.Threading.Thread.Sleep(500);                                       // commitWithin
+                Assert.InRange(solr.Query(store).NumFound, 0, count - 1);
+                Assert.Equal("INDEXING_COMPLETED", bar.Indexingstatus);                  // the run's end was handled
             }
         }
     }

@@ -55,9 +55,6 @@ public sealed class HVWorld : IDisposable
         File.WriteAllText(Path.Combine(indexer, "preferences.xml"),
             "<preferences><global SortOrder=\"1\" addresses=\"user@example.org\" Sp_Pos1=\"\" Sp_Pos2=\"\" /><messagefilters hv=\"5000\" /><AlertMsgShow GridChanges=\"Always\" MarkAsRead=\"False\" MySearchSave=\"False\" /></preferences>");
         File.WriteAllText(Path.Combine(indexer, "MySearches", "favorites.xml"), "<favorites />");
-        // The code names these two in two spellings (Windows does not tell them apart): one file each.
-        Link(indexer, "MySearches", "mysearches");
-        Link(indexer, "preferences.xml", "Preferences.xml");
 
         string box = Path.Combine(Temp, "mailbox", "Mailbox");
         Mail(Path.Combine(box, "Inbox"), "m1.eml", "Alice Smith <alice@example.com>", "Budget report 2026", DateTime.Today.AddDays(-2), "X-Unread: true\n", "Please find the budget numbers.", null);
@@ -86,12 +83,6 @@ public sealed class HVWorld : IDisposable
             foreach (var mail in folder.ItemList.OfType<MailboxMail>())
                 Post("<add>" + SolrDoc(mail) + "</add>");
         Post("<commit/>");
-    }
-
-    private static void Link(string dir, string target, string name)
-    {
-        var ln = Process.Start(new ProcessStartInfo("ln", "-s " + target + " " + name) { WorkingDirectory = dir, UseShellExecute = false });
-        ln.WaitForExit();
     }
 
     private static void Mail(string dir, string file, string from, string subject, DateTime received, string headers, string body, string attachment)

@@ -9,13 +9,13 @@ namespace ObnoTra
 {
     /// <summary>
     /// Keeps a generated library holding an install date in step with the license file, using the
-    /// license's last-write time stored in Preferences.xml as the change marker.
+    /// license's last-write time stored in preferences.xml as the change marker.
     /// </summary>
     public class CodeGen
     {
         static string about_dll_file = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "QuareTecEx.dll");
         static string lic_file_date = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "license.lic");
-        static string preference = AppDomain.CurrentDomain.BaseDirectory + @"Indexer\Preferences.xml";
+        static string preference = AppDomain.CurrentDomain.BaseDirectory + @"Indexer\preferences.xml";
 
         static void UpdatePreferences()
         {

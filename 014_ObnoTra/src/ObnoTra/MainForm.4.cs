@@ -608,9 +608,9 @@ namespace ObnoTra
             XmlDocument doc = null;
             doc = new XmlDocument();
             doc.XmlResolver = null;
-            // Preferences.xml is read from disk on every call. A missing element gives an empty
+            // preferences.xml is read from disk on every call. A missing element gives an empty
             // string; an element without the attribute throws.
-            doc.Load(AppDomain.CurrentDomain.BaseDirectory + @"Indexer\Preferences.xml");
+            doc.Load(AppDomain.CurrentDomain.BaseDirectory + @"Indexer\preferences.xml");
             XmlNode node = doc.DocumentElement.SelectSingleNode(tagName);
             if (node != null)
                 result = node.Attributes[attributeName].Value;
@@ -665,10 +665,10 @@ namespace ObnoTra
             XmlDocument doc = null;
             doc = new XmlDocument();
             doc.XmlResolver = null;
-            doc.Load(AppDomain.CurrentDomain.BaseDirectory + @"Indexer\Preferences.xml");
+            doc.Load(AppDomain.CurrentDomain.BaseDirectory + @"Indexer\preferences.xml");
             // The lookup matches a "global" element that already carries this exact SortOrder
             // value. When none matches, the first "global" element gets a new SortOrder attribute
-            // instead, so that element must exist in Preferences.xml.
+            // instead, so that element must exist in preferences.xml.
             XmlNode node = doc.DocumentElement.SelectSingleNode("global[@SortOrder='" + value + "']");
             if (node == null)
             {
@@ -683,7 +683,7 @@ namespace ObnoTra
                 // file ends up with the same sort order either way.
                 node.Attributes["SortOrder"].Value = value;
             }
-            doc.Save(AppDomain.CurrentDomain.BaseDirectory + @"Indexer\Preferences.xml");
+            doc.Save(AppDomain.CurrentDomain.BaseDirectory + @"Indexer\preferences.xml");
         }
 
         private void ShowOrganizeFilterDialog()

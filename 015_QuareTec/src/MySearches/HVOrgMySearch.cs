@@ -22,7 +22,7 @@ namespace QuareTec.MySearches
         public const string CommonName = "Common";
         public const string FolderName = "All";
 
-        string filterDirectory = AppDomain.CurrentDomain.BaseDirectory + "Indexer\\mysearches";
+        string filterDirectory = AppDomain.CurrentDomain.BaseDirectory + "Indexer\\MySearches";
         string FileNameOld = string.Empty;
         string oldvalue = string.Empty;
 

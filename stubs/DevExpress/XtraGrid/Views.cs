@@ -217,15 +217,15 @@ namespace DevExpress.XtraGrid.Views.Grid
                 t.Columns.Clear();
                 foreach (var c in Columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex))
                 {
-                    var dc = new DataGridViewTextBoxColumn
-                    {
-                        Name = c.Name ?? c.FieldName,
-                        DataPropertyName = c.FieldName,
-                        HeaderText = c.GetCaption(),
-                        Width = c.Width,
-                        Tag = c,
-                        SortMode = c.OptionsColumn.AllowSort ? DataGridViewColumnSortMode.Automatic : DataGridViewColumnSortMode.NotSortable
-                    };
+                    // a field holding images shows them, as the grid's picture cells do
+                    DataGridViewColumn dc = typeof(Image).IsAssignableFrom(FieldType(GridControl.DataSource, c.FieldName))
+                        ? (DataGridViewColumn)new DataGridViewImageColumn() : new DataGridViewTextBoxColumn();
+                    dc.Name = c.Name ?? c.FieldName;
+                    dc.DataPropertyName = c.FieldName;
+                    dc.HeaderText = c.GetCaption();
+                    dc.Width = c.Width;
+                    dc.Tag = c;
+                    dc.SortMode = c.OptionsColumn.AllowSort ? DataGridViewColumnSortMode.Automatic : DataGridViewColumnSortMode.NotSortable;
                     t.Columns.Add(dc);
                 }
                 t.MultiSelect = true;
@@ -247,6 +247,15 @@ namespace DevExpress.XtraGrid.Views.Grid
                 Columns.Insert(Columns.Count, c);
                 c.VisibleIndexSilently(Columns.Count - 1);
             }
+        }
+
+        private static Type FieldType(object source, string name)
+        {
+            var dt = source as System.Data.DataTable;
+            if (dt != null) return dt.Columns.Contains(name ?? "") ? dt.Columns[name].DataType : typeof(object);
+            var list = source as IList;
+            var p = list == null || name == null ? null : ListBindingHelper.GetListItemProperties(list).Find(name, false);
+            return p != null ? p.PropertyType : typeof(object);
         }
 
         private static IEnumerable<string> FieldNames(object source)

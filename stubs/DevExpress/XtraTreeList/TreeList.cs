@@ -141,7 +141,12 @@ namespace DevExpress.XtraTreeList
                 var a = new AppearanceObject { ForeColor = View.ForeColor, Font = View.Font };
                 if (NodeCellStyle != null && n != null) NodeCellStyle(this, new GetCustomNodeCellStyleEventArgs(n, Columns.Count > 0 ? Columns[0] : null, a));
                 bool sel = (e.State & TreeNodeStates.Selected) != 0;
-                TextRenderer.DrawText(e.Graphics, e.Node.Text, a.Font ?? View.Font, e.Bounds, sel ? SystemColors.HighlightText : a.ForeColor, sel ? SystemColors.Highlight : View.BackColor);
+                // one line, as wide as the text in its style (the node's bounds are measured in the tree's font)
+                var font = a.Font ?? View.Font;
+                var r = new Rectangle(e.Bounds.X, e.Bounds.Y, Math.Max(e.Bounds.Width, TextRenderer.MeasureText(e.Node.Text, font).Width), e.Bounds.Height);
+                using (var b = new SolidBrush(sel ? SystemColors.Highlight : View.BackColor)) e.Graphics.FillRectangle(b, r);
+                TextRenderer.DrawText(e.Graphics, e.Node.Text, font, r, sel ? SystemColors.HighlightText : a.ForeColor,
+                    TextFormatFlags.SingleLine | TextFormatFlags.VerticalCenter | TextFormatFlags.NoPrefix | TextFormatFlags.NoClipping);
             };
             View.KeyDown += (s, e) => OnKeyDown(e);
             View.MouseClick += (s, e) => OnMouseClick(e);

@@ -53,7 +53,7 @@ namespace Microsoft.Office.Interop.Outlook.Mailbox
                 case "{00062003-0000-0000-c000-000000000046}/811c000b": return m.FlagComplete;
                 case "urn:schemas:mailheader:x-message-flag": case "flagrequest": return m.FlagRequest;
                 case "0x30070040": case "creationtime": return m.CreationTime;
-                case "0x30080040": case "lastmodificationtime": return m.LastModificationTime;
+                case "0x30080040": case "lastmodificationtime": case "dav:getlastmodified": return m.LastModificationTime;
             }
             return null;
         }
@@ -79,6 +79,7 @@ namespace Microsoft.Office.Interop.Outlook.Mailbox
                 case "0x37140003": return string.IsNullOrEmpty(a.ContentId) ? 0 : 4;
                 case "0x7ffe000b": case "0x10f4000b": return a.Hidden;
                 case "0x3707001e": case "0x3707001f": case "0x3704001e": case "0x3704001f": return a.FileName;
+                case "0x3703001e": case "0x3703001f": return System.IO.Path.GetExtension(a.FileName ?? "");
                 case "0x0e200003": return a.Size;
             }
             return null;

@@ -84,9 +84,9 @@ namespace Microsoft.Office.Interop.Outlook.Mailbox
                 case "forward": m.LastVerbExecuted = 104; break;
             }
             ReadPart(m, headers, body);
-            if (string.IsNullOrEmpty(m.Body) && !string.IsNullOrEmpty(m.HTMLBody))
-                m.Body = System.Net.WebUtility.HtmlDecode(Regex.Replace(m.HTMLBody, "<[^>]+>", " ")).Trim();
-            if (!string.IsNullOrEmpty(m.HTMLBody)) m.BodyFormat = OlBodyFormat.olFormatHTML;
+            if (string.IsNullOrEmpty(m.Body) && !string.IsNullOrEmpty(m.StoredHTMLBody))
+                m.Body = System.Net.WebUtility.HtmlDecode(Regex.Replace(m.StoredHTMLBody, "<[^>]+>", " ")).Trim();
+            if (!string.IsNullOrEmpty(m.StoredHTMLBody)) m.BodyFormat = OlBodyFormat.olFormatHTML;
             return m;
         }
 
@@ -153,7 +153,7 @@ namespace Microsoft.Office.Interop.Outlook.Mailbox
                 return;
             }
             Encoding enc = CharsetOf(type);
-            if (mime == "text/html") m.HTMLBody += enc.GetString(content);
+            if (mime == "text/html") m.HTMLBody = m.StoredHTMLBody + enc.GetString(content);
             else if (mime.StartsWith("text/")) m.Body += enc.GetString(content).Replace("\n", "\r\n").Replace("\r\r\n", "\r\n");
         }
 

@@ -125,7 +125,19 @@ namespace Microsoft.Office.Interop.Outlook.Mailbox
         public string CC { get { return JoinNames(OlMailRecipientType.olCC); } set { SetNames(OlMailRecipientType.olCC, value); } }
         public string BCC { get { return JoinNames(OlMailRecipientType.olBCC); } set { SetNames(OlMailRecipientType.olBCC, value); } }
 
-        public string HTMLBody { get; set; }
+        // Outlook hands out a plain-text mail's body as HTML too (converted from the text).
+        private string html = "";
+        public string HTMLBody
+        {
+            get
+            {
+                if (html.Length > 0 || BodyFormat != OlBodyFormat.olFormatPlain || string.IsNullOrEmpty(Body)) return html;
+                return "<html><head></head><body><!-- Converted from text/plain format --><p>"
+                    + System.Net.WebUtility.HtmlEncode(Body).Replace("\r\n", "<br>\r\n") + "</p></body></html>";
+            }
+            set { html = value ?? ""; }
+        }
+        internal string StoredHTMLBody { get { return html; } }
         public OlBodyFormat BodyFormat { get; set; }
         public DateTime ReceivedTime { get; set; }
         public DateTime SentOn { get; set; }

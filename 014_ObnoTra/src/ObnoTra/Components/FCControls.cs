@@ -40,15 +40,9 @@ namespace ObnoTra.Components
     {
     }
 
-    /// <summary>Filter text box: flat, fixed height (the filter bar's FCTextBox).</summary>
-    public class FCTextBox : TextBox
+    /// <summary>The filter bar's FCTextBox (QuareTec.FCTextBox, built into this assembly) under this window's name.</summary>
+    public class FCTextBox : QuareTec.FCTextBox
     {
-        public FCTextBox()
-        {
-            this.AutoSize = false;
-            this.BorderStyle = BorderStyle.FixedSingle;
-            this.Height = 18;
-        }
     }
 
     /// <summary>The date filter box: a one-line rich text box.</summary>

@@ -22,7 +22,7 @@ namespace ObnoTra.UI
         private string fav_data = AppDomain.CurrentDomain.BaseDirectory + @"Indexer\MySearches\favorites.xml";
 
         private string folderpath = "";
-        private string filterDirectory = AppDomain.CurrentDomain.BaseDirectory + @"Indexer\mysearches";
+        private string filterDirectory = AppDomain.CurrentDomain.BaseDirectory + @"Indexer\MySearches";
 
         public const string Folderseparator = "$#@$";
         public const string CommonName = "Common";
