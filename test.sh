@@ -1,5 +1,5 @@
 #!/usr/bin/env bash
-# Builds everything, then runs every test project under tests/ (net48 ones under Mono with the
+# Builds everything, then runs every test project under tests/ (net48 ones under Mono, on one Xvfb display, with the
 # xunit console runner; a project with its own run.sh runs that instead, writing an xunit, NUnit or trx result) and prints one closing line.
 set -uo pipefail
 shopt -s nullglob
@@ -7,6 +7,15 @@ cd "$(dirname "$0")"
 root=$(pwd)
 bash build.sh || exit 1
 export MONO_IOMAP=all
+# One virtual display for the whole run (kept up between clients), for the tests that make a form.
+if [ -z "${DISPLAY:-}" ]; then
+  n=90; while [ -e /tmp/.X$n-lock ]; do n=$((n+1)); done
+  Xvfb :$n -screen 0 1280x1024x24 -nolisten tcp -noreset >/dev/null 2>&1 &
+  xvfb_pid=$!
+  trap 'kill $xvfb_pid 2>/dev/null' EXIT
+  export DISPLAY=:$n
+  for i in $(seq 100); do [ -e /tmp/.X11-unix/X$n ] && break; sleep 0.1; done
+fi
 results=$(mktemp -d)
 status=0
 for proj in tests/*/*.csproj; do
@@ -17,7 +26,7 @@ for proj in tests/*/*.csproj; do
     (cd "$dir" && ./run.sh "$results/$name.xml") || status=1
   else
     runner=$(ls -d ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe)
-    (cd "$dir/bin" && xvfb-run -a mono "$runner" "$name.dll" -noshadow -parallel none -xml "$results/$name.xml") || status=1
+    (cd "$dir/bin" && mono "$runner" "$name.dll" -noshadow -parallel none -xml "$results/$name.xml") || status=1
   fi
 done
 python3 - "$results" <<'PY'

@@ -7,7 +7,7 @@ here=$(cd "$(dirname "$0")" && pwd)
 app=$(mktemp -d)
 ln -s "$here"/../../bin/* "$app"/
 cp ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net472/* "$app"/
-cd "$here/bin" && MONO_IOMAP=all xvfb-run -a mono "$app/xunit.console.exe" Conversion.Tests.dll -noshadow -parallel none -xml "$1"
+cd "$here/bin" && MONO_IOMAP=all $([ -n "${DISPLAY:-}" ] || echo xvfb-run -a) mono "$app/xunit.console.exe" Conversion.Tests.dll -noshadow -parallel none -xml "$1"
 rc=$?
 rm -rf "$app"
 exit $rc

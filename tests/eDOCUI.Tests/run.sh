@@ -7,4 +7,4 @@ out=$(realpath -m "${1:-eDOCUI.Tests.xml}")
 cd "$(dirname "$0")/bin"
 cp ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net472/* .
 export MONO_IOMAP=all
-xvfb-run -a mono ./xunit.console.exe eDOCUI.Tests.dll -noshadow -parallel none -xml "$out"
+$([ -n "${DISPLAY:-}" ] || echo xvfb-run -a) mono ./xunit.console.exe eDOCUI.Tests.dll -noshadow -parallel none -xml "$out"
