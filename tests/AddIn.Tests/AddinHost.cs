@@ -94,7 +94,8 @@ namespace AddIn.Tests
             var until = DateTime.Now.AddSeconds(seconds);
             while (DateTime.Now < until)
             {
-                if (condition()) return true;
+                try { if (condition()) return true; }
+                catch (Exception) { } // not yet: e.g. the Solr stand-in still starting
                 Application.DoEvents();
                 System.Threading.Thread.Sleep(100);
             }
