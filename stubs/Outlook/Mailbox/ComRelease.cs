@@ -9,27 +9,21 @@ using SysMarshal = System.Runtime.InteropServices.Marshal;
 
 namespace Microsoft.Office.Interop.Outlook.Mailbox
 {
-    public static partial class ComRelease
+    /// <summary>Marshal as the add-in's code calls it: the COM releases accept the Outlook
+    /// stand-in's plain objects (nothing to release), the rest is System's.</summary>
+    public class ComRelease
     {
+        protected ComRelease() { }
+
         public static int Release(object o, bool final)
         {
             if (o == null) throw new ArgumentNullException("o");
             if (!SysMarshal.IsComObject(o)) return 0;
             return final ? SysMarshal.FinalReleaseComObject(o) : SysMarshal.ReleaseComObject(o);
         }
-    }
-}
 
-namespace QuareTec
-{
-    using Microsoft.Office.Interop.Outlook.Mailbox;
-
-    /// <summary>Marshal as the QuareTec code calls it: the COM releases accept the Outlook
-    /// stand-in's plain objects (nothing to release), the rest is System's.</summary>
-    public static partial class Marshal
-    {
-        public static int ReleaseComObject(object o) { return ComRelease.Release(o, false); }
-        public static int FinalReleaseComObject(object o) { return ComRelease.Release(o, true); }
+        public static int ReleaseComObject(object o) { return Release(o, false); }
+        public static int FinalReleaseComObject(object o) { return Release(o, true); }
         public static bool IsComObject(object o) { return SysMarshal.IsComObject(o); }
         public static int SizeOf(object structure) { return SysMarshal.SizeOf(structure); }
         public static int SizeOf(Type t) { return SysMarshal.SizeOf(t); }
@@ -39,40 +33,8 @@ namespace QuareTec
     }
 }
 
-namespace EvviRia
-{
-    using Microsoft.Office.Interop.Outlook.Mailbox;
+namespace QuareTec { public class Marshal : Microsoft.Office.Interop.Outlook.Mailbox.ComRelease { } }
 
-    /// <summary>Marshal as the EvviRia code calls it: the COM releases accept the Outlook
-    /// stand-in's plain objects (nothing to release), the rest is System's.</summary>
-    public static partial class Marshal
-    {
-        public static int ReleaseComObject(object o) { return ComRelease.Release(o, false); }
-        public static int FinalReleaseComObject(object o) { return ComRelease.Release(o, true); }
-        public static bool IsComObject(object o) { return SysMarshal.IsComObject(o); }
-        public static int SizeOf(object structure) { return SysMarshal.SizeOf(structure); }
-        public static int SizeOf(Type t) { return SysMarshal.SizeOf(t); }
-        public static int SizeOf<T>(T structure) { return SysMarshal.SizeOf<T>(structure); }
-        public static int SizeOf<T>() { return SysMarshal.SizeOf<T>(); }
-        public static int GetLastWin32Error() { return SysMarshal.GetLastWin32Error(); }
-    }
-}
+namespace EvviRia { public class Marshal : Microsoft.Office.Interop.Outlook.Mailbox.ComRelease { } }
 
-namespace ObnoTra
-{
-    using Microsoft.Office.Interop.Outlook.Mailbox;
-
-    /// <summary>Marshal as the ObnoTra code calls it: the COM releases accept the Outlook
-    /// stand-in's plain objects (nothing to release), the rest is System's.</summary>
-    public static partial class Marshal
-    {
-        public static int ReleaseComObject(object o) { return ComRelease.Release(o, false); }
-        public static int FinalReleaseComObject(object o) { return ComRelease.Release(o, true); }
-        public static bool IsComObject(object o) { return SysMarshal.IsComObject(o); }
-        public static int SizeOf(object structure) { return SysMarshal.SizeOf(structure); }
-        public static int SizeOf(Type t) { return SysMarshal.SizeOf(t); }
-        public static int SizeOf<T>(T structure) { return SysMarshal.SizeOf<T>(structure); }
-        public static int SizeOf<T>() { return SysMarshal.SizeOf<T>(); }
-        public static int GetLastWin32Error() { return SysMarshal.GetLastWin32Error(); }
-    }
-}
+namespace ObnoTra { public class Marshal : Microsoft.Office.Interop.Outlook.Mailbox.ComRelease { } }
