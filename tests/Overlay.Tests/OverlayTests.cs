@@ -42,13 +42,39 @@ public class OverlayTests
         new SqliteLib(fi.DirectoryName).write_timestamp(fi.Name, "1", fi.LastWriteTimeUtc.ToFileTimeUtc().ToString(), status, "", fi.Extension);
     }
 
-    // The stamps the sync leaves once a folder is in step.
+    // The stamps Syn_Folder leaves once a folder is in step (the files' from its visible files).
     static void Stamp(string dir, string orgName)
     {
         File.WriteAllText(Path.Combine(dir, ".edoclog", "org_name.log"), orgName);
-        long files = Directory.GetFiles(dir).Select(f => new FileInfo(f).LastWriteTimeUtc.ToFileTimeUtc()).DefaultIfEmpty(0).Max();
+        long files = Directory.GetFiles(dir).Where(f => !Path.GetFileName(f).StartsWith(".")).Select(f => new FileInfo(f).LastWriteTimeUtc.ToFileTimeUtc()).DefaultIfEmpty(0).Max();
         File.WriteAllText(Path.Combine(dir, ".edoclog", "files_lastwrite.stmp"), files.ToString());
         File.WriteAllText(Path.Combine(dir, ".edoclog", "dir_lastwrite.stmp"), new DirectoryInfo(dir).LastWriteTimeUtc.ToFileTimeUtc().ToString());
+    }
+
+    // A folder Syn_Folder left in step (every visible file "e", a dot-named file it skips) is in step and not
+    // lost; one holding a lost file, a file with no row, or a visible file edited since, is lost and not in step.
+    [Fact]
+    public void Folders_are_in_step_or_lost_by_the_syncs_rule()
+    {
+        var normal = new eDocSyn_NormalStatus();
+        var lost = new eDocSyn_LostStatus();
+        foreach (string kind in new[] { "edited", "l", "no row" })
+        {
+            string cab = Cabinet(Path.Combine(root, kind));
+            string a = Put(cab, "a.txt"), b = Put(cab, "b.txt");
+            Put(cab, ".lock");
+            Synced(a, "e");
+            Synced(b, "e");
+            Stamp(cab, kind);
+            Assert.Equal(0, normal.IsMemberOf(cab, 0));
+            Assert.Equal(1, lost.IsMemberOf(cab, 0));
+
+            if (kind == "edited") File.AppendAllText(b, " edited");
+            else if (kind == "l") new SqliteLib(cab).change_status("b.txt", "l");
+            else { Put(cab, "c.txt"); Stamp(cab, kind); }
+            Assert.Equal(1, normal.IsMemberOf(cab, 0));
+            Assert.Equal(0, lost.IsMemberOf(cab, 0));
+        }
     }
 
     [Fact]
@@ -56,15 +82,15 @@ public class OverlayTests
     {
         var h = new eDocSyn_NormalStatus();
         string cab = Cabinet(Path.Combine(root, "Invoices"));
-        string synced = Put(cab, "a.txt"), unsynced = Put(cab, "b.txt");
+        string synced = Put(cab, "a.txt");
         Synced(synced, "e");
         Stamp(cab, "Invoices");
 
         Assert.Equal(0, h.IsMemberOf(synced, 0));
-        Assert.Equal(1, h.IsMemberOf(unsynced, 0));
         Assert.Equal(0, h.IsMemberOf(cab, 0));
         File.WriteAllText(Path.Combine(cab, ".edoclog", "org_name.log"), "Renamed");
         Assert.Equal(1, h.IsMemberOf(cab, 0));
+        Assert.Equal(1, h.IsMemberOf(Put(cab, "b.txt"), 0));
 
         int index; uint flags;
         IntPtr buffer = System.Runtime.InteropServices.Marshal.AllocHGlobal(520);
@@ -82,7 +108,7 @@ public class OverlayTests
         string cab = Cabinet(Path.Combine(root, "Contracts"));
         string lost = Put(cab, "lost.txt"), kept = Put(cab, "kept.txt"), unrecorded = Put(cab, "new.txt");
         Synced(lost, "l");
-        Synced(kept, "s");
+        Synced(kept, "e");
         Assert.Equal(0, h.IsMemberOf(lost, 0));
         Assert.Equal(0, h.IsMemberOf(unrecorded, 0));
         Assert.Equal(1, h.IsMemberOf(kept, 0));
@@ -92,11 +118,31 @@ public class OverlayTests
         Assert.Equal(1, h.IsMemberOf(Put(outside, "x.txt"), 0));
 
         string sub = Cabinet(Path.Combine(cab, "2024"));
-        Synced(Put(sub, "c.txt"), "s");
+        Synced(Put(sub, "c.txt"), "e");
         Stamp(sub, "2024");
         Assert.Equal(1, h.IsMemberOf(sub, 0));
         File.WriteAllText(Path.Combine(sub, ".edoclog", "org_name.log"), "2023");
         Assert.Equal(0, h.IsMemberOf(sub, 0));
+    }
+
+    // Under the install marker (LocalApplicationData\BelmezaComponent\install_path.log) status.log decides for both.
+    [Fact]
+    public void Install_marker_lets_status_log_decide_for_both_handlers()
+    {
+        string marker = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "BelmezaComponent", "install_path.log");
+        string cab = Cabinet(Path.Combine(root, "Marked")), status = Path.Combine(cab, ".edoclog", "status.log");
+        Directory.CreateDirectory(Path.GetDirectoryName(marker));
+        File.WriteAllText(marker, cab);
+        try
+        {
+            foreach (string s in new[] { "0", "1" })
+            {
+                File.WriteAllText(status, s);
+                Assert.Equal(s == "0" ? 0 : 1, new eDocSyn_LostStatus().IsMemberOf(cab, 0));
+                Assert.Equal(s == "1" ? 0 : 1, new eDocSyn_NormalStatus().IsMemberOf(cab, 0));
+            }
+        }
+        finally { File.Delete(marker); }
     }
 
     [Fact]

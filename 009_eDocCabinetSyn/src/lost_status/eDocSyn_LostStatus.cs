@@ -111,7 +111,7 @@ namespace lost_status
                         return 1;
                     // When this marker file exists, the folder's status.log alone decides and the
                     // checks below are skipped.
-                    string install_path = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData) + @"\PlustekComponent";
+                    string install_path = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData) + @"\BelmezaComponent";
                     if ( File.Exists(install_path + "\\install_path.log") )
                     {
 
@@ -284,8 +284,8 @@ namespace lost_status
         /// <summary>
         /// Returns true when any of these holds: this folder's own stamp differs; a subfolder other
         /// than .edoclog and .edoc changed; a visible file is newer than the stored file stamp; or
-        /// a visible file has status "e". The folder must exist, since GetDirectories is not
-        /// guarded.
+        /// a visible file has a status other than "e". The folder must exist, since GetDirectories
+        /// is not guarded.
         /// </summary>
         public bool check_dirs_changed(string ClientDir) // check child dirs is changed , include .edoclog
         {
@@ -395,7 +395,7 @@ namespace lost_status
 
                 // A new SqliteLib is created for each file because each query closes its
                 // connection.
-                if (new SqliteLib(ClientDir).get_status(new FileInfo(file).Name) == "e")
+                if (new SqliteLib(ClientDir).get_status(new FileInfo(file).Name) != "e")
                 {
                     return true;
 

@@ -246,8 +246,8 @@ namespace normal_status {
 
 
 
-            // A missing or unparsable files_lastwrite.stmp leaves 0. Then any hidden or
-            // dot-prefixed file counts as newer, and the folder reports changed.
+            // A missing or unparsable files_lastwrite.stmp leaves 0. Then any visible file
+            // counts as newer, and the folder reports changed.
             try {
                 last_write_time = long.Parse( FileReadAllText(ClientDir + "\\.edoclog\\files_lastwrite.stmp"));
 
@@ -255,7 +255,7 @@ namespace normal_status {
                 Console.WriteLine(e.Message);
             }
 
-            // Only hidden or dot-prefixed files are tested. Visible files are skipped both here
+            // Only visible files are tested. Hidden or dot-prefixed files are skipped both here
             // and in the status loop below.
             foreach (var FilePath in file_list) {
                 if(new FileInfo(FilePath).LastWriteTimeUtc.ToFileTimeUtc() > last_write_time) {
@@ -263,7 +263,7 @@ namespace normal_status {
                     //確實改名or檔案改變大小用
                     try {
                         System.IO.FileAttributes FileAttr = System.IO.File.GetAttributes(FilePath);
-                        if ((FileAttr & FileAttributes.Hidden) != FileAttributes.Hidden && !new FileInfo(FilePath).Name.StartsWith("."))
+                        if ((FileAttr & FileAttributes.Hidden) == FileAttributes.Hidden || new FileInfo(FilePath).Name.StartsWith("."))
                             continue;
                     } catch {
                     }
@@ -276,13 +276,13 @@ namespace normal_status {
 
                 try {
                     System.IO.FileAttributes FileAttr = System.IO.File.GetAttributes(FilePath);
-                    if ((FileAttr & FileAttributes.Hidden) != FileAttributes.Hidden && !new FileInfo(FilePath).Name.StartsWith("."))
+                    if ((FileAttr & FileAttributes.Hidden) == FileAttributes.Hidden || new FileInfo(FilePath).Name.StartsWith("."))
                         continue;
                 } catch {
                 }
 
 
-                // Every hidden or dot-prefixed file needs status "e" in this folder's database.
+                // Every visible file needs status "e" in this folder's database.
                 if (new SqliteLib(ClientDir).get_status(new FileInfo(FilePath).Name) != "e") {
                     return true;
                 }
