@@ -285,13 +285,16 @@ namespace eDocCabinetSyn
                         Syn_Folder(server_dir + name + "/");
             }
 
-            // The state this pass leaves, for check_dirs_changed and the overlays.
+            // The state this pass leaves (the visible files as they are now, downloads included), for check_dirs_changed and the overlays.
             long files_stamp = 0;
-            foreach (string name in local_files)
+            foreach (string path in Directory.GetFiles(client_dir))
             {
                 try
                 {
-                    long t = new FileInfo(client_dir + "\\" + name).LastWriteTimeUtc.ToFileTimeUtc();
+                    FileInfo fi = new FileInfo(path);
+                    if ((fi.Attributes & FileAttributes.Hidden) == FileAttributes.Hidden || fi.Name.StartsWith("."))
+                        continue;
+                    long t = fi.LastWriteTimeUtc.ToFileTimeUtc();
                     if (t > files_stamp)
                         files_stamp = t;
                 }
