@@ -27,6 +27,9 @@ namespace CabinetSyn.Tests
                 Assert.Equal("e", new SqliteLib(st.Cabinet).get_status("server.txt"));
                 Assert.True(new SqliteLibDIR(st.Cabinet).uploaded("LocalDir"));
                 Assert.True(File.Exists(st.Cabinet + "/.edoclog/LastServerTimeBegin.log"));
+                // The overlays' folder stamp covers the files the pass downloaded.
+                Assert.True(long.Parse(File.ReadAllText(st.Cabinet + "/.edoclog/files_lastwrite.stmp"))
+                    >= new FileInfo(st.Cabinet + "/server.txt").LastWriteTimeUtc.ToFileTimeUtc());
 
                 Thread.Sleep(1100); // the server's times are whole seconds
                 File.WriteAllText(st.Cabinet + "/local.txt", "local 2");
