@@ -39,7 +39,8 @@ namespace html2epub
                 var tocNCX = File.ReadAllText(staticPath + @"\" + "toc.ncx");
                 string data_insert = "";
 
-                var file = Directory.GetFiles(tempPath).ToList();
+                // In name order, as Windows lists them (Linux does not): the pages' spine and toc follow it.
+                var file = Directory.GetFiles(tempPath).OrderBy(f => f, StringComparer.OrdinalIgnoreCase).ToList();
 
                 var fileInfo = new FileInfo(filePath);
                 var filename = fileInfo.Name;

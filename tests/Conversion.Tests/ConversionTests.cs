@@ -63,6 +63,13 @@ public class ConversionTests
         if (pages >= 0) Assert.Equal(pages.ToString(), Run("qpdf", "--show-npages", path).Trim());
     }
 
+    static void InOrder(string text, params string[] parts)
+    {
+        var at = parts.Select(x => text.IndexOf(x)).ToList();
+        Assert.DoesNotContain(-1, at);
+        Assert.Equal(at.OrderBy(i => i), at);
+    }
+
     [Fact]
     public void Html2epub_packs_page_with_sibling_pages_and_images()
     {
@@ -107,22 +114,28 @@ public class ConversionTests
     }
 
     [Fact]
-    public void Utility_convertPDF_then_PDF2Html_and_ePub_convert_make_an_epub_of_the_pages()
+    public void Utility_convertPDF_then_PDF2Html_and_ePub_convert_make_an_epub_of_the_pages_in_order()
     {
         var u = new Utility();
         Png("page.png", "page");
         u.convertPDF(W("page.png"), W("page.pdf"));
         AssertPdf(W("page.pdf"), 1);
+        u.mergeFile(new List<string> { W("page.pdf"), W("page.pdf"), W("page.pdf") }, W("pages.pdf"));
 
         string stamp = "4242";
         string index = Path.Combine(Temp, stamp + "-epub-index.html");
-        Assert.True(u.PDF2Html(W("page.pdf"), index, stamp));
+        Assert.True(u.PDF2Html(W("pages.pdf"), index, stamp));
+        var pages = new[] { "001", "002", "003" }.Select(n => stamp + "-epubhtml-" + n + ".html").ToArray();
+        InOrder(File.ReadAllText(index), pages);
         Assert.True(u.ePub_convert(index, W("page.epub")));
         using (var zip = ZipFile.OpenRead(W("page.epub")))
         {
             var names = zip.Entries.Select(e => e.FullName).ToList();
-            Assert.Contains(stamp + "-epubhtml-001.html", names);
-            Assert.Contains(stamp + "-epubimage-001.png", names);
+            Assert.Contains(stamp + "-epubimage-003.png", names);
+            string opf = new StreamReader(zip.GetEntry("content.opf").Open()).ReadToEnd();
+            for (int i = 1; i <= 3; i++) Assert.Contains("href=\"" + pages[i - 1] + "\" id=\"html" + i + "\"", opf);
+            InOrder(opf, "idref=\"html1\"", "idref=\"html2\"", "idref=\"html3\"");
+            InOrder(new StreamReader(zip.GetEntry("toc.ncx").Open()).ReadToEnd(), pages);
         }
         u.clearcache(stamp);
         Assert.Empty(Directory.GetFiles(Temp, stamp + "-epubhtml-*").Concat(Directory.GetFiles(Temp, stamp + "-epubimage-*")));
@@ -149,6 +162,18 @@ public class ConversionTests
         u.createWatermark(W("ab.pdf"), mark, W("marked.pdf"));
         AssertPdf(W("marked.pdf"), 2);
         Assert.Contains("CONFIDENTIAL", Run("pdftotext", "-raw", W("marked.pdf"), "-").Replace("\n", ""));
+
+        using (var red = new Bitmap(40, 40))
+        {
+            using (var g = Graphics.FromImage(red)) g.Clear(Color.Red);
+            red.Save(W("logo.png"), ImageFormat.Png);
+        }
+        u.createWatermark(W("ab.pdf"), new waterMarkStructure { waterMarkImagePath = W("logo.png") }, W("logo.pdf"));
+        AssertPdf(W("logo.pdf"), 2);
+        Run("mutool", "draw", "-q", "-o", W("logo-%d.png"), W("logo.pdf"));
+        for (int i = 1; i <= 2; i++)
+            using (var page = new Bitmap(W("logo-" + i + ".png")))
+                Assert.Equal(Color.Red.ToArgb(), page.GetPixel(page.Width / 2, page.Height / 2).ToArgb());
     }
 
     [Fact]
@@ -162,5 +187,13 @@ public class ConversionTests
         ocr.image2pdf(img, W("words.pdf"), "English", false);
         AssertPdf(W("words.pdf"), 1);
         Assert.Contains("scanned", Run("pdftotext", W("words.pdf"), "-"));
+
+        // An image-only PDF, as 001's fileconversion hands it on: its pages are read in both modes.
+        Run("mutool", "convert", "-o", W("scan.pdf"), img, Png("more.png", "Second page here"));
+        Assert.Equal("", Run("pdftotext", W("scan.pdf"), "-").Trim());
+        Assert.Matches("Hello scanned world\\s+Second page here", ocr.get_ocr_text(W("scan.pdf"), "English", false));
+        ocr.image2pdf(W("scan.pdf"), W("scan-ocr.pdf"), "English", false);
+        AssertPdf(W("scan-ocr.pdf"), 2);
+        Assert.Contains("Second", Run("pdftotext", W("scan-ocr.pdf"), "-"));
     }
 }

@@ -20,6 +20,17 @@ public class ConfigureTests
     }
 
     [Fact]
+    public void A_program_without_templates_beside_it_makes_a_Configure()
+    {
+        new Configure(); // the settings folder, complete from the templates beside the tests
+        string bare = Path.Combine(Path.GetTempPath(), "edocsdk-bare-" + Guid.NewGuid().ToString("N"));
+        Directory.CreateDirectory(bare);
+        var program = AppDomain.CreateDomain("bare", null, new AppDomainSetup { ApplicationBase = bare });
+        try { program.CreateInstanceFrom(typeof(Configure).Assembly.Location, typeof(Configure).FullName); }
+        finally { AppDomain.Unload(program); }
+    }
+
+    [Fact]
     public void BatchProcess_create_list_get_set_delete()
     {
         var cf = new Configure();

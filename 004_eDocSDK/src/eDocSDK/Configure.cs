@@ -24,13 +24,14 @@ namespace eDocSDK
 
         /// <summary>
         /// First run: lays the folder and copies in each settings file it lacks from the empty
-        /// templates shipped beside the program (configure\), so a fresh user can create entries.
+        /// templates shipped beside the program (configure\), so a fresh user can create entries; a program
+        /// with no such folder beside it copies none.
         /// </summary>
         public Configure()
         {
             string templates = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "configure");
             Directory.CreateDirectory(this.AppData_configure);
-            foreach (string template in Directory.GetFiles(templates))
+            foreach (string template in Directory.Exists(templates) ? Directory.GetFiles(templates) : new string[0])
                 if (!File.Exists(this.AppData_configure + "\\" + Path.GetFileName(template)))
                     File.Copy(template, this.AppData_configure + "\\" + Path.GetFileName(template));
         }

@@ -152,9 +152,9 @@ namespace eDocSDK
             //  (3) convert pages into ePub templates
             try
             {
-                // Every file in the temp folder is listed and then filtered by stamp prefix, so
-                // files from other stamps are left alone.
-                List<string> returnFiles = System.IO.Directory.GetFiles(settemp).ToList();
+                // Every file in the temp folder is listed in name order (as Windows lists it; Linux
+                // does not) and then filtered by stamp prefix, so files from other stamps are left alone.
+                List<string> returnFiles = System.IO.Directory.GetFiles(settemp).OrderBy(f => f, StringComparer.OrdinalIgnoreCase).ToList();
                 List<string> picnames = new List<string>();
 
                 foreach (string imagepath in returnFiles)
@@ -187,8 +187,7 @@ namespace eDocSDK
                 String ePubindexpagesel = "\r\n</body></html>";
                 string ePubindexContent = "\r\n";
                 int Index = 1;
-                // Links follow the order the directory listing returns; zero-padded numbers keep
-                // that in page order where the listing is name-sorted.
+                // Links follow the name-sorted listing; zero-padded numbers keep that in page order.
                 foreach (string imagepath in picnames)
                 {
                     string path = imagepath;
