@@ -566,16 +566,14 @@ namespace QuareTec
                 {
                     var tmpIndex = -1;
                     string[] namelist = txt.Text.Trim().Split(new[] { ',' });
-                    int count = searchForm.srchList.Items.Count;
-                    for (var i = 0; i < count; i++)
+                    for (var i = 0; i < namelist.Length; i++)
                     {
-                        // Each search starts after the previous match. Note that names are indexed
-                        // by the list position i, so the text must hold at least as many names as
-                        // the list has items, or an exception is caught and logged.
+                        // Each name is searched after the previous match, and the item found is
+                        // selected.
                         tmpIndex = searchForm.srchList.FindString(namelist[i], tmpIndex);
                         if (tmpIndex != -1)
                         {
-                            searchForm.srchList.SetSelected(i, true);
+                            searchForm.srchList.SetSelected(tmpIndex, true);
                         }
                     }
                 }

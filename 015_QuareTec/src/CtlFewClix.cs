@@ -569,12 +569,12 @@ namespace QuareTec
             {
                 string solrQuery = filterStrings.GetFilterString(CurrentFolder.Name, MailStoreName.DisplayName, "");
                 DateTime dtStart = System.DateTime.Now;
-                // Range upper bound: today at 00:00:00, labelled UTC with 'Z' though taken from
-                // local time, so mail received later today falls outside the range.
-                string solrQuery1 = dtStart.ToString("yyyy-MM-ddT00:00:00Z");
-                // Range lower bound: yearCount years from today, at 23:59:59. A negative yearCount
+                // Range upper bound: today at 23:59:59, labelled UTC with 'Z' though taken from
+                // local time, so mail received today falls inside the range.
+                string solrQuery1 = dtStart.ToString("yyyy-MM-ddT23:59:59Z");
+                // Range lower bound: yearCount years from today, at 00:00:01. A negative yearCount
                 // makes this the earlier date, as the range needs.
-                string solrQuery2 = dtStart.AddYears(yearCount).ToString("yyyy-MM-ddT23:59:59Z");
+                string solrQuery2 = dtStart.AddYears(yearCount).ToString("yyyy-MM-ddT00:00:01Z");
                 // Solr ranges are written [low TO high], so the earlier bound solrQuery2 comes
                 // first.
                 solrQuery = "ReceivedOn:[" + solrQuery2 + " TO " + solrQuery1 + "] AND " + solrQuery;
@@ -621,8 +621,8 @@ namespace QuareTec
             {
                 string solrQuery = filterStrings.GetFilterString(CurrentFolder.Name, MailStoreName.DisplayName, "");
                 DateTime dtStart = System.DateTime.Now;
-                string solrQuery1 = dtStart.ToString("yyyy-MM-ddT00:00:00Z");
-                string solrQuery2 = dtStart.AddYears(yearCount).ToString("yyyy-MM-ddT23:59:59Z");
+                string solrQuery1 = dtStart.ToString("yyyy-MM-ddT23:59:59Z");
+                string solrQuery2 = dtStart.AddYears(yearCount).ToString("yyyy-MM-ddT00:00:01Z");
                 solrQuery = "ReceivedOn:[" + solrQuery2 + " TO " + solrQuery1 + "] AND " + solrQuery;
                 log.Information("CommonSolrQueryFilterforTextBoxLeave", "Solr Query is : " + solrQuery);
 

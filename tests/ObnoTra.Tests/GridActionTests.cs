@@ -34,5 +34,18 @@ public class GridActionTests
             Assert.Contains("numFound=\"0\"", world.Select(id));
             Assert.Empty(UI.Rows(form));
         }
+
+        // Two rows selected (Ctrl+click): the mark acts on both.
+        var inbox = world.Outlook.MailboxSession.AllFolders().Single(f => f.Name == "Inbox");
+        var two = inbox.ItemList.OfType<MailboxMail>().Where(m => m.Subject == "Lunch on Friday" || m.Subject == "Project plan").ToList();
+        using (var form = UI.OnInbox(world))
+        {
+            UI.Select(form, "Lunch on Friday");
+            HVWorld.Get<DevExpress.XtraGrid.Views.Grid.GridView>(form, "MailItemsGridView").SelectRow(UI.Rows(form).FindIndex(r => r.Subject == "Project plan"));
+            HVWorld.Call(form, "markAsUnreadItem_Click", null, null);
+            Assert.All(two, m => Assert.True(m.UnRead));
+            HVWorld.Call(form, "markAsReadItem_Click", null, null);
+            Assert.All(two, m => Assert.False(m.UnRead));
+        }
     }
 }

@@ -267,12 +267,12 @@ public static class UI
 public static class Dialogs
 {
     /// <summary>Answers the next dialog of type T the window shows (a modal dialog runs its own loop, in which this timer ticks).</summary>
-    public static void Answer<T>(Action<T> answer) where T : Form
+    public static void Answer<T>(Action<T> answer, Func<T, bool> which = null) where T : Form
     {
         var timer = new System.Windows.Forms.Timer { Interval = 50 };
         timer.Tick += (s, e) =>
         {
-            T form = System.Windows.Forms.Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+            T form = System.Windows.Forms.Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible && (which == null || which(f)));
             if (form == null) return;
             timer.Stop();
             timer.Dispose();

@@ -46,6 +46,18 @@ public class MySearchTests
             });
             HVWorld.Call(form, "btnOrganizeMySearch_Click", null, null);
             Assert.Contains("name=\"From Alice\" isfavorite=\"True\"", File.ReadAllText(Path.Combine(HVWorld.Base, "Indexer", "MySearches", "favorites.xml")));
+
+            // Select All, Delete, Yes: the files are gone.
+            HVWorld.Call(form, "ClearFilter_Click", null, null);
+            Dialogs.Answer<HVOrgMySearch>(f =>
+            {
+                HVWorld.Get<CheckBox>(f, "chkSelectAll").Checked = true;
+                Dialogs.Answer<Form>(m => m.DialogResult = DialogResult.Yes, m => m.GetType().Name == "MessageBoxForm");
+                HVWorld.Call(f, "btnDelete_Click", null, null);
+                f.Close();
+            });
+            HVWorld.Call(form, "btnOrganizeMySearch_Click", null, null);
+            Assert.False(File.Exists(saved));
         }
     }
 }

@@ -819,6 +819,7 @@ namespace ObnoTra
             this.MnumySearchLink.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.mnuApplyMySearch, this.mnuSave, this.mnuSaveAs, this.toolStripSeparator1, this.mnuOrganize, this.mnuClearMySearch });
             this.MailItemsGrid.ContextMenuStrip = this.MnuGridMailShortCuts;
             this.MailItemsGrid.MainView = this.MailItemsGridView;
+            this.MailItemsGridView.OptionsSelection.MultiSelect = true;
             this.MailItemsGridView.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.colId, this.colImportance, this.colAttachments, this.colUnread, this.colReplyForward, this.colFrom, this.colSubject, this.colReceived, this.colSize, this.colFlagStatus, this.colFolderName });
             this.colId.Name = "colId";
             this.colId.FieldName = "Id";

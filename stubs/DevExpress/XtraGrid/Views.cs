@@ -228,7 +228,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                     dc.SortMode = c.OptionsColumn.AllowSort ? DataGridViewColumnSortMode.Automatic : DataGridViewColumnSortMode.NotSortable;
                     t.Columns.Add(dc);
                 }
-                t.MultiSelect = true;
+                t.MultiSelect = OptionsSelection.MultiSelect;
                 t.DataSource = GridControl.DataSource;
                 t.ClearSelection();
                 if (t.Rows.Count > 0) { t.Rows[0].Selected = true; }
@@ -343,7 +343,8 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         public int SelectedRowsCount { get { return GetSelectedRows().Length; } }
 
-        public void SelectRow(int rowHandle) { if (IsDataRow(rowHandle)) Table.Rows[rowHandle].Selected = true; }
+        /// <summary>Adds a row to the selection; does nothing unless OptionsSelection.MultiSelect, as in DevExpress.</summary>
+        public void SelectRow(int rowHandle) { if (IsDataRow(rowHandle) && OptionsSelection.MultiSelect) Table.Rows[rowHandle].Selected = true; }
         public void UnselectRow(int rowHandle) { if (IsDataRow(rowHandle)) Table.Rows[rowHandle].Selected = false; }
         public void SelectRows(int startRowHandle, int endRowHandle)
         {

@@ -481,10 +481,9 @@ namespace ObnoTra.UI
                         int.TryParse((row.Cells["GlobalFolder"].Value + ""), out iGlobal);
                         string name = row.Cells["colName"].Value + "" + ".xml";
                         string folder = row.Cells["colFolder"].Value + "";
-                        // Only the CheckState form "Checked" counts here, so rows checked through
-                        // Select All, which stores the bool true, are not deleted. The count taken
-                        // above does include them.
-                        if (chkValue == "Checked")
+                        // A row checked by hand reads "Checked", one checked through Select All
+                        // (which stores the bool true) reads "True": both are deleted.
+                        if (chkValue == "Checked" || chkValue == "True")
                         {
                             string filePath = "";
                             if (iGlobal == 1)
