@@ -589,9 +589,9 @@ return r1;
 
             Console.WriteLine(build_p);
 
-            // "\A\B" splits into "", "A", "B". The leading empty entry is removed, so folders are
-            // created parent first: "/docs/A/" and then "/docs/A/B/".
-            List<string> fa = build_p.Split('\\').ToList();
+            // "\A\B" (or "/A/B": backslash and the system's separator) splits into "", "A", "B". The leading
+            // empty entry is removed, so folders are created parent first: "/docs/A/" and then "/docs/A/B/".
+            List<string> fa = build_p.Split('\\', Path.DirectorySeparatorChar).ToList();
             fa.RemoveAt(0);
             string ff1 = "";
             foreach (string  x in fa )

@@ -152,11 +152,9 @@ namespace eDocServerStub
             NodeProps p = State.Props(path, r.User, File.GetLastWriteTime(disk));
             if (edoc != null)
             {
-                foreach (Tag t in Tags(edoc["setTags"]))
-                {
-                    p.Tags.RemoveAll(o => o.Key == t.Key);
-                    p.Tags.Add(t);
-                }
+                List<Tag> set = Tags(edoc["setTags"]).ToList();
+                p.Tags.RemoveAll(o => set.Any(t => t.Key == o.Key));
+                p.Tags.AddRange(set);
                 foreach (Tag t in Tags(edoc["removeTags"]))
                     p.Tags.RemoveAll(o => o.Key == t.Key);
                 if (edoc["fulltext"] != null) p.Fulltext = edoc["fulltext"].InnerText;

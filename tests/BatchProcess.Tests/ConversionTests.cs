@@ -50,7 +50,7 @@ namespace BatchProcess.Tests
         {
             using (Stand s = new Stand())
             {
-                string fc = s.Cabinet("fc", "fileconversion", convert_to: "pdf", ocr: true, meta: "scanned");
+                string fc = s.Cabinet("fc", "fileconversion", convert_to: "pdf", ocr: true, meta: "scanned,batch2");
                 File.WriteAllText(fc + "/a.txt", "Meeting notes from the text file");
                 Pdf(fc + "/b.pdf", "Invoice from the PDF");
                 Image(fc + "/c.jpg", "Scanned Receipt");
@@ -68,7 +68,7 @@ namespace BatchProcess.Tests
                 Assert.Contains("Meeting notes", s.Fulltext("/collab/my/fc/a.pdf"));
                 Assert.Contains("Invoice from the PDF", s.Fulltext("/collab/my/fc/b.pdf"));
                 Assert.Contains("Receipt", s.Fulltext("/collab/my/fc/c.pdf"));
-                Assert.Equal(new[] { "keyword=scanned" }, s.Tags("/collab/my/fc/b.pdf"));
+                Assert.Equal(new[] { "keyword=scanned", "keyword=batch2" }, s.Tags("/collab/my/fc/b.pdf"));
                 Assert.False(File.Exists(fc + "/a.txt") || File.Exists(fc + "/b.pdf") || File.Exists(fc + "/c.jpg"));
 
                 s.WaitFor(() => File.Exists(fe + "/.eDocBackUp/b.pdf"), "the PDF to EPUB", 60);

@@ -29,7 +29,7 @@ namespace CabinetSyn.Tests
             return p;
         }
 
-        /// <summary>Job 2: a cabinet folder, then single files, brought in step by the tool.</summary>
+        /// <summary>Job 2: a cabinet folder, a new sub-folder (given with /), then single files, brought in step by the tool.</summary>
         [Fact]
         public void Tool_SyncsFolderAndFile()
         {
@@ -44,6 +44,9 @@ namespace CabinetSyn.Tests
                     Assert.True(p.WaitForExit(60000));
                     Assert.Equal("up 1", File.ReadAllText(st.ServerCab + "Sub/up.txt"));
                     Assert.Equal("down 1", File.ReadAllText(st.Cabinet + "/Sub/down.txt"));
+                    Stand.Put(st.Cabinet + "/New/new.txt", "new 1");
+                    Assert.True(StartTool(st.Cabinet + "/New").WaitForExit(60000));
+                    Assert.Equal("new 1", File.ReadAllText(st.ServerCab + "New/new.txt"));
 
                     Thread.Sleep(1100);
                     File.WriteAllText(st.Cabinet + "/Sub/up.txt", "up 2");
