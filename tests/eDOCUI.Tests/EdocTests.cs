@@ -32,6 +32,25 @@ public class EdocTests
     static string Cabinet(string user, string name, string server) =>
         JsonConvert.SerializeObject(new BatchID { user_id = user, batch_name = name, server_id = server });
 
+    static void ServerInUse(string url, string user) =>
+        new Configure().createConfig(CONFIGURE.SERVERSETTING, new serverSetting { serverURL = url, userID = user, password = "pw", UDID = "d1", use = true });
+
+    static List<batchProcessDataStructure> Stored() => new Configure().getConfigs(CONFIGURE.BATCHPROCESS).Cast<batchProcessDataStructure>().ToList();
+
+    /// <summary>The page raises an event; the scripts the form sends back.</summary>
+    List<string> Page(string module, string evt, string para)
+    {
+        f.Form.jsHandler(module, evt, para);
+        return f.TakeScripts();
+    }
+
+    /// <summary>The arguments of the one call of the given page function among the scripts.</summary>
+    static JArray Args(List<string> scripts, string call)
+    {
+        string s = scripts.Single(x => x.StartsWith(call + "("));
+        return JArray.Parse("[" + s.Substring(call.Length + 1, s.Length - call.Length - 3) + "]");
+    }
+
     static batchProcessDataStructure Batch(string name, string src, bool scheduled) => new batchProcessDataStructure
     {
         name = name,
@@ -63,7 +82,7 @@ public class EdocTests
     public void Init_cabinet_sends_the_servers_cabinets_and_deletes_a_repeated_source()
     {
         var cf = new Configure();
-        cf.createConfig(CONFIGURE.SERVERSETTING, new serverSetting { serverURL = "http://127.0.0.1:1/collab/my", userID = "ann", password = "pw", UDID = "d1", use = true });
+        ServerInUse("http://127.0.0.1:1/collab/my", "ann");
         cf.createConfig(CONFIGURE.BATCHPROCESS, Batch(Cabinet("ann", "Invoices", "s1"), "/data/inv", false));
         cf.createConfig(CONFIGURE.BATCHPROCESS, Batch(Cabinet("ann", "Invoices again", "s1"), "/data/inv", false));
         cf.createConfig(CONFIGURE.BATCHPROCESS, Batch(Cabinet("ann", "Other server", "s2"), "/data/other", false));
@@ -88,10 +107,7 @@ public class EdocTests
     }
 
     [Theory]
-    [InlineData("jssettingView", "Evt_ST_Connect", "{}", "jssettingView.showUserSetting(")]
     [InlineData("jscabinetIconView", "Evt_CB_Ready", "", "Evt_CB_Ready triggered")]
-    [InlineData("jscabinetSettingView", "Evt_CS_SelectSrcFolder", "", "jscabinetSettingView.setCabinetSrcFolder(\"")]
-    [InlineData("jsMoveDialog", "Evt_MD_HasSubfolders", "/docs", "\"path\": \"/docs\"")]
     [InlineData("jspageSelect", "Evt_PS_Select", "settingPage", "Evt_PS_Select triggered")]
     [InlineData("mutiLanguage", "Evt_ML_GetLanguage", "LangEnglish", "Evt_ML_GetLanguage triggered")]
     public void JsHandler_dispatches_each_modules_event(string module, string evt, string para, string expected)
@@ -144,10 +160,86 @@ public class EdocTests
     }
 
     [Fact]
-    public void Files_dropped_on_the_window_reach_DropFileHandler()
+    public void A_cabinet_made_edited_and_deleted_on_the_page_ends_in_Configure_as_sent()
     {
+        ServerInUse("http://127.0.0.1:1/collab/my", "ann");
+        // New: the setting view opens with eDocSDK's defaults; the page fills it in and saves.
+        JObject c = (JObject)Args(Page("jscabinetIconView", "Evt_CB_NewCabinet", ""), "jscabinetSettingView.showCabinetSetting")[0];
+        c["name"] = "Invoices"; c["source"] = "/data/inv"; c["destination"] = "/collab/my/inv/";
+        List<string> sent = Page("jscabinetSettingView", "Evt_CS_EditCabinet", c.ToString());
+        Assert.Equal("Invoices", (string)Args(sent, "jscabinetIconView.addCabinet")[0][0]["name"]);
+        Assert.Contains("jscabinetSettingView.closeCabinetSetting();", sent);
+        batchProcessDataStructure b = Stored().Single();
+        Assert.Equal(Cabinet("ann", "Invoices", "127.0.0.1:1"), b.name);
+        Assert.Equal(new[] { "/data/inv" }, b.hotFolderPath);
+        Assert.Equal(("/collab/my/inv/", "upload", "manual", false), (b.uploadPth, b.synchmode, b.control, b.Schedule.use_schedule));
+
+        // Edit: the view opens with the stored setting; renamed, another destination, a schedule.
+        c = (JObject)Args(Page("jscabinetIconView", "Evt_CB_GetCabinetSetting", "Invoices"), "jscabinetSettingView.showCabinetSetting")[0];
+        Assert.Equal("/data/inv", (string)c["source"]);
+        c["name"] = "Bills"; c["destination"] = "/collab/my/bills/"; c["schedule"] = true; c["time"] = "07:15"; c["day"] = new JArray(1, 5);
+        JArray modified = Args(Page("jscabinetSettingView", "Evt_CS_EditCabinet", c.ToString()), "jscabinetIconView.modifyCabinet");
+        Assert.Equal(("Invoices", "Bills"), ((string)modified[0], (string)modified[1]["name"]));
+        b = Stored().Single();
+        Assert.Equal((Cabinet("ann", "Bills", "127.0.0.1:1"), "/data/inv", "/collab/my/bills/", true, "07:15"), (b.name, b.hotFolderPath[0], b.uploadPth, b.Schedule.use_schedule, b.Schedule.time));
+        Assert.Equal(new[] { 1, 5 }, b.Schedule.week);
+
+        Assert.Equal(new[] { "jscabinetIconView.deleteCabinet('Bills');" }, Page("jscabinetIconView", "Evt_CB_DeleteCabinet", "Bills"));
+        Assert.Empty(Stored());
+    }
+
+    [Fact]
+    public void Connect_saves_the_server_in_use_and_answers_from_the_server()
+    {
+        using (var stub = new eDoc.Tests.StubServer())
+        {
+            string site = stub.Url.Replace("http://", "").Replace("/collab/my", "");
+            Func<string, string> signIn = pw => JsonConvert.SerializeObject(new { ip = site, username = "amy", password = pw, language = "LangTraCh" });
+            Assert.Contains("jssettingView.NetworkStatus('Failure');", Page("jssettingView", "Evt_ST_Connect", signIn("wrong")));
+            List<string> sent = Page("jssettingView", "Evt_ST_Connect", signIn("amypw"));
+            Assert.Contains("jssettingView.NetworkStatus('Success');", sent);
+            JObject shown = (JObject)Args(sent, "jssettingView.showUserSetting")[0];
+            Assert.Equal((site, "amy", "LangTraCh", site), ((string)shown["ip"], (string)shown["username"], (string)shown["language"], (string)shown["select_site"]));
+            Assert.StartsWith("jssettingView.showVersion('", sent.Last());
+            serverSetting use = new Configure().getCurrectNetUse();
+            Assert.Equal((stub.Url, "amy", "amypw", "LangTraCh", 0), (use.serverURL, use.userID, use.password, use.lang, use.serverSettingID));
+            Assert.Null(new Configure().getConfig(CONFIGURE.SERVERSETTING, "1"));
+
+            // The language chosen is kept with it; the page's Ready gets this server's cabinets.
+            Page("mutiLanguage", "Evt_ML_GetLanguage", "LangSimCh");
+            Assert.Equal("LangSimCh", new Configure().getCurrectNetUse().lang);
+            new Configure().createConfig(CONFIGURE.BATCHPROCESS, Batch(Cabinet("amy", "Scans", site), "/data/scans", false));
+            new Configure().createConfig(CONFIGURE.BATCHPROCESS, Batch(Cabinet("amy", "Elsewhere", "10.0.0.1"), "/data/else", false));
+            Assert.Equal("Scans", (string)Args(Page("jscabinetIconView", "Evt_CB_Ready", ""), "jscabinetIconView.addCabinet")[0].Single()["name"]);
+        }
+    }
+
+    [Fact]
+    public void Move_dialog_lists_the_servers_folders_and_the_one_chosen_is_the_destination()
+    {
+        using (var stub = new eDoc.Tests.StubServer())
+        {
+            stub.Put("/collab/my/Invoices/2024/a.pdf", "x");
+            Directory.CreateDirectory(stub.Disk("/collab/my/Receipts"));
+            JArray top = (JArray)Args(Page("jscabinetSettingView", "Evt_CS_SelectDstFolder", ""), "jsMoveDialog.showMoveDialog")[0];
+            Assert.Equal(new[] { "Invoices/True", "Receipts/False" }, top.Select(t => t["label"] + "/" + t["hasSubfolders"]));
+            JObject sub = (JObject)Args(Page("jsMoveDialog", "Evt_MD_HasSubfolders", (string)top[0]["value"]), "jsMoveDialog.createFolder")[0];
+            Assert.Equal(("/collab/my/Invoices/", "2024", "/collab/my/Invoices/2024/"), ((string)sub["path"], (string)sub["data"].Single()["label"], (string)sub["data"][0]["value"]));
+            Assert.Equal(new[] { "jscabinetSettingView.setCabinetDstFolder(\"/collab/my/Invoices/2024/\");", "jsMoveDialog.closeWindow2();" },
+                Page("jsMoveDialog", "Evt_MD_Select", "/collab/my/Invoices/2024/"));
+        }
+    }
+
+    [Fact]
+    public void Files_dropped_on_a_cabinet_land_in_its_folder()
+    {
+        string dir = Path.Combine(Path.GetTempPath(), "edocui-drop-" + Guid.NewGuid().ToString("N")), cabinet = Path.Combine(dir, "cabinet");
+        Directory.CreateDirectory(cabinet);
+        ServerInUse("http://127.0.0.1:1/collab/my", "ann");
+        new Configure().createConfig(CONFIGURE.BATCHPROCESS, Batch(Cabinet("ann", "Scans", "127.0.0.1:1"), cabinet, false));
         // WM_DROPFILES with an HDROP as the Windows shell lays it: DROPFILES, then UTF-16 names.
-        string[] names = { "/tmp/scan 1.pdf", "/tmp/報告.docx" };
+        string[] names = { Path.Combine(dir, "scan 1.pdf"), Path.Combine(dir, "報告.docx") };
+        foreach (string n in names) File.WriteAllText(n, Path.GetFileName(n));
         byte[] list = Encoding.Unicode.GetBytes(string.Join("\0", names) + "\0\0");
         IntPtr hdrop = Marshal.AllocHGlobal(20 + list.Length);
         try
@@ -163,5 +255,9 @@ public class EdocTests
 
         Assert.Equal(names, f.Form.FileList);
         Assert.True(f.Form.write_target_finish);
+
+        f.Form.write_target("Scans");    // the page: dropped on the cabinet "Scans"
+        Assert.Equal(new[] { "scan 1.pdf", "報告.docx" }, Directory.GetFiles(cabinet).Select(p => File.ReadAllText(p)).OrderBy(t => t, StringComparer.Ordinal));
+        Directory.Delete(dir, true);
     }
 }

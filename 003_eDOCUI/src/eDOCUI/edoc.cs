@@ -16,6 +16,7 @@ using Newtonsoft.Json;
 using JsonClass;
 using System.IO;
 using eDocSDK;
+using eDoc.Model;
 
 namespace eDOCUI
 {
@@ -53,6 +54,8 @@ namespace eDOCUI
         public jsviewModules.edocMoveDialog jsMoveDialog;
       
         mutiLanguage mutiLanguage;
+        // The cabinet the setting view was opened with (Evt_CB_GetCabinetSetting); null for a new one.
+        string editCabinet;
 
 
         /* js event handler  */
@@ -60,47 +63,67 @@ namespace eDOCUI
         {
             Console.WriteLine("Evt_ML_GetLanguage triggered");
             Console.WriteLine(s);
+            // The language is kept in the server setting in use (read when the page has loaded).
+            Configure settingConfig = new Configure();
+            serverSetting use = settingConfig.getCurrectNetUse();
+            if (use == null) return;
+            use.lang = s;
+            settingConfig.setConfig(CONFIGURE.SERVERSETTING, use.serverSettingID.ToString(), use);
         }
 
         void Evt_CB_NewCabinet(string s)
         {
             Console.WriteLine("Evt_CB_NewCabinet triggered");
             Console.WriteLine(s);
+            // A new cabinet starts with eDocSDK's defaults.
+            editCabinet = null;
+            jscabinetSettingView.showCabinetSetting(viewCabinet(new batchProcessDataStructure { name = batchName(""), hotFolderPath = new List<string> { "" }, uploadPth = "" }));
         }
 
         void Evt_CB_Ready(string s)
         {
             Console.WriteLine("Evt_CB_Ready triggered");
             Console.WriteLine(s);
+            serverSetting use = new Configure().getCurrectNetUse();
+            if (use != null) init_cabinet(serverID(use));
         }
 
         void Evt_ST_Connect(string s)
         {
             Console.WriteLine("Evt_ST_Connect triggered");
-            Console.WriteLine(s);
 
-            ViewData.Setting signIn = new ViewData.Setting();
-            signIn.ip = "10.2.0.15";
-            signIn.username = "demo";
-            signIn.password = "1234";
-            signIn.language = "Deutsch";
-            jssettingView.showUserSetting(signIn);
-            jssettingView.showVersion("1.0");
-            jssettingView.NetworkStatus("Success");
-           
+            // The sign-in typed becomes the server in use (it replaces the one in use, if any).
+            ViewData.Setting signIn = JsonConvert.DeserializeObject<ViewData.Setting>(s);
+            Configure settingConfig = new Configure();
+            serverSetting use = settingConfig.getCurrectNetUse();
+            serverSetting server = new serverSetting { serverURL = "http://" + signIn.ip + "/collab/my", userID = signIn.username, password = signIn.password, UDID = use == null ? "" : use.UDID, use = true, lang = signIn.language };
+            if (use == null)
+                settingConfig.createConfig(CONFIGURE.SERVERSETTING, server);
+            else
+                settingConfig.setConfig(CONFIGURE.SERVERSETTING, use.serverSettingID.ToString(), server);
+
+            use = settingConfig.getCurrectNetUse();
+            ViewData.Setting saved = new ViewData.Setting { ip = serverID(use), username = use.userID, password = use.password, language = use.lang, UDID = use.UDID, select_site = serverID(use) };
+            saved.SiteList.Add(serverID(use));
+            jssettingView.NetworkStatus(new eDocServer().GetFolderList("/collab/my/", new List<ArchiveFolder>()) ? "Success" : "Failure");
+            jssettingView.showUserSetting(saved);
+            jssettingView.showVersion(typeof(edoc).Assembly.GetName().Version.ToString());
         }
 
         void Evt_CS_SelectSrcFolder(string s)
         {
             Console.WriteLine("Evt_CS_SelectSrcFolder triggered");
             Console.WriteLine(s);
-            jscabinetSettingView.setCabinetSrcFolder("測試資料夾測試資料夾測試資料夾測試資料夾");
+            FolderBrowserDialog dialog = new FolderBrowserDialog();
+            if (dialog.ShowDialog() == DialogResult.OK)
+                jscabinetSettingView.setCabinetSrcFolder(dialog.SelectedPath);
         }
 
         void Evt_CS_SelectDstFolder(string s)
         {
             Console.WriteLine("Evt_CS_SelectDstFolder triggered");
             Console.WriteLine(s);
+            jsMoveDialog.showMoveDialog(serverFolders("/collab/my/"));
         }
 
         void Evt_CS_EditCabinet(string s)
@@ -108,9 +131,35 @@ namespace eDOCUI
             Console.WriteLine(" Evt_CS_EditCabinet triggered");
             Console.WriteLine(s);
 
-            List<ViewData.Cabinet> autoCabinetInfo = new List<ViewData.Cabinet>();
-            autoCabinetInfo.Add(new ViewData.Cabinet { name = "銷貨單19", status = false, color = "red", source = "c:\\", destination = "collab/my/demo/" });
-            jscabinetIconView.addCabinet(autoCabinetInfo);
+            ViewData.Cabinet cabinet = JsonConvert.DeserializeObject<ViewData.Cabinet>(s);
+            batchProcessDataStructure batch = new batchProcessDataStructure
+            {
+                name = batchName(cabinet.name),
+                hotFolderPath = new List<string> { cabinet.source },
+                uploadPth = cabinet.destination,
+                convert_to = cabinet.convert,
+                Schedule = new schedule { use_schedule = cabinet.schedule, time = cabinet.time, week = cabinet.day },
+                run = cabinet.status,
+                color = cabinet.color,
+                synchmode = cabinet.synchmode,
+                control = cabinet.control,
+                ocr = cabinet.ocr,
+                ocrLang = cabinet.ocrLang,
+                meta = cabinet.meta,
+            };
+            Configure settingConfig = new Configure();
+            if (editCabinet == null)
+            {
+                settingConfig.createConfig(CONFIGURE.BATCHPROCESS, batch);
+                jscabinetIconView.addCabinet(new List<ViewData.Cabinet> { cabinet });
+            }
+            else
+            {
+                settingConfig.setConfig(CONFIGURE.BATCHPROCESS, batchName(editCabinet), batch);
+                jscabinetIconView.modifyCabinet(editCabinet, cabinet);
+            }
+            jscabinetSettingView.closeCabinetSetting();
+            new BatchProcess().restartBatchProcessThread(batch.name);
         }
 
         void Evt_PS_Select(string s)
@@ -130,24 +179,25 @@ namespace eDOCUI
         {
             Console.WriteLine("Evt_CB_DeleteCabinet triggered");
             Console.WriteLine(s);
+            new Configure().deleteConfig(CONFIGURE.BATCHPROCESS, batchName(s));
+            new BatchProcess().stopBatchProcessThread(batchName(s));
+            jscabinetIconView.deleteCabinet(s);
         }
 
         void Evt_CB_GetCabinetSetting(string s)
         {
             Console.WriteLine("Evt_CB_GetCabinetSetting triggered");
             Console.WriteLine(s);
+            editCabinet = s;
+            jscabinetSettingView.showCabinetSetting(viewCabinet((batchProcessDataStructure)new Configure().getConfig(CONFIGURE.BATCHPROCESS, batchName(s))));
         }
 
         void Evt_MD_HasSubfolders(string s)
         {
             Console.WriteLine("Evt_MD_HasSubfolders triggered");
             Console.WriteLine(s);
-            List<ViewData.Tree> listTreeA = new List<ViewData.Tree>();
-            listTreeA.Add(new ViewData.Tree { label = "testA", value = "A", hasSubfolders = true });
-            listTreeA.Add(new ViewData.Tree { label = "testB", value = "B", hasSubfolders = false });
-
             ViewData.TreeUpdate updateObject = new ViewData.TreeUpdate();
-            updateObject.data = listTreeA;
+            updateObject.data = serverFolders(s);
             updateObject.path = s;
             jsMoveDialog.createFolder(updateObject);
         }
@@ -156,6 +206,29 @@ namespace eDOCUI
         {
             Console.WriteLine("Evt_MD_Select triggered");
             Console.WriteLine(s);
+            jscabinetSettingView.setCabinetDstFolder(s);
+            jsMoveDialog.closeWindow2();
+        }
+
+        // The server in use as a cabinet's server_id and the page's site: its host[:port].
+        static string serverID(serverSetting use)
+        {
+            return use.serverURL.Replace("http://", "").Replace("/collab/my", "");
+        }
+
+        // A cabinet's stored name: the BatchID JSON of the user and server in use (as init_cabinet reads it).
+        static string batchName(string name)
+        {
+            serverSetting use = new Configure().getCurrectNetUse();
+            return JsonConvert.SerializeObject(new eDocSDK.BatchID { user_id = use.userID, batch_name = name, server_id = serverID(use) });
+        }
+
+        // The sub-folders of a folder of the server in use, as the move dialog shows them.
+        static List<ViewData.Tree> serverFolders(string path)
+        {
+            List<ArchiveFolder> folders = new List<ArchiveFolder>();
+            new eDocServer().GetFolderList(path, folders);
+            return folders.Select(f => new ViewData.Tree { label = f.Name, value = f.url, hasSubfolders = f.hasSubFolder }).ToList();
         }
        
 
@@ -344,6 +417,10 @@ namespace eDOCUI
         public void write_target(string target)
         {
             Console.WriteLine("javascript Drop event triggered!");
+            // The files dropped go into the cabinet's folder.
+            batchProcessDataStructure cabinet = (batchProcessDataStructure)new Configure().getConfig(CONFIGURE.BATCHPROCESS, batchName(target));
+            foreach (string file in FileList)
+                File.Copy(file, Path.Combine(cabinet.hotFolderPath[0], Path.GetFileName(file)), true);
         }
 
         public void get_lang(string s)
@@ -435,37 +512,7 @@ namespace eDOCUI
                         discardCabinet.Add(cabinet.name);
                         continue;
                     }
-                    string time = cabinet.Schedule.time;
-                    // Unscheduled cabinets are shown with 18:00 and no week days, whatever is
-                    // stored.
-                    if (!cabinet.Schedule.use_schedule)
-                    {
-                        time = "18:00";
-                    }
-                    List<int> day = cabinet.Schedule.week;
-                    if (!cabinet.Schedule.use_schedule)
-                    {
-                        day = new List<int>();
-                    }
-                    
-                    ViewData.Cabinet newCabinet = new ViewData.Cabinet
-                    {
-                        name = JsonConvert.DeserializeObject<eDocSDK.BatchID>(cabinet.name).batch_name,
-                        status = cabinet.run,
-                        color = cabinet.color,
-                        source = cabinet.hotFolderPath[0],
-                        destination = cabinet.uploadPth,
-                        convert = cabinet.convert_to,
-                        schedule = cabinet.Schedule.use_schedule,
-                        time = time,
-                        day = day,
-                        control = cabinet.control,
-                        synchmode = cabinet.synchmode,
-                        ocr = cabinet.ocr,
-                        ocrLang = cabinet.ocrLang,
-                    };
-
-                    autoCabinetInfo.Add(newCabinet);
+                    autoCabinetInfo.Add(viewCabinet(cabinet));
                     previousSrc = cabinet.hotFolderPath[0];
                 }
             }
@@ -479,6 +526,41 @@ namespace eDOCUI
             }
 
             jscabinetIconView.addCabinet(autoCabinetInfo);
+        }
+
+        // A stored cabinet as the page shows it.
+        static ViewData.Cabinet viewCabinet(batchProcessDataStructure cabinet)
+        {
+            string time = cabinet.Schedule.time;
+            // Unscheduled cabinets are shown with 18:00 and no week days, whatever is
+            // stored.
+            if (!cabinet.Schedule.use_schedule)
+            {
+                time = "18:00";
+            }
+            List<int> day = cabinet.Schedule.week;
+            if (!cabinet.Schedule.use_schedule)
+            {
+                day = new List<int>();
+            }
+
+            return new ViewData.Cabinet
+            {
+                name = JsonConvert.DeserializeObject<eDocSDK.BatchID>(cabinet.name).batch_name,
+                status = cabinet.run,
+                color = cabinet.color,
+                source = cabinet.hotFolderPath[0],
+                destination = cabinet.uploadPth,
+                convert = cabinet.convert_to,
+                schedule = cabinet.Schedule.use_schedule,
+                time = time,
+                day = day,
+                control = cabinet.control,
+                synchmode = cabinet.synchmode,
+                ocr = cabinet.ocr,
+                ocrLang = cabinet.ocrLang,
+                meta = cabinet.meta,
+            };
         }
 
 
