@@ -37,6 +37,11 @@ namespace BatchProcess.Tests
                 Assert.True(sdk.restartBatchProcessThread("dl"));
                 s.WaitFor(() => File.Exists(dl + "/b.txt"), "restarted", 20);
 
+                string nw = s.Cabinet("nw", "download"); // added while the program runs, as eDOCUI adds one
+                File.WriteAllText(s.Srv + "/collab/my/nw/c.txt", "new cabinet");
+                Assert.True(sdk.restartBatchProcessThread("nw"));
+                s.WaitFor(() => File.Exists(nw + "/c.txt"), "new cabinet started", 20);
+
                 Assert.True(sdk.exitBatchProcess());
                 s.WaitFor(() => !Listening(s.Home), "ended", 20);
             }
