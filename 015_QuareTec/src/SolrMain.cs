@@ -1,5 +1,6 @@
 // Starts and stops the local Solr server the filter bar indexes into (http://localhost:8983/solr):
-// the server program SolrServer.exe beside the add-in.
+// the server program SolrServer.exe beside the add-in, keeping its committed documents in the
+// add-in's Indexer\IndexData folder, so that the index outlives Outlook.
 using System;
 using System.Diagnostics;
 using System.IO;
@@ -24,7 +25,8 @@ namespace QuareTec
             if (!IsListening() && (serverProcess == null || serverProcess.HasExited))
             {
                 string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "SolrServer.exe");
-                serverProcess = Process.Start(new ProcessStartInfo(exe, "8983") { UseShellExecute = false, CreateNoWindow = true });
+                string data = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Indexer", "IndexData");
+                serverProcess = Process.Start(new ProcessStartInfo(exe, "8983 --data \"" + data + "\"") { UseShellExecute = false, CreateNoWindow = true });
                 for (int i = 0; i < 100 && !IsListening(); i++)
                     Thread.Sleep(100);
             }
@@ -34,7 +36,10 @@ namespace QuareTec
         public void StopServer()
         {
             if (serverProcess != null && !serverProcess.HasExited)
+            {
                 serverProcess.Kill();
+                serverProcess.WaitForExit();   // its port is free again for the next StartServer
+            }
             serverProcess = null;
             IsServiceStarted = false;
         }

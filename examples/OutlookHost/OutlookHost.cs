@@ -1,7 +1,8 @@
 // Plays Outlook's part for the search add-in: OutlookHost <mailbox folder>
 // (one sub-folder per store, mail as .eml files, contacts as .vcf; see stubs/Outlook). Loads the
-// add-in's module as Outlook does at start, shows its panel (the filter bar) above the Inbox in a
-// window, and unloads the module when the window closes.
+// add-in's module as Outlook does at start, shows its panel (the filter bar) above the folder's
+// mail list (the stand-in's ExplorerView, filtered as the view is) in a window, and unloads the
+// module when the window closes.
 using System;
 using System.Drawing;
 using System.Windows.Forms;
@@ -28,7 +29,8 @@ namespace OutlookHost
             module.ConnectToHost(outlook);
 
             Application.EnableVisualStyles();
-            var window = new Form { Text = explorer.Caption, ClientSize = new Size(960, 300) };
+            var window = new Form { Text = explorer.Caption, ClientSize = new Size(960, 520) };
+            window.Controls.Add(new ExplorerView(explorer) { Dock = DockStyle.Fill });   // docked last: under the panel
             foreach (ADXOlForm panel in module.FormsManager.ShowForms(explorer))
             {
                 panel.TopLevel = false;

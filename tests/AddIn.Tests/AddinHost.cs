@@ -64,6 +64,19 @@ namespace AddIn.Tests
             Application.DoEvents();
         }
 
+        /// <summary>Outlook closed and started again on the same mailbox: the module unloaded (which
+        /// stops Solr), the mailbox loaded again from its files, the module loaded (Solr started).</summary>
+        public void Restart()
+        {
+            window.Close();
+            Module.DisconnectFromHost();
+            window.Dispose();
+            Outlook = MailboxLoader.Load(Root);
+            Module = new AddinModule();
+            Module.ConnectToHost(Outlook);
+            Show();
+        }
+
         public MAPIFolder Inbox { get { return Outlook.Session.GetDefaultFolder(OlDefaultFolders.olFolderInbox); } }
 
         public void Mail(string folder, string name, string from, string subject, DateTime date, string body,

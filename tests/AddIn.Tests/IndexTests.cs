@@ -41,6 +41,32 @@ namespace AddIn.Tests
         }
 
         [Fact]
+        public void IndexOutlivesOutlook_SameMailboxAgain_StillIndexedAndFilterFindsMail()
+        {
+            using (var host = new AddinHost(h =>
+            {
+                h.Mail("Inbox", "m1", "Ann Lee <ann@example.com>", "Budget draft", DateTime.Now.AddDays(-2), "one");
+                h.Mail("Inbox", "m2", "Bob Ray <bob@contoso.net>", "Lunch", DateTime.Now.AddDays(-1), "two");
+            }))
+            {
+                var solr = ServiceLocator.Current.GetInstance<ISolrOperations<SolrMail>>();
+                host.Bar.StartIndexFolder(host.Inbox, true);
+                Assert.True(AddinHost.WaitFor(() => solr.Query("OutlookStore:\"" + host.Inbox.StoreID + "\"").Count == 2 && !host.Bar.CurrentBackgroundStatus()));
+
+                host.Restart();                                   // Outlook again: Solr restarted on its data
+                var bar = host.Bar;
+                bar.StartIndexFolder(host.Inbox, false);          // auto index/update off: only the folder's status
+                Assert.Equal("Indexed", bar.lblIndexStatus.Text);
+                AddinHost.Call(host.Panel, "btnPriortize_Click", null, EventArgs.Empty);
+                bar.txtSenderValue = "Ann";
+                using (AddinHost.AnswerDialogs(DialogResult.OK))
+                    bar.txtSender_KeyPress(bar.txtSender, new KeyPressEventArgs('\r'));
+                AddinHost.ApplyBehindLicence(bar);
+                Assert.Equal(1, AddinHost.Shown(bar));
+            }
+        }
+
+        [Fact]
         public void IndexWithAttachmentText_DocumentsButtonFindsThatMail()
         {
             using (var host = new AddinHost(h =>

@@ -19,7 +19,7 @@ namespace Microsoft.Office.Interop.Outlook.Mailbox
             ParentFolder = parent;
             Name = name;
             DefaultItemType = defaultItemType;
-            EntryID = "0000000038A1BB1005E5101AA1BB08002B2A56C2" + Guid.NewGuid().ToString("N").ToUpperInvariant();
+            EntryID = "0000000038A1BB1005E5101AA1BB08002B2A56C2" + MailboxStore.IdOf(FolderPath);
             folders = new MailboxFolders(this);
             views = new MailboxViews(this);
         }

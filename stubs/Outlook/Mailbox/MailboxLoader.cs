@@ -6,6 +6,8 @@
 //   X-Unread: true, X-Flag: followup | complete, X-Last-Verb: reply | replyall | forward,
 //   X-Received-Time: <date> (else Date);
 //   *.vcf – a contact (FN, EMAIL, TEL;TYPE=CELL/WORK/HOME, ORG).
+// An item's EntryID is made from its folder's path and its file's name (and place in a .vcf): the
+// same mailbox gives the same ids on every load.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -42,10 +44,17 @@ namespace Microsoft.Office.Interop.Outlook.Mailbox
             }
             foreach (var file in Directory.GetFiles(dir).OrderBy(d => d, StringComparer.Ordinal))
             {
-                string ext = Path.GetExtension(file).ToLowerInvariant();
-                if (ext == ".eml") folder.AddItem(ReadMail(File.ReadAllBytes(file)));
-                else if (ext == ".vcf") foreach (var c in ReadContacts(File.ReadAllText(file))) folder.AddItem(c);
+                string ext = Path.GetExtension(file).ToLowerInvariant(), id = folder.FolderPath + "\\" + Path.GetFileName(file);
+                int n = 0;
+                if (ext == ".eml") AddLoaded(folder, ReadMail(File.ReadAllBytes(file)), id);
+                else if (ext == ".vcf") foreach (var c in ReadContacts(File.ReadAllText(file))) AddLoaded(folder, c, id + "#" + n++);
             }
+        }
+
+        private static void AddLoaded(MailboxFolder folder, MailboxItemBase item, string name)
+        {
+            item.EntryID = "00000000" + MailboxStore.IdOf(name);
+            folder.AddItem(item);
         }
 
         // ---- mail ----

@@ -1,5 +1,6 @@
 // Stand-in for Outlook's object model: a store (a mailbox or data file) with its root folder and
-// default folders, and the session's list of stores and accounts.
+// default folders, and the session's list of stores and accounts. Ids are made from names (IdOf),
+// so the same mailbox loaded again has the same ids, as Outlook's EntryIDs don't change.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -29,7 +30,7 @@ namespace Microsoft.Office.Interop.Outlook.Mailbox
             NameSpace = ns;
             DisplayName = displayName;
             FilePath = filePath ?? "";
-            StoreID = "0000000038A1BB1005E5101AA1BB08002B2A56C20000" + Guid.NewGuid().ToString("N").ToUpperInvariant();
+            StoreID = "0000000038A1BB1005E5101AA1BB08002B2A56C20000" + IdOf(displayName);
             Root = new MailboxFolder(this, null, displayName, OlItemType.olMailItem);
             foreach (var d in new[] { OlDefaultFolders.olFolderInbox, OlDefaultFolders.olFolderSentMail, OlDefaultFolders.olFolderDeletedItems, OlDefaultFolders.olFolderDrafts, OlDefaultFolders.olFolderOutbox, OlDefaultFolders.olFolderJunk, OlDefaultFolders.olFolderContacts })
                 defaults[d] = Root.AddFolder(DefaultNames[d], ItemTypeOf(d));
@@ -62,6 +63,13 @@ namespace Microsoft.Office.Interop.Outlook.Mailbox
         }
 
         public MAPIFolder GetDefaultFolder(OlDefaultFolders FolderType) { return GetDefaultMailboxFolder(FolderType); }
+
+        /// <summary>32 hex digits made from a name: a store's, a folder's path, a mail file's path.</summary>
+        public static string IdOf(string name)
+        {
+            using (var md5 = System.Security.Cryptography.MD5.Create())
+                return BitConverter.ToString(md5.ComputeHash(System.Text.Encoding.UTF8.GetBytes(name))).Replace("-", "");
+        }
 
         public static OlItemType ItemTypeOf(OlDefaultFolders type)
         {
