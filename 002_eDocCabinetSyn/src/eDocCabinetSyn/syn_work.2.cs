@@ -55,18 +55,7 @@ namespace eDocCabinetSyn
                 if (!af.Name.StartsWith("."))
                     on_server[af.Name] = af;
 
-            List<string> local_files = new List<string>();
-            foreach (string path in Directory.GetFiles(client_dir))
-            {
-                try
-                {
-                    FileAttributes attributes = File.GetAttributes(path);
-                    if ((attributes & FileAttributes.Hidden) == FileAttributes.Hidden || new FileInfo(path).Name.StartsWith("."))
-                        continue;
-                }
-                catch { }
-                local_files.Add(new FileInfo(path).Name);
-            }
+            List<string> local_files = visible_files(client_dir);
 
             foreach (string name in local_files)
             {
@@ -287,14 +276,11 @@ namespace eDocCabinetSyn
 
             // The state this pass leaves (the visible files as they are now, downloads included), for check_dirs_changed and the overlays.
             long files_stamp = 0;
-            foreach (string path in Directory.GetFiles(client_dir))
+            foreach (string name in visible_files(client_dir))
             {
                 try
                 {
-                    FileInfo fi = new FileInfo(path);
-                    if ((fi.Attributes & FileAttributes.Hidden) == FileAttributes.Hidden || fi.Name.StartsWith("."))
-                        continue;
-                    long t = fi.LastWriteTimeUtc.ToFileTimeUtc();
+                    long t = new FileInfo(client_dir + "\\" + name).LastWriteTimeUtc.ToFileTimeUtc();
                     if (t > files_stamp)
                         files_stamp = t;
                 }
@@ -304,6 +290,24 @@ namespace eDocCabinetSyn
             FileWriteAllText(client_dir + "\\.edoclog\\org_name.log", get_last_dir(client_dir));
             FileWriteAllText(client_dir + "\\.edoclog\\server_path.log", server_dir);
             FileWriteAllText(client_dir + "\\.edoclog\\dir_lastwrite.stmp", new FileInfo(client_dir).LastWriteTimeUtc.ToFileTimeUtc().ToString());
+        }
+
+        /// <summary>The names of a folder's files, less the hidden and dot-named ones (the sync's own).</summary>
+        static List<string> visible_files(string client_dir)
+        {
+            List<string> names = new List<string>();
+            foreach (string path in Directory.GetFiles(client_dir))
+            {
+                try
+                {
+                    FileAttributes attributes = File.GetAttributes(path);
+                    if ((attributes & FileAttributes.Hidden) == FileAttributes.Hidden || new FileInfo(path).Name.StartsWith("."))
+                        continue;
+                }
+                catch { }
+                names.Add(new FileInfo(path).Name);
+            }
+            return names;
         }
 
         /// <summary>

@@ -179,8 +179,9 @@ namespace eDOCUI
         {
             Console.WriteLine("Evt_CB_DeleteCabinet triggered");
             Console.WriteLine(s);
-            new Configure().deleteConfig(CONFIGURE.BATCHPROCESS, batchName(s));
-            new BatchProcess().stopBatchProcessThread(batchName(s));
+            string name = batchName(s);
+            new Configure().deleteConfig(CONFIGURE.BATCHPROCESS, name);
+            new BatchProcess().stopBatchProcessThread(name);
             jscabinetIconView.deleteCabinet(s);
         }
 
