@@ -51,8 +51,9 @@ public class OverlayTests
         File.WriteAllText(Path.Combine(dir, ".edoclog", "dir_lastwrite.stmp"), new DirectoryInfo(dir).LastWriteTimeUtc.ToFileTimeUtc().ToString());
     }
 
-    // A folder Syn_Folder left in step (every visible file "e", a dot-named file it skips) is in step and not
-    // lost; one holding a lost file, a file with no row, or a visible file edited since, is lost and not in step.
+    // A folder Syn_Folder left in step (every visible file "e", a dot-named file it skips, a _backup mode's
+    // .eDocBackUp holding a replaced copy) is in step and not lost; one holding a lost file, a file with no row,
+    // or a visible file edited since, is lost and not in step.
     [Fact]
     public void Folders_are_in_step_or_lost_by_the_syncs_rule()
     {
@@ -63,6 +64,7 @@ public class OverlayTests
             string cab = Cabinet(Path.Combine(root, kind));
             string a = Put(cab, "a.txt"), b = Put(cab, "b.txt");
             Put(cab, ".lock");
+            Put(Directory.CreateDirectory(Path.Combine(cab, ".eDocBackUp")).FullName, "a.txt");
             Synced(a, "e");
             Synced(b, "e");
             Stamp(cab, kind);

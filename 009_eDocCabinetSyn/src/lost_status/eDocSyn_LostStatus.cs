@@ -283,7 +283,7 @@ namespace lost_status
 
         /// <summary>
         /// Returns true when any of these holds: this folder's own stamp differs; a subfolder other
-        /// than .edoclog and .edoc changed; a visible file is newer than the stored file stamp; or
+        /// than .edoclog, .edoc and .eDocBackUp changed; a visible file is newer than the stored file stamp; or
         /// a visible file has a status other than "e". The folder must exist, since GetDirectories
         /// is not guarded.
         /// </summary>
@@ -317,7 +317,7 @@ namespace lost_status
                     continue;
                 }
  
-                if (get_last_dir(dir) == ".edoc")
+                if (get_last_dir(dir) == ".edoc" || get_last_dir(dir) == ".eDocBackUp")
                 {
                     continue;
                 }

@@ -223,10 +223,10 @@ namespace normal_status {
             var dir_list = Directory.GetDirectories(ClientDir).ToList();
 
             foreach (var DirPath in dir_list) {
-                // .edoclog and .edoc are never descended into.
+                // .edoclog, .edoc and .eDocBackUp are never descended into.
                 if (get_last_dir(DirPath) == ".edoclog") {
                     //won't check edoclog
-                } else if (get_last_dir(DirPath) == ".edoc") {
+                } else if (get_last_dir(DirPath) == ".edoc" || get_last_dir(DirPath) == ".eDocBackUp") {
                     // short cut jump and not check
                     // will not change name
                     continue;
