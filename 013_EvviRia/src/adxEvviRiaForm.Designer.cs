@@ -68,14 +68,18 @@ namespace EvviRia
 
         /// <summary>
         /// The explorer shows another folder: the filter bar follows it; mail folders get the
-        /// filter bar's mail mode, other folders the plain one.
+        /// filter bar's mail mode and their own index status (indexed or updated as the
+        /// auto-index / auto-update preferences say), other folders the plain one.
         /// </summary>
         private void Explorer_FolderSwitch()
         {
             CurrentFolder = GetCurrentFolder();
             ClearAllFilter();
             if (CurrentFolder != null && CurrentFolder.DefaultItemType == Outlook.OlItemType.olMailItem)
+            {
                 EnablePluginForMailItems();
+                ctlEvviRia1.StartIndexFolder(CurrentFolder, false);
+            }
             else
                 EnablePlugin();
         }

@@ -78,6 +78,7 @@ namespace AddIn.Tests
         }
 
         public MAPIFolder Inbox { get { return Outlook.Session.GetDefaultFolder(OlDefaultFolders.olFolderInbox); } }
+        public MAPIFolder SentItems { get { return Outlook.Session.GetDefaultFolder(OlDefaultFolders.olFolderSentMail); } }
 
         public void Mail(string folder, string name, string from, string subject, DateTime date, string body,
             string headers = "", string attachmentName = null, string attachmentText = null)

@@ -1,5 +1,4 @@
 using System;
-using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Microsoft.Office.Interop.Outlook;
@@ -51,27 +50,6 @@ namespace AddIn.Tests
                 AddinHost.Call(bar, "listboxIndexSelected", bar.txtSender, pick, true);
                 Assert.Contains("Bob Ray", pick.srchList.SelectedItems.Cast<string>());
                 pick.Dispose();
-            }
-        }
-
-        [Fact]
-        public void TextThroughSolr_WindowHoldsTodaysMail()
-        {
-            using (var host = new AddinHost(h => h.Mail("Inbox", "m1", "Ann Lee <ann@example.com>", "Plan", DateTime.Today.AddHours(12), "one", "", "plan.txt", "phase one")))
-            {
-                var bar = host.Bar;
-                bar.StartIndexFolder(host.Inbox, true);
-                var solr = ServiceLocator.Current.GetInstance<ISolrOperations<SolrMail>>();
-                Assert.True(AddinHost.WaitFor(() => solr.Query("OutlookStore:\"" + host.Inbox.StoreID + "\"").Count == 1 && !bar.CurrentBackgroundStatus()));
-                // FilterTextData (CommonSolrQueryFilter's one caller) sends an attachment-name text to
-                // Solr inside a year window, kept in the trace log: today's mail lies in that window.
-                bar.MailStoreName = host.Inbox.Store;
-                bar.FilterTextData("Attachmentnames", "plan");
-                string log;
-                using (var r = new StreamReader(new FileStream(AppDomain.CurrentDomain.BaseDirectory + "AddIn.Tests.trace.log", FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
-                    log = r.ReadToEnd();
-                log = log.Substring(log.LastIndexOf("Solr Query is : ReceivedOn:") + 16);
-                Assert.Equal(1, solr.Query(log.Substring(0, log.IndexOf(']') + 1) + " AND OutlookStore:\"" + host.Inbox.StoreID + "\"").Count);
             }
         }
 

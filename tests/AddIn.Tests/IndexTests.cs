@@ -55,8 +55,7 @@ namespace AddIn.Tests
 
                 host.Restart();                                   // Outlook again: Solr restarted on its data
                 var bar = host.Bar;
-                bar.StartIndexFolder(host.Inbox, false);          // auto index/update off: only the folder's status
-                Assert.Equal("Indexed", bar.lblIndexStatus.Text);
+                Assert.Equal("Indexed", bar.lblIndexStatus.Text); // the Inbox entered: its own status
                 AddinHost.Call(host.Panel, "btnPriortize_Click", null, EventArgs.Empty);
                 bar.txtSenderValue = "Ann";
                 using (AddinHost.AnswerDialogs(DialogResult.OK))
@@ -64,6 +63,63 @@ namespace AddIn.Tests
                 AddinHost.ApplyBehindLicence(bar);
                 Assert.Equal(1, AddinHost.Shown(bar));
             }
+        }
+
+        [Fact]
+        public void SwitchAwayAndBack_TheIndexedFolderReadsIndexed()
+        {
+            using (var host = new AddinHost(h =>
+            {
+                h.Mail("Inbox", "m1", "Ann Lee <ann@example.com>", "Budget", DateTime.Now.AddDays(-2), "one");
+                h.Mail("Sent Items", "s1", "Mailbox User <user@example.org>", "Re: Budget", DateTime.Now.AddDays(-1), "two");
+            }))
+            {
+                var bar = host.Bar;
+                var solr = ServiceLocator.Current.GetInstance<ISolrOperations<SolrMail>>();
+                bar.StartIndexFolder(host.Inbox, true);                  // as the refresh button does
+                Assert.True(AddinHost.WaitFor(() => solr.Query("OutlookStore:\"" + host.Inbox.StoreID + "\"").Count == 1 && !bar.CurrentBackgroundStatus()));
+
+                host.Outlook.MailboxExplorer.CurrentFolder = host.SentItems;   // the user picks Sent Items
+                Assert.Equal("Not Indexed", bar.lblIndexStatus.Text);
+                host.Outlook.MailboxExplorer.CurrentFolder = host.Inbox;       // and the Inbox again
+                Assert.Equal("Indexed", bar.lblIndexStatus.Text);
+            }
+        }
+
+        [Fact]
+        public void EnteringAFolder_AutoIndexOnIndexesIt_BothOffOnlyShowsItsStatus()
+        {
+            string saved = File.ReadAllText(AddinHost.Preferences);          // as shipped: auto-index and auto-update off
+            try
+            {
+                using (var host = new AddinHost(h =>
+                {
+                    h.Mail("Inbox", "m1", "Ann Lee <ann@example.com>", "Budget", DateTime.Now.AddDays(-2), "one");
+                    h.Mail("Sent Items", "s1", "Mailbox User <user@example.org>", "Re: Budget", DateTime.Now.AddDays(-1), "two");
+                }))
+                {
+                    var bar = host.Bar;
+                    var solr = ServiceLocator.Current.GetInstance<ISolrOperations<SolrMail>>();
+                    string store = "OutlookStore:\"" + host.Inbox.StoreID + "\"";
+                    host.Outlook.MailboxExplorer.CurrentFolder = host.SentItems;
+                    Assert.Equal("Not Indexed", bar.lblIndexStatus.Text);
+                    Assert.False(bar.CurrentBackgroundStatus());
+                    Assert.Empty(solr.Query(store));
+
+                    // Preferences: auto-index on (LicenseStatus as the licence check gives it: behind it, true)
+                    var prefs = new QuareTec.Preferences.Preferences { LicenseStatus = true };
+                    prefs.Show();
+                    Application.DoEvents();
+                    ((CheckBox)AddinHost.Get(prefs, "chkAutoIndexing")).Checked = true;
+                    AddinHost.Call(prefs, "btnOK_Click", null, EventArgs.Empty);
+
+                    host.Outlook.MailboxExplorer.CurrentFolder = host.Inbox;     // never indexed: indexed now
+                    Assert.True(AddinHost.WaitFor(() => solr.Query(store).Count == 1 && !bar.CurrentBackgroundStatus()));
+                    Assert.Equal("Budget", solr.Query(store).Single().Subject);
+                    Assert.Equal("Indexed", bar.lblIndexStatus.Text);
+                }
+            }
+            finally { File.WriteAllText(AddinHost.Preferences, saved); }
         }
 
         [Fact]
