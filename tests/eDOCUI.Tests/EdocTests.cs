@@ -237,9 +237,21 @@ public class EdocTests
         Directory.CreateDirectory(cabinet);
         ServerInUse("http://127.0.0.1:1/collab/my", "ann");
         new Configure().createConfig(CONFIGURE.BATCHPROCESS, Batch(Cabinet("ann", "Scans", "127.0.0.1:1"), cabinet, false));
-        // WM_DROPFILES with an HDROP as the Windows shell lays it: DROPFILES, then UTF-16 names.
         string[] names = { Path.Combine(dir, "scan 1.pdf"), Path.Combine(dir, "報告.docx") };
         foreach (string n in names) File.WriteAllText(n, Path.GetFileName(n));
+        Drop(names);
+
+        Assert.Equal(names, f.Form.FileList);
+        Assert.True(f.Form.write_target_finish);
+
+        f.Form.write_target("Scans");    // the page: dropped on the cabinet "Scans"
+        Assert.Equal(new[] { "scan 1.pdf", "報告.docx" }, Directory.GetFiles(cabinet).Select(p => File.ReadAllText(p)).OrderBy(t => t, StringComparer.Ordinal));
+        Directory.Delete(dir, true);
+    }
+
+    /// <summary>Files dropped from the file manager: WM_DROPFILES with an HDROP as the Windows shell lays it (DROPFILES, then UTF-16 names).</summary>
+    void Drop(params string[] names)
+    {
         byte[] list = Encoding.Unicode.GetBytes(string.Join("\0", names) + "\0\0");
         IntPtr hdrop = Marshal.AllocHGlobal(20 + list.Length);
         try
@@ -252,12 +264,51 @@ public class EdocTests
             f.Browser.GetType().GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f.Browser, new object[] { m });
         }
         finally { Marshal.FreeHGlobal(hdrop); }
+    }
 
-        Assert.Equal(names, f.Form.FileList);
-        Assert.True(f.Form.write_target_finish);
+    // The page's calls with the engine (bin/BatchProcess.exe) and the document-server stand-in
+    // running, started by tests/BatchProcess.Tests' Stand; the form sends its commands through ipc_cmd.exe.
+    [Fact]
+    public void A_running_upload_cabinet_takes_a_drop_an_edit_and_a_rename_at_once()
+    {
+        using (var s = new BatchProcess.Tests.Stand())
+        {
+            string folder = s.Home + "/scans", my = s.Srv + "/collab/my/";
+            foreach (string d in new[] { folder, my + "a", my + "b", my + "c" }) Directory.CreateDirectory(d);
+            File.WriteAllText(folder + "/1.txt", "1");
+            JObject c = (JObject)Args(Page("jscabinetIconView", "Evt_CB_NewCabinet", ""), "jscabinetSettingView.showCabinetSetting")[0];
+            c["name"] = "Scans"; c["source"] = folder; c["destination"] = "/collab/my/a/"; c["status"] = true;
+            Page("jscabinetSettingView", "Evt_CS_EditCabinet", c.ToString());
+            s.Start();
+            s.WaitFor(() => File.Exists(my + "a/1.txt"), "first pass");
+            Thread.Sleep(6000);   // the passes the first upload's server notice brings are over
 
-        f.Form.write_target("Scans");    // the page: dropped on the cabinet "Scans"
-        Assert.Equal(new[] { "scan 1.pdf", "報告.docx" }, Directory.GetFiles(cabinet).Select(p => File.ReadAllText(p)).OrderBy(t => t, StringComparer.Ordinal));
-        Directory.Delete(dir, true);
+            // Dropped on the cabinet: uploaded with no server change.
+            File.WriteAllText(s.Home + "/2.txt", "2");
+            Drop(s.Home + "/2.txt");
+            f.Form.write_target("Scans");
+            s.WaitFor(() => File.Exists(my + "a/2.txt"), "the drop uploaded", 20);
+            Thread.Sleep(6000);
+
+            // Another destination: the next file goes there only.
+            File.WriteAllText(folder + "/3.txt", "3");
+            c = (JObject)Args(Page("jscabinetIconView", "Evt_CB_GetCabinetSetting", "Scans"), "jscabinetSettingView.showCabinetSetting")[0];
+            c["destination"] = "/collab/my/b/";
+            Page("jscabinetSettingView", "Evt_CS_EditCabinet", c.ToString());
+            s.WaitFor(() => File.Exists(my + "a/3.txt") || File.Exists(my + "b/3.txt"), "the next file uploaded", 20);
+            s.True(File.Exists(my + "b/3.txt") && !File.Exists(my + "a/3.txt"), "3.txt in b only");
+            Thread.Sleep(6000);
+
+            // Renamed (and another destination): the old name stops; a server change in its
+            // destination wakes nothing, so a new file arrives once, in the new destination.
+            File.WriteAllText(folder + "/4.txt", "4");
+            c = (JObject)Args(Page("jscabinetIconView", "Evt_CB_GetCabinetSetting", "Scans"), "jscabinetSettingView.showCabinetSetting")[0];
+            c["name"] = "Bills"; c["destination"] = "/collab/my/c/";
+            Page("jscabinetSettingView", "Evt_CS_EditCabinet", c.ToString());
+            s.WaitFor(() => File.Exists(my + "c/4.txt"), "the renamed cabinet's pass", 20);
+            File.WriteAllText(my + "b/other.txt", "put on the server");
+            Thread.Sleep(8000);
+            s.True(!File.Exists(my + "b/4.txt"), "4.txt in c only");
+        }
     }
 }

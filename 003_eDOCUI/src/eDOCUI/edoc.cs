@@ -159,6 +159,9 @@ namespace eDOCUI
                 jscabinetIconView.modifyCabinet(editCabinet, cabinet);
             }
             jscabinetSettingView.closeCabinetSetting();
+            // renamed: the old name's thread stops
+            if (editCabinet != null && batchName(editCabinet) != batch.name)
+                new BatchProcess().stopBatchProcessThread(batchName(editCabinet));
             new BatchProcess().restartBatchProcessThread(batch.name);
         }
 
@@ -422,6 +425,8 @@ namespace eDOCUI
             batchProcessDataStructure cabinet = (batchProcessDataStructure)new Configure().getConfig(CONFIGURE.BATCHPROCESS, batchName(target));
             foreach (string file in FileList)
                 File.Copy(file, Path.Combine(cabinet.hotFolderPath[0], Path.GetFileName(file)), true);
+            // the cabinet passes at once (as after an edit), not at its next round
+            new BatchProcess().restartBatchProcessThread(cabinet.name);
         }
 
         public void get_lang(string s)
