@@ -309,6 +309,14 @@ public class EdocTests
             File.WriteAllText(my + "b/other.txt", "put on the server");
             Thread.Sleep(8000);
             s.True(!File.Exists(my + "b/4.txt"), "4.txt in c only");
+
+            // Run turned off and saved: a new file stays where it is.
+            c = (JObject)Args(Page("jscabinetIconView", "Evt_CB_GetCabinetSetting", "Bills"), "jscabinetSettingView.showCabinetSetting")[0];
+            c["status"] = false;
+            Page("jscabinetSettingView", "Evt_CS_EditCabinet", c.ToString());
+            File.WriteAllText(folder + "/5.txt", "5");
+            Thread.Sleep(8000);
+            s.True(!File.Exists(my + "c/5.txt"), "run off: 5.txt not uploaded");
         }
     }
 }
