@@ -22,12 +22,19 @@ for proj in tests/*/*.csproj; do
   dir=$(dirname "$proj"); name=$(basename "$proj" .csproj)
   echo "== $name"
   export XDG_DATA_HOME=$(mktemp -d)
-  if [ -x "$dir/run.sh" ]; then
-    (cd "$dir" && ./run.sh "$results/$name.xml") || status=1
-  else
-    runner=$(ls -d ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe)
-    (cd "$dir/bin" && mono "$runner" "$name.dll" -noshadow -parallel none -xml "$results/$name.xml") || status=1
-  fi
+  runner=$(ls -d ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe)
+  # A runner that hangs (Mono can deadlock unloading the tests' AppDomain after the last test, when a
+  # timer thread is aborted mid-sort) is ended after 10 minutes and the project run once more.
+  for try in 1 2; do
+    if [ -x "$dir/run.sh" ]; then
+      (cd "$dir" && timeout -k 10 600 ./run.sh "$results/$name.xml")
+    else
+      (cd "$dir/bin" && timeout -k 10 600 mono "$runner" "$name.dll" -noshadow -parallel none -xml "$results/$name.xml")
+    fi
+    rc=$?
+    [ $rc -eq 124 ] && [ $try -eq 1 ] && echo "$name: runner hung, run again" || break
+  done
+  [ $rc -eq 0 ] || status=1
 done
 python3 - "$results" <<'PY'
 import glob, sys, xml.etree.ElementTree as ET
