@@ -83,5 +83,44 @@ namespace BatchProcess.Tests
                 Assert.Equal("/collab/my/gone/", c.uploadPth);
             }
         }
+
+        // A restart as eDOCUI sends one after a save. A cabinet saved with no folder ends its run at
+        // once; given a folder, it starts afresh. A running one saved with Run off takes no pass (a file
+        // listed while it is idle waits), and goes on when saved with Run on.
+        [Fact]
+        public void A_restart_starts_a_cabinet_given_a_folder_and_gives_one_saved_with_run_off_no_pass()
+        {
+            using (Stand s = new Stand())
+            {
+                string late = s.Cabinet("late", "upload");
+                File.WriteAllText(late + "/l1.txt", "late");
+                string fc = s.Cabinet("fc", "fileconversion");
+                Configure c = new Configure();
+                batchProcessDataStructure bl = (batchProcessDataStructure)c.getConfig(CONFIGURE.BATCHPROCESS, "late");
+                bl.hotFolderPath[0] = "";
+                c.setConfig(CONFIGURE.BATCHPROCESS, "late", bl);
+                s.Start();
+                s.WaitFor(() => File.Exists(s.Home + "/BelmezaEdoc/BatchProcess.port"), "started");
+                Thread.Sleep(8000); // late's run has ended, fc's first pass is done
+
+                File.WriteAllText(fc + "/b.txt", "listed while idle");
+                s.Register(fc, "b.txt");
+                batchProcessDataStructure bf = (batchProcessDataStructure)c.getConfig(CONFIGURE.BATCHPROCESS, "fc");
+                bf.run = false;
+                c.setConfig(CONFIGURE.BATCHPROCESS, "fc", bf);
+                Assert.Equal("ok", s.Ipc("restartBatchProcessThread", "fc"));
+                bl.hotFolderPath[0] = late;
+                c.setConfig(CONFIGURE.BATCHPROCESS, "late", bl);
+                Assert.Equal("ok", s.Ipc("restartBatchProcessThread", "late"));
+                s.WaitFor(() => File.Exists(s.Srv + "/collab/my/late/l1.txt"), "uploaded after the restart", 30);
+                Thread.Sleep(5000);
+                s.True(!File.Exists(s.Srv + "/collab/my/fc/b.txt"), "run off: b.txt not uploaded");
+
+                bf.run = true;
+                c.setConfig(CONFIGURE.BATCHPROCESS, "fc", bf);
+                Assert.Equal("ok", s.Ipc("restartBatchProcessThread", "fc"));
+                s.WaitFor(() => File.Exists(s.Srv + "/collab/my/fc/b.txt"), "run on again", 30);
+            }
+        }
     }
 }
