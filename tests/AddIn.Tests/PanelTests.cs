@@ -1,5 +1,8 @@
 using System;
 using System.Xml;
+using Microsoft.Practices.ServiceLocation;
+using QuareTec;
+using SolrNet;
 using Xunit;
 
 namespace AddIn.Tests
@@ -16,7 +19,12 @@ namespace AddIn.Tests
         [Fact]
         public void ShowHideExpand_ModePersistsInPreferences_CloseStopsIndexing()
         {
-            using (var host = new AddinHost(h => h.Mail("Inbox", "m1", "Ann <ann@example.com>", "hello", DateTime.Now.AddDays(-1), "body")))
+            const int count = 1000;
+            using (var host = new AddinHost(h =>
+            {
+                for (int i = 0; i < count; i++)
+                    h.Mail("Inbox", "m" + i, "Ann <ann@example.com>", "hello " + i, DateTime.Now.AddHours(-i - 1), "body " + i);
+            }))
             {
                 Assert.Equal(77, host.Panel.Height);
                 AddinHost.Call(host.Panel, "ShowHideForm");          // the arrow: hide
@@ -29,9 +37,15 @@ namespace AddIn.Tests
                 Assert.Equal(135, host.Panel.Height);
                 Assert.True(host.Bar.panelDates.Visible);
 
-                host.Bar.StartIndexFolder(host.Inbox, false);
+                var solr = ServiceLocator.Current.GetInstance<ISolrOperations<SolrMail>>();
+                string store = "OutlookStore:\"" + host.Inbox.StoreID + "\"";
+                host.Bar.StartIndexFolder(host.Inbox, true);          // as the refresh button does
+                Assert.True(AddinHost.WaitFor(() => solr.Query(store).NumFound > 0));
+                Assert.True(host.Bar.CurrentBackgroundStatus());      // the run is going
                 host.Panel.CloseButton_Click(null, null);             // close the panel
                 Assert.True(AddinHost.WaitFor(() => !host.Bar.CurrentBackgroundStatus(), 10));
+                System.Threading.Thread.Sleep(500);                   // commitWithin
+                Assert.InRange(solr.Query(store).NumFound, 0, count - 1);
                 Assert.False(host.Panel.Visible);
             }
         }
