@@ -373,6 +373,10 @@ namespace BatchProcess
                     Console.WriteLine("意外或是逾時斷開! 重新恢復連線." + ex.Message);
                     System.Threading.Thread.Sleep(5000);
                 }
+                finally
+                {
+                    if (Client != null) Client.Close();
+                }
 
             }
 
@@ -2187,7 +2191,7 @@ namespace BatchProcess
             if (f != "")
             {
 
-                suss = d.Upload((config.uploadPth + new FileInfo(f).Name), f);
+                suss &= d.Upload((config.uploadPth + new FileInfo(f).Name), f);
                 eDoc.Model.MetadataItem md = new eDoc.Model.MetadataItem();
                 md.Key = "FrontImage";
                 md.Value = (config.uploadPth + new FileInfo(f).Name);
@@ -2198,7 +2202,7 @@ namespace BatchProcess
             if (b != "")
             {
 
-                suss = d.Upload((config.uploadPth + new FileInfo(b).Name), b);
+                suss &= d.Upload((config.uploadPth + new FileInfo(b).Name), b);
                 eDoc.Model.MetadataItem md = new eDoc.Model.MetadataItem();
                 md.Key = "RearImage";
                 md.Value = (config.uploadPth + new FileInfo(b).Name);
@@ -2209,7 +2213,7 @@ namespace BatchProcess
             if (f_ != "")
             {
 
-                suss = d.Upload((config.uploadPth + new FileInfo(f_).Name), f_);
+                suss &= d.Upload((config.uploadPth + new FileInfo(f_).Name), f_);
                 eDoc.Model.MetadataItem md = new eDoc.Model.MetadataItem();
                 md.Key = "FaceImage";
                 md.Value = (config.uploadPth + new FileInfo(f_).Name);
