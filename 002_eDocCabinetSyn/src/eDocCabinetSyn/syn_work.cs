@@ -89,7 +89,7 @@ namespace eDocCabinetSyn
 
             // Only the last character of server_path survives, which is "\\" after the slash fix.
             // For example "/a/b/" becomes "\\a\\b\\", and Remove(0, 4) leaves "\\".
-            string client_dir = client_dir_path + server_path.Replace("/", "\\").Remove(0, (server_path.Length - 1));
+            string client_dir = client_dir_path + server_path.Replace("/", "\\").Remove(0, Math.Max(0, server_path.Length - 1));
 
             // A start mark stored by an earlier run wins. An unreadable or non-numeric file leaves
             // the previous value, which is 0 at first.
