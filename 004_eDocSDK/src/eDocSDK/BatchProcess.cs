@@ -35,7 +35,9 @@ namespace eDocSDK
 
 				try
 				{
-					Process.Start(startInfo);
+					Process proc = Process.Start(startInfo);
+					// Drain the redirected output so the batch tool never blocks on a full pipe.
+					proc.BeginOutputReadLine();
 				}
 				catch
 				{
