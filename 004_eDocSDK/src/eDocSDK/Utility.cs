@@ -89,7 +89,8 @@ namespace eDocSDK
                 else {
                     // A line without a known type prefix is taken as a continuation of the
                     // previous barcode value and appended with a newline. If the first non-empty
-                    // line has no known prefix, re is empty and this throws.
+                    // line has no known prefix, it is kept as an entry of its own.
+                    if (re.Count == 0) { re.Add(line); continue; }
                     string newline = (re[re.Count - 1].ToString() + Environment.NewLine + line);
                     re.RemoveAt(re.Count - 1);
                     re.Add(newline);
@@ -307,9 +308,8 @@ namespace eDocSDK
             string res = proc.StandardOutput.ReadToEnd();
             proc.Close();
 
-            // Returns true whenever the tool's output is anything other than exactly "true",
-            // including empty output.
-            if (res != "true") return true; else return false;
+            // Returns true only when the tool prints "true" (with its line end).
+            if (res.Trim() == "true") return true; else return false;
         }
 
         /// <summary>
@@ -333,7 +333,7 @@ namespace eDocSDK
             Process proc = Process.Start(p);
             string res = proc.StandardOutput.ReadToEnd();
             proc.Close();
-            // Same result rule as convertPDF: any output other than exactly "true" gives true.
+            // Any output other than exactly "true" gives true.
             if (res != "true") return true; else return false;
         }
 
