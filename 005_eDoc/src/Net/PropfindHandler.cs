@@ -100,11 +100,13 @@ namespace eDoc.Net {
                     manager.AddNamespace("d", "DAV:");
                     manager.AddNamespace("lp1", "DAV:");
                     XmlNode propstat = item.SelectSingleNode("d:propstat/d:prop", manager);
+                    if (propstat == null) continue;
                     XmlNode creationDate = propstat.SelectSingleNode("lp1:creationdate", manager);
                     XmlNode lastmodified = propstat.SelectSingleNode("lp1:getlastmodified", manager);
                     XmlNode contenttype = propstat.SelectSingleNode("d:getcontenttype", manager);
                     XmlNode contentlength = propstat.SelectSingleNode("d:getcontentlength", manager);
                     XmlNode propnode = propstat.SelectSingleNode("edoc", manager);
+                    if (propnode == null) continue;
 
                     string href = Uri.UnescapeDataString(item.SelectSingleNode("d:href", manager).InnerText);
                     // Folder entries, including the requested folder, end in "/" and are not
