@@ -374,7 +374,7 @@ namespace eDoc.Model
             {
 
                 sCollabPath = sCollabPath.EndsWith("/") ? sCollabPath : sCollabPath + '/';
-                return shareHandler.ListGroup(sCollabPath);
+                return new List<string>(shareHandler.ListGroup(sCollabPath));
 
             }
             catch (Exception ex)

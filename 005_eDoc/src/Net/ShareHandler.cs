@@ -170,19 +170,22 @@ namespace eDoc.Net {
             }
             catch(WebException webEx) {
                 // The server reports an area with no groups as an HTTP error, so the error page
-                // body is read here instead of letting the exception escape.
+                // body is read here; any other error lets the exception escape.
+                if(webEx.Response == null) throw;
                 using(StreamReader sr = new StreamReader(webEx.Response.GetResponseStream())) {
                     string tmp = sr.ReadToEnd();
                     // The lookbehind takes the text after the first <p> to the end of that line,
                     // which is the server's plain error message.
                     string message = Regex.Match(tmp, "(?<=(<p>)).*", RegexOptions.Multiline).Value;
-                    switch(message) {
+                    switch(message.Trim()) {
                         case "No groups to display!!":
                             break;
+                        default:
+                            throw;
                     }
                 }
             }
-            // When the request failed, doc is still the empty document created above, so the
+            // When the area has no groups, doc is still the empty document created above, so the
             // method yields nothing instead of throwing on a null root.
             if(doc.DocumentElement == null) yield break;
             foreach(XmlNode node in doc.DocumentElement.SelectNodes("group_list/group"))
@@ -207,7 +210,8 @@ namespace eDoc.Net {
                 if(path.TrimEnd('/').Equals(collabPath.TrimEnd('/')))//根路徑與父路徑相同，需跳過
                     continue;
                 // The edoc property is read only after the self-entry is skipped, so the root need
-                // not carry one, but every child entry must or this throws.
+                // not carry one; a child entry without one is skipped.
+                if(x == null) continue;
                 string id = x["id"].InnerText;
 
                 // A trailing slash marks a folder: folders yield their dates and empty link and
