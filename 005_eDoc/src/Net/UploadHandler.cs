@@ -5,7 +5,7 @@ namespace eDoc.Net
     {
         private WebDAV client;
         /// <summary>
-        /// Only this constructor subscribes to the client's upload progress and re-raises it with
+        /// This constructor subscribes to the client's upload progress and re-raises it with
         /// the original sender and arguments.
         /// </summary>
         internal UploadHandler(WebDAV webdavClient)
@@ -25,12 +25,13 @@ namespace eDoc.Net
 
 
         /// <summary>
-        /// No subscription is made here, so UploadProgressChanged never fires for handlers built
-        /// this way.
+        /// The client's upload progress is subscribed here too, so UploadProgressChanged fires for
+        /// handlers built this way.
         /// </summary>
         public UploadHandler(string server, string user, string password)
         {
             client = new WebDAVClient(server, user, password);
+            client.Uploading += new EventHandler(client_Uploading);
         }
         public string Upload(string fileURL, string filePath)
         {
