@@ -227,8 +227,9 @@ namespace ServerAPITest
             // The first list argument adds metadata and the second removes it. The same item is
             // added here and removed at line 217.
             eDocServer.UpdateFile(path + testFilename, up1, null, "", null);  //up
-            // Lists the file path itself rather than its folder, and appends to the same list, so
-            // First may match an entry from the earlier listing.
+            // Lists the file path itself rather than its folder, into the emptied list, so First
+            // matches only an entry from this listing.
+            res.Clear();
             eDocServer.GetFileList(path + testFilename, res, 1, 0);
             an = res.First(f => f.Name.Equals(testFilename));
             metas = an.Metadata;
@@ -236,6 +237,7 @@ namespace ServerAPITest
                 Assert.IsTrue(metas.Any(m => m.Key.Equals(metadata.Key) && m.Value.Equals(metadata.Value) && m.Type.Equals(metadata.Type)));
 
             eDocServer.UpdateFile(path + testFilename, null, up1, "", null);  //rm
+            res.Clear();
             eDocServer.GetFileList(path + testFilename, res, 1, 0);
             an = res.First(f => f.Name.Equals(testFilename));
             metas = an.Metadata;
