@@ -178,7 +178,7 @@ namespace edocStatusService
 
                 if (need_stop)
                 {
-                    reloading = false;
+                    reloading = true;
                 }
 
                 //dispose old log
@@ -231,7 +231,7 @@ namespace edocStatusService
 
 
             // Folders that are missing or badly formed are skipped. A path repeated in the config
-            // throws on Add and stops the loop.
+            // is watched only once.
             foreach (Object config in list)
             {
                 try
@@ -251,6 +251,12 @@ namespace edocStatusService
                 FileSystemWatcher fileWatcher = new FileSystemWatcher();
 
                 fileWatcher.Path = (config as eDocSDK.batchProcessDataStructure).hotFolderPath[0];
+
+                if (list_log.ContainsKey(fileWatcher.Path))
+                {
+                    fileWatcher.Dispose();
+                    continue;
+                }
 
                 list_log.Add(fileWatcher.Path, new StatusUpdate(fileWatcher.Path));
 
