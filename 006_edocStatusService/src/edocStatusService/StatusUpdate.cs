@@ -220,7 +220,14 @@ namespace edocStatusService
             if (ticks != 0 && result)
             {
 
-                files = Directory.GetFiles(ClientDir).ToList<String>();
+                try
+                {
+                    files = Directory.GetFiles(ClientDir).ToList<String>();
+                }
+                catch
+                {
+                    result = false;
+                }
 
                 foreach (String file in files)
                 {
@@ -305,7 +312,16 @@ namespace edocStatusService
 
             //check folders
 
-            List<String> folders = Directory.GetDirectories(ClientDir).ToList<String>();
+            List<String> folders = new List<String>();
+
+            try
+            {
+                folders = Directory.GetDirectories(ClientDir).ToList<String>();
+            }
+            catch
+            {
+                result = false;
+            }
 
             foreach (String folder in folders)
             {
