@@ -201,17 +201,17 @@ namespace edocSynUpdateTool
                 ClientLocalDir = args[0].Substring(0, args[0].Length - (fi.Name.Length + 1));
 
                 // Dot-prefixed files and files in dot-prefixed folders are not synced.
-                if( fi .Name .StartsWith (".")) return;
+                if( fi .Name .StartsWith (".")) { Close(); return; }
 
                 FileInfo fi2 = new FileInfo(ClientLocalDir);
-                if( fi2 .Name .StartsWith (".")) return;
+                if( fi2 .Name .StartsWith (".")) { Close(); return; }
             }
             else
             {
                 ClientLocalDir = args[0];
 
                 FileInfo fi = new FileInfo(ClientLocalDir);
-                if (fi.Name.StartsWith(".")) return;
+                if (fi.Name.StartsWith(".")) { Close(); return; }
             }
 
 
@@ -236,6 +236,7 @@ namespace edocSynUpdateTool
             if (!c1)
             {
                 MessageBox.Show(temp_ms2);
+                Close();
                 return;
             }
 
