@@ -55,6 +55,7 @@ namespace html2epub
 
                 string edoc_load_item = "";
                 int i = 1;
+                int png = 1;
                 foreach (string f in file)
                 {
                     FileInfo item = new FileInfo(f);
@@ -66,15 +67,16 @@ namespace html2epub
                         {
                             edoc_load_str += "<item href=\"" + item.Name + "\" id=\"html" + i + "\" media-type=\"application/xhtml+xml\"/>\n";
                             edoc_load_item += "\n<itemref idref=\"html" + i + "\"/>";
-                            // Every navPoint uses the same fixed id string.
-                            data_insert += "<navPoint id=\"u42832dde-bc5b-4cab-8ad7-871759c79c7a\" playOrder=\"" + i + "\"><navLabel><text>page " + i + "</text></navLabel><content src=\"" + item.Name + "\"/></navPoint>\r\n";
+                            // Every navPoint uses the same fixed id string followed by its page number.
+                            data_insert += "<navPoint id=\"u42832dde-bc5b-4cab-8ad7-871759c79c7a-" + i + "\" playOrder=\"" + i + "\"><navLabel><text>page " + i + "</text></navLabel><content src=\"" + item.Name + "\"/></navPoint>\r\n";
                             i++;
                             zipfile.Add(item.FullName, item.Name);
                         }
                         if (item.Extension == ".png")
                         {
-                            // Every PNG item gets the same id "added".
-                            edoc_load_str += "<item href=\"" + item.Name + "\" id=\"added\" media-type=\"image/png\"/>\n";
+                            // Every PNG item gets the id "added" followed by its own number.
+                            edoc_load_str += "<item href=\"" + item.Name + "\" id=\"added" + png + "\" media-type=\"image/png\"/>\n";
+                            png++;
                             zipfile.Add(item.FullName, item.Name);
                         }
                     }
@@ -105,11 +107,12 @@ namespace html2epub
             try
             {
                 // Runs even after a failure above, copying whatever the temp archive holds; it
-                // fails if outputPath already exists, and that error is ignored.
+                // fails if outputPath already exists, and that error is shown to the user.
                 File.Copy(tempPath + @"\" + timestamp + "-temp.zip", outputPath);
             }
-            catch
+            catch (Exception err)
             {
+                MessageBox.Show(err.Message);
             }
             try
             {
