@@ -363,9 +363,9 @@ namespace ObnoTra.Components
                                     }
                                     else
                                     {
-                                        // Encoded so that the subject matches text that was
-                                        // indexed in HTML-encoded form.
-                                        string strvalSubject = HttpUtility.HtmlEncode(fv.Value.Trim());
+                                        // Subjectsplitandframequery encodes each term so that the
+                                        // subject matches text that was indexed in HTML-encoded form.
+                                        string strvalSubject = fv.Value.Trim();
                                         queryContainer.Append(Subjectsplitandframequery(strvalSubject, "Subject"));
                                     }
                                     // Has no trailing space, unlike the other clauses. The final
@@ -1123,9 +1123,8 @@ namespace ObnoTra.Components
                         else
                         {
                             chidNode = doc.SelectSingleNode(xpath);
-                            // This finds the first filter's <solr> node, whatever group was asked
-                            // for.
-                            addsolr = doc.SelectSingleNode("filters/filter/solr");
+                            // An existing filter reuses its own <solr> node.
+                            addsolr = chidNode.SelectSingleNode("solr");
                         }
                         // A "Query" key is stored as a <Query> element directly under the filter
                         // instead of as a key/value pair.
@@ -1223,8 +1222,8 @@ namespace ObnoTra.Components
             doc.XmlResolver = null;
 
             doc.Load(AppDomain.CurrentDomain.BaseDirectory + "Indexer\\folders.xml");
-            // Store and folder names go into the XPath inside single quotes.
-            XmlNode parentnode = doc.DocumentElement.SelectSingleNode("store[@name='" + storeName + "']/folders/folder[@name='" + parentName + "']");
+            // Store and folder names go into the XPath as quoted literals.
+            XmlNode parentnode = doc.DocumentElement.SelectSingleNode("store[@name=" + XPathLiteral(storeName) + "]/folders/folder[@name=" + XPathLiteral(parentName) + "]");
 
             if (parentnode != null)
             {
@@ -1239,6 +1238,16 @@ namespace ObnoTra.Components
 
             return null;
 
+        }
+
+        private static string XPathLiteral(string value)
+        {
+            value = value ?? string.Empty;
+            if (!value.Contains("'"))
+                return "'" + value + "'";
+            if (!value.Contains("\""))
+                return "\"" + value + "\"";
+            return "concat('" + value.Replace("'", "', \"'\", '") + "')";
         }
 
     }
