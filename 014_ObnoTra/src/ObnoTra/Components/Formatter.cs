@@ -180,7 +180,7 @@ namespace ObnoTra.Components
 
                 if (_fdofw > _tdofw)
                 {
-                    _d2 = _tdofw - _fdofw + 1;
+                    _d2 = _fdofw - _tdofw - 7;
                 }
                 else
                 {
