@@ -131,7 +131,12 @@ namespace ObnoTra.Components
 
             AttachmentPanel.AutoScroll = false;
             AttachmentPanel.SuspendLayout();
+            var oldControls = AttachmentPanel.Controls.Cast<Control>().ToList();
             AttachmentPanel.Controls.Clear();
+            foreach (var oldControl in oldControls)
+            {
+                oldControl.Dispose();
+            }
 
             var x = 2;
             var y = 2;
@@ -167,6 +172,7 @@ namespace ObnoTra.Components
                 {
                     ptc.Image = AttachmentImgList.Images["unknown.png"];
                 }                
+                icon.Dispose();
 
                 ptc.Location = new Point(x, y);
                 ptc.Width = (AttachmentPanel.Width  - 2);
@@ -370,7 +376,7 @@ namespace ObnoTra.Components
                     {
                         Directory.CreateDirectory(tempPath);
                     }
-                    var tempFile = Path.Combine(tempPath, e.Attachment.FileName);
+                    var tempFile = Path.Combine(tempPath, Path.GetFileName(e.Attachment.FileName));
                     e.Attachment.SaveAsFile(tempFile);
 
                     if (File.Exists(tempFile))
@@ -386,7 +392,12 @@ namespace ObnoTra.Components
 
         public void HideAttachments()
         {
+            var oldControls = AttachmentPanel.Controls.Cast<Control>().ToList();
             AttachmentPanel.Controls.Clear();
+            foreach (var oldControl in oldControls)
+            {
+                oldControl.Dispose();
+            }
             AttachmentLayoutPanel.Visible = false;
             dottedLineTop.Visible = false;
             attachmentDropDownButton.Visible = false;
@@ -760,6 +771,10 @@ namespace ObnoTra.Components
                 {
                     Attachments = senderMail.Attachments;
                     DisplayAttachments();
+                }
+                else
+                {
+                    Attachments = null;
                 }
             }
             else
