@@ -316,7 +316,7 @@ namespace ObnoTra
                         }
                         else
                         {
-                            offset = currentDayOfWeek - firstDayOfWeek + 1;
+                            offset = -(currentDayOfWeek - firstDayOfWeek + 7);
                         }
                         DateTime sowDt = System.DateTime.Today.AddDays(offset);
 
