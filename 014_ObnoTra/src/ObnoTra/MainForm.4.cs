@@ -797,8 +797,12 @@ namespace ObnoTra
                     SolrResult dataRow = MailItemsGridView.GetRow(rowIndex[irow]) as SolrResult;
                     if (dataRow != null)
                     {
-                        item.Add(GetMailItemFromID(dataRow.Id));
-                        mailItemData.Add(dataRow);
+                        MailItem mailItem = GetMailItemFromID(dataRow.Id);
+                        if (mailItem != null)
+                        {
+                            item.Add(mailItem);
+                            mailItemData.Add(dataRow);
+                        }
                     }
                 }
             }
