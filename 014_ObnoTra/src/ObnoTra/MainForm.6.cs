@@ -154,6 +154,7 @@ namespace ObnoTra
             baseFilterContainer.RemoveFilter("To");
             baseFilterContainer.RemoveFilter("CC");
             baseFilterContainer.RemoveFilter("BtnCC");
+            baseFilterContainer.RemoveFilter("BtnTo");
             if (e.IsClicked)
             {
                 sender.BackColor = clickedButtonBG;
@@ -780,13 +781,12 @@ namespace ObnoTra
             if (e.Node != null)
             {
                 lblFolderName.Text = e.Node.Text;
-                // The node Tag holds fields joined with "#$#". values[0], values[2] and values[3]
-                // are read, so a Tag with fewer than four parts throws here.
+                // The node Tag holds fields joined with "#$#". values[3] is read only when present.
                 string[] values = Convert.ToString(e.Node.Tag).Split(new string[] { "#$#" }, StringSplitOptions.None);
-                if (values.Length >= 1)
+                if (values.Length >= 2)
                 {
                     folderName = e.Node.Text;
-                    storevalue = values[3];
+                    storevalue = values.Length > 3 ? values[3] : string.Empty;
                     storeName = values[0];
                     // With more than two parts the path is taken from values[2]. Otherwise it
                     // comes from values[1].
@@ -798,7 +798,7 @@ namespace ObnoTra
                     {
                         folderpath = values[1];
                     }
-                    string[] indexFields = GetLastIndexvalue(values[2]);
+                    string[] indexFields = GetLastIndexvalue(folderpath);
                     // GetLastIndexvalue's third entry holds the last index time. When it is null,
                     // the date label and both tooltips are cleared and the date is hidden.
                     if (indexFields[2] != null)
