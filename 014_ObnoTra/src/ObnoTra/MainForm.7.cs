@@ -506,7 +506,7 @@ namespace ObnoTra
                     // The node tag holds fields joined by "#$#": [0] store value, [1] folder path,
                     // [2] folder name, [3] store name.
                     string[] FolderTreetag = Convert.ToString(e.Node.Tag).Split(new string[] { "#$#" }, StringSplitOptions.None);
-                    if (FolderTreetag.Length > 2)
+                    if (FolderTreetag.Length > 3)
                     {
                         storeName = FolderTreetag[3];
                         folderpath = FolderTreetag[1];
@@ -515,9 +515,9 @@ namespace ObnoTra
                     }
                     else
                     {
-                        storeName = FolderTreetag[3];
-                        folderpath = FolderTreetag[1];
-                        folderName = FolderTreetag[2];
+                        storeName = string.Empty;
+                        folderpath = FolderTreetag.Length > 1 ? FolderTreetag[1] : string.Empty;
+                        folderName = FolderTreetag.Length > 2 ? FolderTreetag[2] : folderName;
                         storevalue = FolderTreetag[0];
                     }
 
@@ -550,7 +550,7 @@ namespace ObnoTra
                         toToolStripMenuItem.Checked = true;
                         SetGridColumnCaptionsByFolderType("To", "Sent");
                     }
-                    else if (FolderTreetag[2].Equals(ALL_DOC_FLDR_NAME, StringComparison.CurrentCultureIgnoreCase))
+                    else if (FolderTreetag.Length > 2 && FolderTreetag[2].Equals(ALL_DOC_FLDR_NAME, StringComparison.CurrentCultureIgnoreCase))
                     {
                         lblSender.Text = "Who";
                         txtSender.Tag = "Who";
