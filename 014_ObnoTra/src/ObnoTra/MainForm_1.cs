@@ -172,9 +172,9 @@ namespace ObnoTra
         {
             if (txtSender.Text.Trim().Length >= 3)
             {
-                // The tag takes the label text, so the chosen menu mode (Sender, Who, All, To, Cc,
-                // Bcc) decides which field is searched.
-                txtSender.Tag = lblSender.Text;
+                // The tag takes the label text (Cc and Bcc as the fields "CC" and "BCC"), so the
+                // chosen menu mode (Sender, Who, All, To, Cc, Bcc) decides which field is searched.
+                txtSender.Tag = (lblSender.Text == "Cc" || lblSender.Text == "Bcc") ? lblSender.Text.ToUpper() : lblSender.Text;
                 ApplyFilter(txtSender);
                 return;
             }
