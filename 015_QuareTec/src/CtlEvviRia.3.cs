@@ -361,7 +361,7 @@ namespace QuareTec
         {
             if (filterStrings != null || olFilterString!=null)
             {
-                if (filterStrings.Count > 0 || olFilterString.Count>0)
+                if ((filterStrings != null && filterStrings.Count > 0) || (olFilterString != null && olFilterString.Count > 0))
                 {
                     return true;
                 }
