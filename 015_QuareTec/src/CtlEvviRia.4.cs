@@ -74,9 +74,9 @@ namespace QuareTec
                                 if (firstChar == '"' && lastChar == '"')
                                 {
                                    // A term wrapped in quotes is matched as a whole phrase bounded
-                                   // by spaces; the quotes themselves stay inside the pattern
-                                   // here.
-                                   sbTest.Append("(\"urn:schemas:httpmail:subject\" Like'% " + txtContent[i].Trim().Replace("'", "''") + " %') OR ");
+                                   // by spaces; the quotes themselves are removed from the
+                                   // pattern here.
+                                   sbTest.Append("(\"urn:schemas:httpmail:subject\" Like'% " + txtContent[i].Trim().Trim('"').Replace("'", "''") + " %') OR ");
                                 }
                                 else
                                 {
