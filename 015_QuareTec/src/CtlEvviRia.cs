@@ -210,7 +210,14 @@ namespace QuareTec
                 {
                     // The flag icon is folded to 0, 1 or 2; any value above 1 becomes 2 and then
                     // task start and due dates are read.
-                    sMail.FlagStatus = (int)(appitem.PropertyAccessor.GetProperty(PR_FLAG_ICON));
+                    try
+                    {
+                        sMail.FlagStatus = (int)(appitem.PropertyAccessor.GetProperty(PR_FLAG_ICON));
+                    }
+                    catch (Exception)
+                    {
+                        sMail.FlagStatus = 0;
+                    }
                     if (sMail.FlagStatus > 1)
                     {
                         sMail.FlagStatus = 2;
@@ -351,8 +358,23 @@ namespace QuareTec
                     sMail.Importance = importance.ToString();
                     if (item.PropertyAccessor != null)
                     {
-                        sMail.FlagStatus = (int)(item.PropertyAccessor.GetProperty(PR_FLAG_STATUS));
-                        int ReplyForward = (int)(item.PropertyAccessor.GetProperty(PR_REPLIED_FORWARD));
+                        try
+                        {
+                            sMail.FlagStatus = (int)(item.PropertyAccessor.GetProperty(PR_FLAG_STATUS));
+                        }
+                        catch (Exception)
+                        {
+                            sMail.FlagStatus = 0;
+                        }
+                        int ReplyForward = 0;
+                        try
+                        {
+                            ReplyForward = (int)(item.PropertyAccessor.GetProperty(PR_REPLIED_FORWARD));
+                        }
+                        catch (Exception)
+                        {
+                            ReplyForward = 0;
+                        }
                         // Only the values 102, 103 and 104 are stored as the reply state; every
                         // other value becomes 0.
                         if (ReplyForward == 102 || ReplyForward == 103 || ReplyForward == 104)
@@ -476,7 +498,14 @@ namespace QuareTec
                 sMail.ReceivedString = Meetingitem.ReceivedTime.ToString(strformat);
                 if (Meetingitem.PropertyAccessor != null)
                 {
-                    sMail.FlagStatus = (int)(Meetingitem.PropertyAccessor.GetProperty(PR_FLAG_ICON));
+                    try
+                    {
+                        sMail.FlagStatus = (int)(Meetingitem.PropertyAccessor.GetProperty(PR_FLAG_ICON));
+                    }
+                    catch (Exception)
+                    {
+                        sMail.FlagStatus = 0;
+                    }
                     if (sMail.FlagStatus > 1)
                     {
                         sMail.FlagStatus = 2;
