@@ -98,9 +98,15 @@ namespace QuareTec
                                 }
                             }
 
-                            oFrm.Selectedstore = CurrentFolder.Store.DisplayName;
-                            oFrm.CurrentFolderID = CurrentFolder.EntryID;
-                            oFrm.CurrentStore = CurrentFolder.StoreID;
+                            if (CurrentFolder != null)
+                            {
+                                if (CurrentFolder.Store != null)
+                                {
+                                    oFrm.Selectedstore = CurrentFolder.Store.DisplayName;
+                                }
+                                oFrm.CurrentFolderID = CurrentFolder.EntryID;
+                                oFrm.CurrentStore = CurrentFolder.StoreID;
+                            }
                             oFrm.CurrentIndexingStatus = lblIndexStatus.Text;
                             oFrm.Indexinglblstatus = this;
                         }
