@@ -293,10 +293,9 @@ namespace QuareTec
                         {
                             string message = "A \"My Search\" with this name already exists in the current folder. Please try a different name";
 
-                            // The box offers only OK, so the result is never No and this branch
-                            // does not run. After the warning, saving continues with the same
-                            // name.
-                            if (MessageBox.Show(message, "Save \"My Searches\"", MessageBoxButtons.OK, MessageBoxIcon.Warning) == DialogResult.No)
+                            // The box offers only OK. After the warning, the save stops so that
+                            // another name can be chosen.
+                            if (MessageBox.Show(message, "Save \"My Searches\"", MessageBoxButtons.OK, MessageBoxIcon.Warning) == DialogResult.OK)
                             {
                                 mySearchForm.txtMySearchFileName.Text = "";
                                 mySearchForm.Show();
@@ -404,10 +403,8 @@ namespace QuareTec
                             string Filepath = Path.Combine(MY_SEARCHES_FLDR_PATH, "favorites.xml");
                             XmlDocument document = new XmlDocument();
                             document.Load(Filepath);
-                            // The lookup uses the URL-encoded name, but new entries store the name
-                            // unencoded. A name that changes under URL encoding therefore never
-                            // matches and gets a new entry on every save.
-                            XmlNode mysearchNode = document.DocumentElement.SelectSingleNode("mysearches[@name='" + HttpUtility.UrlEncode(HVFilename) + "']");
+                            // The lookup compares the unencoded name, as new entries store it.
+                            XmlNode mysearchNode = document.DocumentElement.SelectNodes("mysearches").Cast<XmlNode>().FirstOrDefault(n => n.Attributes["name"] != null && n.Attributes["name"].Value == HVFilename);
                             if (mysearchNode == null)
                             {
                                 mysearchNode = document.CreateElement("mysearches");
