@@ -180,6 +180,8 @@ namespace QuareTec
                     case "size":
                         {
                             string[] sizes = GetNumbersFromString(value);
+                            if (sizes == null)
+                                break;
                             string sizeFilter;
                             // Two numbers give an open range; for example, "10 to 50" gives "> 10
                             // AND < 50". Any other count uses only the first number as a lower
