@@ -289,8 +289,19 @@ namespace QuareTec
 
             int _mailCount = 0, MailCount = 0;
 
-            lblProcessMailCount.Text = string.Empty;
-            lblProgressstatus.Text = string.Empty;
+            if (this.InvokeRequired)
+            {
+                this.Invoke(new MethodInvoker(() =>
+                {
+                    lblProcessMailCount.Text = string.Empty;
+                    lblProgressstatus.Text = string.Empty;
+                }));
+            }
+            else
+            {
+                lblProcessMailCount.Text = string.Empty;
+                lblProgressstatus.Text = string.Empty;
+            }
 
             string _foldername = string.Empty, entryid = string.Empty, storeid = string.Empty;
             MAPIFolder folder = null;
@@ -632,9 +643,19 @@ namespace QuareTec
 
             int _mailCount = 0, MailCount = 0;
             this.MailProgressCount.Maximum = 0;
-            this.lblProcessMailCount.Text = "";
-            this.lblProcessMailCount.Text = string.Empty;
-            this.lblProgressstatus.Text = string.Empty;
+            if (this.InvokeRequired)
+            {
+                this.Invoke(new MethodInvoker(() =>
+                {
+                    this.lblProcessMailCount.Text = string.Empty;
+                    this.lblProgressstatus.Text = string.Empty;
+                }));
+            }
+            else
+            {
+                this.lblProcessMailCount.Text = string.Empty;
+                this.lblProgressstatus.Text = string.Empty;
+            }
 
             string _foldername = string.Empty, entryid = string.Empty, storeid = string.Empty;
             LastStoppedDate = DateTime.MinValue;
