@@ -22,6 +22,7 @@ namespace QuareTec {
         /// </summary>
         private string[] GetLastIndexvalueNew(Microsoft.Office.Interop.Outlook.MAPIFolder thisFolder) {
             XmlDocument doc = new XmlDocument();
+            bool loaded = false;
             doc.XmlResolver = null;
             DateTime storeddate = DateTime.MinValue;
             Logger log = new Logger();
@@ -29,6 +30,7 @@ namespace QuareTec {
             try {
                 if (File.Exists(FewClix)) {
                     doc.Load(FewClix);
+                    loaded = true;
                     // The folder key is the store ID and entry ID joined by a backslash, so a
                     // folder is matched per mail store and not by its display name.
                     XmlNode node = doc.DocumentElement.SelectSingleNode("lastupdateddate[@folder='" + thisFolder.StoreID + "\\" + thisFolder.EntryID + "']");
@@ -105,9 +107,9 @@ namespace QuareTec {
                 log.Error(ex, "GetLastIndex Value");
             } finally {
 
-                // The file is saved on every path, including after an error or when the folder
-                // entry was only read.
-                doc.Save(FewClix);
+                // Once the file has loaded, it is saved on every path, including after an error or
+                // when the folder entry was only read.
+                if (loaded) doc.Save(FewClix);
                 doc = null;
             }
             return retunrvalue;
@@ -480,23 +482,23 @@ namespace QuareTec {
                         if (!OutlookQuery.ContainsKey("SearchAll")) {
                             OutlookQuery.Add("SearchAll",
                                             "(\"urn:schemas:httpmail:fromname\" LIKE '" + text.Replace("'", "''") + "%' " +
-                                            "OR \"urn:schemas:httpmail:textdescription\" LIKE ' " + text.Replace("'", "''") + "%' " +
-                                            "OR \"urn:schemas:httpmail:subject\" LIKE ' " + text.Replace("'", "''") + "%')");
+                                            "OR \"urn:schemas:httpmail:textdescription\" LIKE '" + text.Replace("'", "''") + "%' " +
+                                            "OR \"urn:schemas:httpmail:subject\" LIKE '" + text.Replace("'", "''") + "%')");
                         } else {
                             OutlookQuery["SearchAll"] =
                                     "(\"urn:schemas:httpmail:fromname\" LIKE '" + text.Replace("'", "''") + "%' " +
-                                    "OR \"urn:schemas:httpmail:textdescription\" LIKE ' " + text.Replace("'", "''") + "%' " +
-                                    "OR \"urn:schemas:httpmail:subject\" LIKE ' " + text.Replace("'", "''") + "%')";
+                                    "OR \"urn:schemas:httpmail:textdescription\" LIKE '" + text.Replace("'", "''") + "%' " +
+                                    "OR \"urn:schemas:httpmail:subject\" LIKE '" + text.Replace("'", "''") + "%')";
                         }
                     }
                     #endregion
                     #endregion
                 } else {
                     this.filterStrings.RemoveFilterString(field);
-                    // OutlookQuery is keyed by the raw field name here. Fields that were stored
-                    // under a different key above, such as "CC" stored as "Cc", are not removed by
-                    // this call.
-                    OutlookQuery.Remove(field);
+                    // OutlookQuery is keyed by the name used above, so "CC" is removed as "Cc",
+                    // "BCC" as "Bcc" and "domainWho" as "domain".
+                    string queryKey = field == "CC" ? "Cc" : field == "BCC" ? "Bcc" : field == "domainWho" ? "domain" : field;
+                    OutlookQuery.Remove(queryKey);
                 }
                 // The flag is compared without regard to case. Attachment fields always go through
                 // the Solr filter path, because DASL has no property for their contents.
@@ -604,29 +606,29 @@ namespace QuareTec {
             System.Collections.Generic.List<SolrMail> resultsAll = null;
             if (!string.IsNullOrEmpty(this.txtSender.Text)) {
                 if (!string.IsNullOrEmpty(searchcondition)) { searchcondition += " && "; }
-                searchcondition = this.splitandframequery(txtsendervalue, "Sender");
+                searchcondition += this.splitandframequery(txtsendervalue, "Sender");
 
             }
             if (!string.IsNullOrEmpty(this.txtSubject.Text)) {
                 if (!string.IsNullOrEmpty(searchcondition)) { searchcondition += " && "; }
-                searchcondition = this.splitandframequery(txtsubjectvalue, "Subject");
+                searchcondition += this.splitandframequery(txtsubjectvalue, "Subject");
             }
             if (!string.IsNullOrEmpty(this.txtContent.Text)) {
                 if (!string.IsNullOrEmpty(searchcondition)) { searchcondition += " && "; }
-                searchcondition = this.splitandframequery(txtcontentvalue, "HTMLBody");
+                searchcondition += this.splitandframequery(txtcontentvalue, "HTMLBody");
             }
             if (!string.IsNullOrEmpty(this.txtName.Text)) {
                 if (!string.IsNullOrEmpty(searchcondition)) { searchcondition += " && "; }
                 searchcondition = searchcondition + "Attachmentnames:" + txtnamevalue;
             }
             if (!string.IsNullOrEmpty(searchcondition)) { searchcondition += " && "; }
-            searchcondition = searchcondition + "MailItemFolderName:" + FolderName;
+            searchcondition = searchcondition + "MailItemFolderName:\"" + FolderName.Replace("\\", "\\\\").Replace("\"", "\\\"") + "\"";
             resultsAll = solr.Query(new SolrNet.SolrQuery(searchcondition));
             return resultsAll;
         }
         /// <summary>
         /// Splits the value on spaces and ANDs one field:term clause per word. The clause is
-        /// appended to the querystring field, and the accumulated string is returned. For example,
+        /// appended to the querystring field, and the clause alone is returned. For example,
         /// "a b" with Subject gives "(Subject:a &amp;&amp; Subject:b )".
         /// </summary>
         private string splitandframequery(string fieldvalue, string fieldname) {
@@ -643,16 +645,18 @@ namespace QuareTec {
                     // gives the trailing space seen in the example.
                     int indexs = resultquery.LastIndexOf("&&");
                     resultquery = resultquery.Remove(indexs, resultquery.Length - indexs);
-                    querystring = (querystring + resultquery + ")");
+                    resultquery = resultquery + ")";
+                    querystring = (querystring + resultquery);
                 } else {
-                    querystring = (querystring + fieldname + ":" + HttpUtility.HtmlEncode(fieldvalue));
+                    resultquery = fieldname + ":" + HttpUtility.HtmlEncode(fieldvalue);
+                    querystring = (querystring + resultquery);
                 }
             } catch (System.Exception ex) {
                 log.Error(ex, "splitandframequery");
             } finally {
                 log = null;
             }
-            return querystring;
+            return resultquery;
 
         }
         private void txtContent_KeyPress(Object sender, System.Windows.Forms.KeyPressEventArgs e) {
