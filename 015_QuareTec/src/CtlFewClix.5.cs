@@ -490,7 +490,7 @@ namespace QuareTec
             var solr = ServiceLocator.Current.GetInstance<ISolrOperations<SolrMail>>();
             // Items are matched by folder name and by the display name of the current folder's
             // store, not by store id.
-            string strSearch = "MailItemFolderName:" + foldername + " AND OutlookStore:" + CurrentFolder.Store.DisplayName;
+            string strSearch = "MailItemFolderName:\"" + foldername.Replace("\\", "\\\\").Replace("\"", "\\\"") + "\" AND OutlookStore:\"" + CurrentFolder.Store.DisplayName.Replace("\\", "\\\\").Replace("\"", "\\\"") + "\"";
             result = solr.Query(strSearch);
             SolrMail solrResult = new SolrMail();
 
@@ -671,7 +671,7 @@ namespace QuareTec
 
                 btnHelpAbout.Focus();
 
-                if (!ApplyFilter(false, false))
+                if (!ApplyFilter(setSolr, false))
                     return;
 
             }
