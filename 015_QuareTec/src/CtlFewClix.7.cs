@@ -457,15 +457,15 @@ namespace QuareTec
     }
 
     /// <summary>
-    /// The extension match is case-sensitive, so "DOCX" or "PDF" fall through to the default and
-    /// return an empty string. Path.GetExtension throws on a name containing invalid path
+    /// The extension is lower-cased before matching, so "DOCX" or "PDF" are handled like "docx" or
+    /// "pdf". Path.GetExtension throws on a name containing invalid path
     /// characters.
     /// </summary>
     private string ProcessAttachmentContents(string fileName)
     {
       string strContent = string.Empty;
       OfficeConverter.AttachmentUtil obj = OfficeConverter.AttachmentUtil.Create();
-      string strExtension = Path.GetExtension(fileName).TrimStart(new char[] { '.' });
+      string strExtension = Path.GetExtension(fileName).TrimStart(new char[] { '.' }).ToLowerInvariant();
       switch (strExtension)
       {
         case "doc":
@@ -530,15 +530,15 @@ namespace QuareTec
         string taskEndDateStart = "", TaskEndDateEnd = "", fltrQuery = ""; ;
         string cultureDateFormat = System.Globalization.CultureInfo.CurrentCulture.DateTimeFormat.ShortDatePattern;
         string cultureTimeFormat = System.Globalization.CultureInfo.CurrentCulture.DateTimeFormat.ShortTimePattern;
-        // The adjusted cultureTimeFormat is never used below. The time of day is hard-coded in the
-        // format strings.
+        // The adjusted cultureTimeFormat is never used below. The time of day uses a fixed pattern
+        // in the format strings.
         if (!(cultureTimeFormat.Trim().ToLower().IndexOf("tt") >= 0))
         { cultureTimeFormat = cultureTimeFormat + " tt"; }
-        // Builds a two-second window, 06:29:59 to 06:30:01, around a fixed time on today's date
-        // converted to UTC, using the current culture's short date pattern. Items whose due date
-        // falls inside the window match. "tt" adds the AM/PM designator.
-        taskEndDateStart = DateTime.Today.ToUniversalTime().ToString(cultureDateFormat + " 06:29:59 tt");
-        TaskEndDateEnd = DateTime.Today.ToUniversalTime().ToString(cultureDateFormat + " 06:30:01 tt");
+        // Builds a window covering today's local day, from one second before midnight to the next
+        // midnight, converted to UTC, using the current culture's short date pattern. Items whose
+        // due date falls inside the window match. "tt" adds the AM/PM designator.
+        taskEndDateStart = DateTime.Today.AddSeconds(-1).ToUniversalTime().ToString(cultureDateFormat + " hh:mm:ss tt");
+        TaskEndDateEnd = DateTime.Today.AddDays(1).ToUniversalTime().ToString(cultureDateFormat + " hh:mm:ss tt");
         
         // The first MAPI property is compared against the window. The second is required to be not
         // equal to 2, which the Completed button uses as its match value, so completed items are
@@ -582,8 +582,8 @@ namespace QuareTec
         if (!(cultureTimeFormat.Trim().ToLower().IndexOf("tt") >= 0))
         { cultureTimeFormat = cultureTimeFormat + " tt"; }
         // Same window as for Today, shifted forward by one day.
-        taskEndDateStart = DateTime.Today.AddDays(1).ToUniversalTime().ToString(cultureDateFormat + " 06:29:59 tt");
-        TaskEndDateEnd = DateTime.Today.AddDays(1).ToUniversalTime().ToString(cultureDateFormat + " 06:30:01 tt");
+        taskEndDateStart = DateTime.Today.AddDays(1).AddSeconds(-1).ToUniversalTime().ToString(cultureDateFormat + " hh:mm:ss tt");
+        TaskEndDateEnd = DateTime.Today.AddDays(2).ToUniversalTime().ToString(cultureDateFormat + " hh:mm:ss tt");
         fltrQuery = "((\"http://schemas.microsoft.com/mapi/id/{00062003-0000-0000-C000-000000000046}/81050040\" > '" + taskEndDateStart + "') " + " AND " + " (\"http://schemas.microsoft.com/mapi/id/{00062003-0000-0000-C000-000000000046}/81050040\" < '" + TaskEndDateEnd + "')" + " AND " + "(\"http://schemas.microsoft.com/mapi/id/{00062003-0000-0000-C000-000000000046}/81010003\" != 2))";
         olFilterString.AddFilterString("TaskEndDate", fltrQuery);
       }
@@ -832,7 +832,7 @@ namespace QuareTec
         olFilterString.RemoveFilterString("FlagStatus");
         olFilterString.RemoveFilterString("FlagStatus");
         // Overdue matches a due date on or before midnight yesterday, local time converted to UTC,
-        // that is not marked with the completed value 2. This differs from the narrow windows used
+        // that is not marked with the completed value 2. This differs from the day windows used
         // for Today and Tomorrow.
         String fltrQuery = "\"http://schemas.microsoft.com/mapi/id/{00062003-0000-0000-C000-000000000046}/81050040\"" + " <= " + "'" + outlookfilterdate + "' AND " + "\"http://schemas.microsoft.com/mapi/id/{00062003-0000-0000-C000-000000000046}/81010003\" != 2";
         olFilterString.AddFilterString("TaskEndDate", fltrQuery);
