@@ -646,9 +646,9 @@ namespace QuareTec
             else
             {
                 filterStrings.RemoveFilterString("Attachmentcontents");
-                // Emptying the attachment content box turns setSolr off, even when an attachment
+                // Emptying the attachment content box turns setSolr off, unless an attachment
                 // name filter is still set.
-                setSolr = false;
+                setSolr = txtName.Text.Trim().Length >= 3;
             }
         }
 
