@@ -709,11 +709,11 @@ namespace QuareTec
                     {
                         // Appointments compare dtstart with the default DateTime string instead of
                         // shortDatePattern. The format then follows the current culture.
-                        EntrySetString.Append("(urn:schemas:httpmail:fromname LIKE '" + SolrNet.Utils.HttpUtility.HtmlDecode(res.Sender.Replace("'", "''")) + "' AND (urn:schemas:calendar:dtstart > '" + res.Received.AddSeconds(-1) + "' AND urn:schemas:calendar:dtstart < '" + res.Received.AddSeconds(+1) + "')) OR");
+                        EntrySetString.Append("(urn:schemas:httpmail:fromname LIKE '" + SolrNet.Utils.HttpUtility.HtmlDecode(res.Sender).Replace("'", "''") + "' AND (urn:schemas:calendar:dtstart > '" + res.Received.AddSeconds(-1) + "' AND urn:schemas:calendar:dtstart < '" + res.Received.AddSeconds(+1) + "')) OR");
                     }
                     else if (res.SenderName != res.SendOnBehalfOfName)
                     {
-                        EntrySetString.Append("(urn:schemas:httpmail:fromname LIKE '" + SolrNet.Utils.HttpUtility.HtmlDecode(res.SendOnBehalfOfName.Replace("'", "''")) + "' AND (urn:schemas:httpmail:datereceived > '" + res.Received.AddSeconds(-1).ToString(shortDatePattern + " HH:mm:ss") + "' AND urn:schemas:httpmail:datereceived < '" + res.Received.AddSeconds(+1).ToString(shortDatePattern + " HH:mm:ss") + "')) OR");
+                        EntrySetString.Append("(urn:schemas:httpmail:fromname LIKE '" + SolrNet.Utils.HttpUtility.HtmlDecode(res.SendOnBehalfOfName).Replace("'", "''") + "' AND (urn:schemas:httpmail:datereceived > '" + res.Received.AddSeconds(-1).ToString(shortDatePattern + " HH:mm:ss") + "' AND urn:schemas:httpmail:datereceived < '" + res.Received.AddSeconds(+1).ToString(shortDatePattern + " HH:mm:ss") + "')) OR");
                     }
                     else if (string.IsNullOrEmpty(res.Sender))
                     {
@@ -721,7 +721,7 @@ namespace QuareTec
                     }
                     else
                     {
-                        EntrySetString.Append("(urn:schemas:httpmail:fromname LIKE '" + SolrNet.Utils.HttpUtility.HtmlDecode(res.Sender.Replace("'", "''")) + "' AND (urn:schemas:httpmail:datereceived > '" + res.Received.AddSeconds(-1).ToString(shortDatePattern + " HH:mm:ss") + "' AND urn:schemas:httpmail:datereceived < '" + res.Received.AddSeconds(+1).ToString(shortDatePattern + " HH:mm:ss") + "')) OR ");
+                        EntrySetString.Append("(urn:schemas:httpmail:fromname LIKE '" + SolrNet.Utils.HttpUtility.HtmlDecode(res.Sender).Replace("'", "''") + "' AND (urn:schemas:httpmail:datereceived > '" + res.Received.AddSeconds(-1).ToString(shortDatePattern + " HH:mm:ss") + "' AND urn:schemas:httpmail:datereceived < '" + res.Received.AddSeconds(+1).ToString(shortDatePattern + " HH:mm:ss") + "')) OR ");
                     }
 
                     if (i == FilterCount)
