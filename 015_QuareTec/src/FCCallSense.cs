@@ -38,7 +38,7 @@ namespace QuareTec
         private const string Email2EntryIdPropertyAccessor = "http://schemas.microsoft.com/mapi/id/{00062004-0000-0000-C000-000000000046}/80950102";
         /// <summary>
         /// Third email-slot entry ID, tried only when the first two both throw. If all three fail,
-        /// an empty entry ID is passed on.
+        /// the entry ID stays empty and no recipient lookup is made.
         /// </summary>
         private const string Email3EntryIdPropertyAccessor = "http://schemas.microsoft.com/mapi/id/{00062004-0000-0000-C000-000000000046}/80A50102";
 
@@ -805,7 +805,8 @@ namespace QuareTec
 
 
 
-                                    Recipient r = CurrentFolder.Session.GetRecipientFromID(addressEntryEntryId);
+                                    ConatactPerson = eachContact.FullName;
+                                    Recipient r = string.IsNullOrEmpty(addressEntryEntryId) ? null : CurrentFolder.Session.GetRecipientFromID(addressEntryEntryId);
 
                                     if (r != null && (r.Resolve() == true))
                                     {
@@ -854,8 +855,8 @@ namespace QuareTec
                                     WriteToLogFile(ee, "GetContactInfoLoad::Exception");
                                 }
                                 // Set even when the lookup above threw, so the loop still stops at
-                                // the first number match. Name and email then stay as the empty
-                                // values set at the top of the pass.
+                                // the first number match. Name and email then keep whatever was
+                                // set before the throw.
                                 blIsFound = true;
                                 break;
                             }
@@ -1222,15 +1223,20 @@ namespace QuareTec
         public void WriteToLogFile(System.Exception Ex, string outputFile)
         {
             string strOutput = DateTime.Now.ToString() + " | ";
-            strOutput += Ex;
+            strOutput += outputFile + " | " + Ex;
 
+            try
+            {
+                FileStream fs = new FileStream(logFile, System.IO.FileMode.Append, System.IO.FileAccess.Write, System.IO.FileShare.ReadWrite);
+                StreamWriter m_streamWriter = new StreamWriter(fs);
 
-            FileStream fs = new FileStream(outputFile, System.IO.FileMode.Append, System.IO.FileAccess.Write, System.IO.FileShare.ReadWrite);
-            StreamWriter m_streamWriter = new StreamWriter(fs);
-
-            m_streamWriter.WriteLine(strOutput);
-            m_streamWriter.Flush();
-            m_streamWriter.Close();
+                m_streamWriter.WriteLine(strOutput);
+                m_streamWriter.Flush();
+                m_streamWriter.Close();
+            }
+            catch (Exception)
+            {
+            }
         }
 
         private void FCCallSense_Leave(object sender, EventArgs e)
