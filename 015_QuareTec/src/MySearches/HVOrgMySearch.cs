@@ -428,7 +428,7 @@ namespace QuareTec.MySearches
                             }
                             else
                             {
-                                Filefullpath = System.IO.Path.Combine(filterDirectory, lblOrgFolderName.Text + Folderseparator + Folderpath, Filename);
+                                Filefullpath = System.IO.Path.Combine(filterDirectory, lblOrgFolderName.Text + Folderseparator + Folderpath.Replace("\\", Folderseparator), Filename);
                             }
 
                             if (System.IO.File.Exists(Filefullpath))
@@ -436,7 +436,7 @@ namespace QuareTec.MySearches
                                 System.IO.File.Delete(Filefullpath);
                                 // This removes favourites entries that match the value passed in;
                                 // see DeleteFavoritiesInfo for how matching works.
-                                DeleteFavoritiesInfo(Folderpath);
+                                DeleteFavoritiesInfo(Convert.ToString(row.Cells["colName"].Value));
                             }
                         }
                     }
@@ -862,16 +862,17 @@ namespace QuareTec.MySearches
             {
                 int rowIndex = filterNamesView.CurrentCell.RowIndex;
                 // Enter opens the current row, with the same validity rule as a double-click. It
-                // always passes "0" as the shared flag.
+                // passes the row's shared flag.
                 if (e.KeyCode == Keys.Return && filterNamesView.CurrentCell.IsInEditMode == false && Convert.ToString(filterNamesView.Rows[rowIndex].Cells["colIsValid"].Value) == "True")
                 {
                     filterNamesView.CurrentCell = filterNamesView.Rows[rowIndex].Cells["colName"];
                     string filename = filterNamesView.CurrentCell.Value.ToString();
                     string folder = filterNamesView.SelectedCells[0].OwningRow.Cells["colFolder"].Value.ToString();
+                    string isGlobalFolder = filterNamesView.SelectedCells[0].OwningRow.Cells["GlobalFolder"].Value.ToString();
                     string account = lblOrgFolderName.Text;
                     this.Close();
                     if (this.CtlRef != null)
-                        this.CtlRef.ShowfilterGrid(filename, folder, account, "0");
+                        this.CtlRef.ShowfilterGrid(filename, folder, account, isGlobalFolder);
                 }
             }
             catch (Exception ex)
