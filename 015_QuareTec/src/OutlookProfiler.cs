@@ -150,8 +150,8 @@ namespace QuareTec
                                             if (valueFilePath != null && valueFilePath.Length > 0)
                                             {
                                                 // Stored as UTF-16 text. A terminating null in the
-                                                // bytes stays in the string.
-                                                retPath = Encoding.Unicode.GetString(valueFilePath);
+                                                // bytes is removed from the string.
+                                                retPath = Encoding.Unicode.GetString(valueFilePath).TrimEnd('\0');
 
                                                 // The first non-empty match, across profiles and
                                                 // GUIDs in enumeration order, is returned.
