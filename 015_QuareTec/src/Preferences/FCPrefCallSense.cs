@@ -193,7 +193,8 @@ namespace QuareTec.Preferences
             // after a keyboard OK; btnOk_Click closes it regardless.
             if (this.optShowDuringIncomingCall.Checked == true)
             {
-                this.FCCallSense.Visible = false;
+                if (this.FCCallSense != null)
+                    this.FCCallSense.Visible = false;
                 this.Close();
             }
         }
