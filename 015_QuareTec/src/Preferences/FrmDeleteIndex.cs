@@ -117,8 +117,8 @@ namespace QuareTec.Preferences
                             SolrNet.Commands.Parameters.QueryOptions options = new QueryOptions();
                             options.AddFields("Id");
                             // The query uses the default row limit of QueryOptions, so one pass
-                            // may return only part of the mailbox's documents; the rest stay in
-                            // the index.
+                            // may return only part of the mailbox's documents; the delete by
+                            // query below removes the rest.
                             solrMailResult = solr.Query(query, options);
                             SolrMailResult solResult = new SolrMailResult();
                             for (int i = 0; i <= solrMailResult.Count - 1; i++)
@@ -128,6 +128,7 @@ namespace QuareTec.Preferences
                             }
                             // One commit after all deletes makes them visible at once instead of
                             // committing per document.
+                            solr.Delete(new SolrQuery(query));
                             solr.Commit();
                             //to remove the first time timestamp in evviria.xml
                             string evviriaXmlPath = AppDomain.CurrentDomain.BaseDirectory + "Indexer" + "\\" + "EvviRia.xml";
@@ -165,12 +166,17 @@ namespace QuareTec.Preferences
                             MessageBox.Show("Indexed files removed from the system successfully", "Delete Index", MessageBoxButtons.OK, MessageBoxIcon.Information);
                             this.Close();
                         }
+                        else
+                        {
+                            MessageBox.Show("The index could not be deleted.", "Delete Index", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        }
 
 
                     }
                     catch (Exception ex)
                     {                        
                         logger.Error(ex, "DeleteIndex");
+                        MessageBox.Show("The index could not be deleted.", "Delete Index", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     }
                     finally
                     {
@@ -187,6 +193,10 @@ namespace QuareTec.Preferences
                         if (Indexinglblstatus.SwitchHVform != null)
                         {
                             Indexinglblstatus.SwitchHVform.ApplyFirstFilter();
+                        }
+                        if (!this.IsDisposed)
+                        {
+                            this.Opacity = 1;
                         }
                     }
                 }
