@@ -336,7 +336,7 @@ namespace QuareTec.Search
                     else
                     {
                         showLink = "Domain";
-                        CheckSearchOption = ctlFwClix.getSentFilterInfo;
+                        CheckSearchOption = "sender";
                         senderList = SourceList;
                     }
                     break;
