@@ -223,10 +223,10 @@ namespace QuareTec.Search
                             }
                         }
                     }
-                    // Resets both counters to this year's node index. The next year's node then
-                    // lands in the slot after it, reusing the slots of this year's months and
-                    // days.
-                    cntParentNode = cntLstParentNodes;
+                    // Keeps year nodes under the "Calendar" root and resets the year counter to
+                    // this year's node index. The next year's node then lands in the slot after
+                    // it, reusing the slots of this year's months and days.
+                    cntParentNode = 0;
                     cntYears = cntLstParentNodes;
                 }
 
