@@ -475,6 +475,7 @@ namespace QuareTec
 
                                         string strDomainfilter = filterList[key];
                                         strQuery = splitandframequery(strDomainfilter, key);
+                                        query = query + strQuery + " AND ";
                                         break;
 
                                     case "attachmentnames_btn":
@@ -604,8 +605,8 @@ namespace QuareTec
                                         if (keywordSearch.Contains("/"))
                                         {
                                             DateTime outDT;
-                                            DateTime.TryParseExact(keywordSearch, "yyyyMMdd", System.Globalization.DateTimeFormatInfo.InvariantInfo, System.Globalization.DateTimeStyles.None, out outDT);
-                                            keywordSearch = outDT.ToString();
+                                            if (DateTime.TryParseExact(keywordSearch, "yyyyMMdd", System.Globalization.DateTimeFormatInfo.InvariantInfo, System.Globalization.DateTimeStyles.None, out outDT))
+                                                keywordSearch = outDT.ToString();
                                         }
                                         string strSearch = string.Empty;
                                         // strQuery still holds the fragment built for an earlier
@@ -656,7 +657,7 @@ namespace QuareTec
                                                     // ReceivedOnString in yyyyMMdd form. TryParse uses
                                                     // the current culture, so which words count as dates
                                                     // depends on the machine settings.
-                                                    strSearch = strSearch + " OR ReceivedOnString:(" + searchDate.ToString("yyyyMMdd") + ")) OR ";
+                                                    strSearch = strSearch + "ReceivedOnString:(" + searchDate.ToString("yyyyMMdd") + ") OR ";
                                                 }
                                             }
                                             // The closing parentheses are balanced as follows.
@@ -1113,8 +1114,8 @@ namespace QuareTec
                     searchFilter.Append(query + " AND ");
                 }
 
-                // Unlike GetFilterString, the folder name is not quoted here.
-                searchFilter.Append("OutlookStore:\"" + _olMailStoreName + "\" AND MailItemFolderName:" + _olMailFolderName);                
+                // As in GetFilterString, the folder name is quoted here.
+                searchFilter.Append("OutlookStore:\"" + _olMailStoreName + "\" AND MailItemFolderName:\"" + _olMailFolderName + "\"");
 
                 return searchFilter.ToString().Trim();
             }
@@ -1230,7 +1231,8 @@ namespace QuareTec
 
                     // This cuts the final conjunction added after the last non-empty piece.
                     int lastIndex = strChildquery.LastIndexOf(conjuction);
-                    strChildquery = strChildquery.Remove(lastIndex, strChildquery.Length - lastIndex);
+                    if (lastIndex >= 0)
+                        strChildquery = strChildquery.Remove(lastIndex, strChildquery.Length - lastIndex);
 
                     if (fieldname.Trim().ToLower() == "subject")
                     {
@@ -1656,9 +1658,8 @@ namespace QuareTec
                         else
                         {
                             filter = MyFilters.SelectSingleNode(FilterXmlPath);
-                            // An existing filter reuses the first "solr" element in the file,
-                            // found without regard to the filter's name.
-                            solr = MyFilters.SelectSingleNode("filters/filter/solr");
+                            // An existing filter reuses its own "solr" element.
+                            solr = filter.SelectSingleNode("solr");
                         }
 
                         // The key "Query" is stored as its own element under the filter, not as a
