@@ -85,10 +85,9 @@ namespace org.openxmlformats.schemas.drawingml.x2006.chart.impl
 				{
 					target = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(get_store().add_element_user(multiLvlStrRefQName), typeof(global::org.openxmlformats.schemas.drawingml.x2006.chart.impl.CTAxDataSourceImpl).TypeHandle, "org.openxmlformats.schemas.drawingml.x2006.chart.CTMultiLvlStrRef");
 				}
-				// Every path through this method ends by throwing NoClassDefFoundError, so the
-				// passed value is never copied in. An element appended just above stays in the
-				// document, empty.
-				throw new global::java.lang.NoClassDefFoundError("org.openxmlformats.schemas.drawingml.x2006.chart.CTMultiLvlStrRef");
+				// The passed value is copied into the existing child or the one appended just
+				// above.
+				((global::org.apache.xmlbeans.XmlObject)target).set((global::org.apache.xmlbeans.XmlObject)ctmlsr);
 			}
 		}
 
