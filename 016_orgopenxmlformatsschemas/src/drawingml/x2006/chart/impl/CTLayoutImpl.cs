@@ -154,9 +154,9 @@ namespace org.openxmlformats.schemas.drawingml.x2006.chart.impl
 				{
 					extLst = ToExtensionList(get_store().add_element_user(extLstName));
 				}
-				// Every call ends here with this error, after an extLst child may already have
-				// been added to the store.
-				throw new global::java.lang.NoClassDefFoundError(ExtensionListClassName);
+				// Copies the contents of ctel into the stored child, which may have just been
+				// added to the store.
+				((global::org.apache.xmlbeans.XmlObject)extLst).set((global::org.apache.xmlbeans.XmlObject)ctel);
 			}
 		}
 
