@@ -955,7 +955,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.chart.impl
 				{
 					obj = ByteCodeHelper.DynamicCast((Object)get_store().add_element_user(extLstQName), typeof(CTManualLayoutImpl).TypeHandle, "org.openxmlformats.schemas.drawingml.x2006.chart.CTExtensionList");
 				}
-				throw new java.lang.NoClassDefFoundError("org.openxmlformats.schemas.drawingml.x2006.chart.CTExtensionList");
+				((XmlObject)obj).set((XmlObject)ctel);
 			}
 			finally
 			{
