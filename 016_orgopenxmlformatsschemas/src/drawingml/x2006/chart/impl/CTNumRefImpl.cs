@@ -319,10 +319,8 @@ namespace org.openxmlformats.schemas.drawingml.x2006.chart.impl
                     obj = ByteCodeHelper.DynamicCast(get_store().add_element_user(extLstName), typeof(CTNumRefImpl).TypeHandle, "org.openxmlformats.schemas.drawingml.x2006.chart.CTExtensionList");
                 }
 
-                // This throw is reached on every path, after a matching element may already have
-                // been created. The method therefore never returns normally, and a call can leave
-                // a new, empty extLst behind.
-                throw new java.lang.NoClassDefFoundError("org.openxmlformats.schemas.drawingml.x2006.chart.CTExtensionList");
+                // Copies the contents of ctel into the existing first extLst element, or into a new one.
+                ((org.apache.xmlbeans.XmlObject)obj).set((org.apache.xmlbeans.XmlObject)ctel);
             }
             finally
             {
