@@ -406,7 +406,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.chart.impl
 				{
 					obj = ByteCodeHelper.DynamicCast(get_store().add_element_user(legacyDrawingHF), typeof(CTPrintSettingsImpl).TypeHandle, "org.openxmlformats.schemas.drawingml.x2006.chart.CTRelId");
 				}
-				throw new java.lang.NoClassDefFoundError("org.openxmlformats.schemas.drawingml.x2006.chart.CTRelId");
+				((XmlObject)obj).set((XmlObject)ctri);
 			}
 			finally
 			{
