@@ -331,7 +331,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.chart.impl
 				{
 					target = get_store().add_element_user(DLblsName);
 				}
-				throw new java.lang.NoClassDefFoundError("org.openxmlformats.schemas.drawingml.x2006.chart.CTDLbls");
+				((org.apache.xmlbeans.XmlObject)target).set((org.apache.xmlbeans.XmlObject)ctdl);
 			}
 		}
 
@@ -504,7 +504,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.chart.impl
 				{
 					target = get_store().add_element_user(ExtLstName);
 				}
-				throw new java.lang.NoClassDefFoundError("org.openxmlformats.schemas.drawingml.x2006.chart.CTExtensionList");
+				((org.apache.xmlbeans.XmlObject)target).set((org.apache.xmlbeans.XmlObject)ctel);
 			}
 		}
 
