@@ -332,12 +332,11 @@ namespace org.openxmlformats.schemas.drawingml.x2006.chart.impl
                 target = IKVM.Runtime.ByteCodeHelper.DynamicCast(get_store().find_element_user(ExtLstQName, 0), typeof(CTStrDataImpl).TypeHandle, "org.openxmlformats.schemas.drawingml.x2006.chart.CTExtensionList");
                 if (target == null)
                 {
-                    // An extLst element is added when none exists, before the throw that follows.
+                    // An extLst element is added when none exists.
                     target = IKVM.Runtime.ByteCodeHelper.DynamicCast(get_store().add_element_user(ExtLstQName), typeof(CTStrDataImpl).TypeHandle, "org.openxmlformats.schemas.drawingml.x2006.chart.CTExtensionList");
                 }
-                // Every call ends with this throw, so the added element stays in the document
-                // while the value is never copied.
-                throw new j.NoClassDefFoundError("org.openxmlformats.schemas.drawingml.x2006.chart.CTExtensionList");
+                // The value is copied over the found or added element.
+                ((XmlObject)target).set((XmlObject)ctel);
             }
         }
         
