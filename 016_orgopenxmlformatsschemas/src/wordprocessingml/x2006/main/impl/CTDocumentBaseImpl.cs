@@ -100,7 +100,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 				{
 					obj2 = ByteCodeHelper.DynamicCast(get_store().add_element_user(backgroundName), typeof(CTDocumentBaseImpl).TypeHandle, "org.openxmlformats.schemas.wordprocessingml.x2006.main.CTBackground");
 				}
-				throw new java.lang.NoClassDefFoundError("org.openxmlformats.schemas.wordprocessingml.x2006.main.CTBackground");
+				((XmlObject)obj2).set((XmlObject)ctb);
 			}
 			finally
 			{
