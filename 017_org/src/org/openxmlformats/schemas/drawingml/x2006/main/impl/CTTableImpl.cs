@@ -126,7 +126,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main.impl {
                 if ((a == null)) {
                     a = ByteCodeHelper.DynamicCast((object)this.get_store().add_element_user(TblPrName), typeof(CTTableImpl).TypeHandle, "org.openxmlformats.schemas.drawingml.x2006.main.CTTableProperties");
                 }
-                throw new java.lang.NoClassDefFoundError("org.openxmlformats.schemas.drawingml.x2006.main.CTTableProperties");
+                ((org.apache.xmlbeans.XmlObject)a).set((org.apache.xmlbeans.XmlObject)cttp);
             }
         }
         
@@ -175,7 +175,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main.impl {
                 if ((a == null)) {
                     a = ByteCodeHelper.DynamicCast((object)this.get_store().add_element_user(TblGridName), typeof(CTTableImpl).TypeHandle, "org.openxmlformats.schemas.drawingml.x2006.main.CTTableGrid");
                 }
-                throw new java.lang.NoClassDefFoundError("org.openxmlformats.schemas.drawingml.x2006.main.CTTableGrid");
+                ((org.apache.xmlbeans.XmlObject)a).set((org.apache.xmlbeans.XmlObject)cttg);
             }
         }
         
