@@ -505,10 +505,8 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
                 {
                     cTCellStyle = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(get_store().add_element_user(CellStylesQName), typeof(CTStylesheetImpl).TypeHandle, "org.openxmlformats.schemas.spreadsheetml.x2006.main.CTCellStyles");
                 }
-                // This line is always reached, so setCellStyles never completes: it throws
-                // NoClassDefFoundError after the lookup, and when no cellStyles child existed, an
-                // empty one has already been added to the store and stays there.
-                throw new NoClassDefFoundError("org.openxmlformats.schemas.spreadsheetml.x2006.main.CTCellStyles");
+                // Copies the argument's content into the stored cellStyles child.
+                ((XmlObject)cTCellStyle).set((XmlObject)ctcs);
             }
         }
 
@@ -652,10 +650,8 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
                 {
                     cTTableStyle = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(get_store().add_element_user(TableStylesQName), typeof(CTStylesheetImpl).TypeHandle, "org.openxmlformats.schemas.spreadsheetml.x2006.main.CTTableStyles");
                 }
-                // This line is always reached, so setTableStyles always throws
-                // NoClassDefFoundError; if no tableStyles child existed, the empty child added
-                // just above stays in the store even though the call fails.
-                throw new NoClassDefFoundError("org.openxmlformats.schemas.spreadsheetml.x2006.main.CTTableStyles");
+                // Copies the argument's content into the stored tableStyles child.
+                ((XmlObject)cTTableStyle).set((XmlObject)ctts);
             }
         }
 
@@ -731,10 +727,8 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
                 {
                     ctcolor = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(get_store().add_element_user(ColorsQName), typeof(CTStylesheetImpl).TypeHandle, "org.openxmlformats.schemas.spreadsheetml.x2006.main.CTColors");
                 }
-                // This line is always reached, so setColors always throws NoClassDefFoundError; if
-                // no colors child existed, the empty child added just above stays in the store
-                // even though the call fails.
-                throw new NoClassDefFoundError("org.openxmlformats.schemas.spreadsheetml.x2006.main.CTColors");
+                // Copies the argument's content into the stored colors child.
+                ((XmlObject)ctcolor).set((XmlObject)ctc);
             }
         }
 
@@ -809,10 +803,8 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
                 {
                     cTExtensionList = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(get_store().add_element_user(ExtLstQName), typeof(CTStylesheetImpl).TypeHandle, "org.openxmlformats.schemas.spreadsheetml.x2006.main.CTExtensionList");
                 }
-                // This line is always reached, so setExtLst always throws NoClassDefFoundError; if
-                // no extLst child existed, the empty child added just above stays in the store
-                // even though the call fails.
-                throw new NoClassDefFoundError("org.openxmlformats.schemas.spreadsheetml.x2006.main.CTExtensionList");
+                // Copies the argument's content into the stored extLst child.
+                ((XmlObject)cTExtensionList).set((XmlObject)ctel);
             }
         }
 
