@@ -137,7 +137,7 @@ obj = IKVM.Runtime.ByteCodeHelper.DynamicCast((object) get_store().find_attribut
 if (obj == null) {
 obj = IKVM.Runtime.ByteCodeHelper.DynamicCast((object) get_store().add_attribute_user(charName), typeof(org.openxmlformats.schemas.wordprocessingml.x2006.main.impl.CTSymImpl).TypeHandle, "org.openxmlformats.schemas.wordprocessingml.x2006.main.STShortHexNumber");
 }
-throw new java.lang.NoClassDefFoundError("org.openxmlformats.schemas.wordprocessingml.x2006.main.STShortHexNumber");
+((org.apache.xmlbeans.XmlObject) obj).set((org.apache.xmlbeans.XmlObject) stshn);
 }
 }
 
