@@ -191,6 +191,7 @@ namespace OCR_Tool
                 // on another thread, can find its id and stop its children while this thread is
                 // blocked.
                 target_process = process;
+                process.BeginOutputReadLine();
                 process.WaitForExit();
                 process.Close();
                 folder_close.Dispose();
@@ -324,6 +325,7 @@ namespace OCR_Tool
                 folder_close.EnableRaisingEvents = true;
 
                 target_process = process;
+                process.BeginOutputReadLine();
                 process.WaitForExit();
                 process.Close();
                 folder_close.Dispose();
