@@ -64,7 +64,11 @@ namespace BatchProcess.Tests
                 s.Start();
                 s.WaitFor(() => File.Exists(dl + "/a.txt"), "first pass");
                 Thread.Sleep(3000);
-                // the cabinet now waits (half an hour) for get_notify's long poll to report a change
+                // the cabinet now waits (half an hour) for get_notify's long poll to report a change;
+                // each poll (2 s, answered "nop") leaves no connection open
+                int open = s.Handles();
+                Thread.Sleep(10000);
+                s.True(s.Handles() < open + 3, "connections left open: " + open + " then " + s.Handles());
                 File.WriteAllText(s.Srv + "/collab/my/dl/b.txt", "later");
                 s.WaitFor(() => File.Exists(dl + "/b.txt"), "woken by the server's change", 20);
             }

@@ -139,6 +139,12 @@ namespace BatchProcess.Tests
             }
         }
 
+        /// <summary>How many files and sockets the program holds open.</summary>
+        public int Handles()
+        {
+            return Directory.GetFileSystemEntries("/proc/" + batch.Id + "/fd").Length;
+        }
+
         /// <summary>Runs bin/ipc_cmd.exe as eDocSDK's BatchProcess does and gives its answer.</summary>
         public string Ipc(params string[] args)
         {
