@@ -29,7 +29,7 @@ namespace CabinetSyn.Tests
             return p;
         }
 
-        /// <summary>Job 2: a cabinet folder, a new sub-folder (given with /), then single files, brought in step by the tool.</summary>
+        /// <summary>Job 2: a cabinet folder, a new sub-folder (given with /), then single files, brought in step by the tool; a dot-prefixed file left alone.</summary>
         [Fact]
         public void Tool_SyncsFolderAndFile()
         {
@@ -56,6 +56,13 @@ namespace CabinetSyn.Tests
                     Assert.Equal("up 2", File.ReadAllText(st.ServerCab + "Sub/up.txt"));
                     Assert.Equal("down 2", File.ReadAllText(st.Cabinet + "/Sub/down.txt"));
                     Assert.Equal("e", new SqliteLib(st.Cabinet + "/Sub").get_status("up.txt"));
+
+                    // a dot-prefixed file is not synced, and the tool still ends (else it refuses every later run)
+                    Stand.Put(st.Cabinet + "/Sub/.note.txt", "note");
+                    Process dot = StartTool(st.Cabinet + "/Sub/.note.txt");
+                    bool ended = dot.WaitForExit(20000);
+                    if (!ended) dot.Kill();
+                    Assert.True(ended);
                 }
                 finally { batch.Kill(); }
             }
