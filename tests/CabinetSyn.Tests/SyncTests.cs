@@ -113,6 +113,18 @@ namespace CabinetSyn.Tests
             }
         }
 
+        /// <summary>A cabinet with no server path (the constructor takes one) ends its pass and frees its waiter.</summary>
+        [Fact]
+        public void EmptyServerPath_EndsThePass()
+        {
+            using (Stand st = new Stand())
+            {
+                AutoResetEvent done = new AutoResetEvent(false);
+                new syn_work(new SynItem { client_dir_path = st.Cabinet, server_path = "" }, done).syn_run();
+                Assert.True(done.WaitOne(0));
+            }
+        }
+
         /// <summary>001's download_backup mode keeps the cabinet's copy a server change replaces.</summary>
         [Fact]
         public void DownloadBackupMode_KeepsReplacedCopyInBackupFolder()
