@@ -104,4 +104,17 @@ public class StatusServiceTests : IDisposable
 
         WaitFor(() => Flag(bsub) == "0" && Flag(b) == "0", "flags in the cabinet added to the settings");
     }
+
+    [Fact]
+    public void A_folder_of_two_cabinets_is_watched()
+    {
+        string root = Cabinet("cabA", "sub"), sub = Path.Combine(root, "sub");
+        new Configure().createConfig(CONFIGURE.BATCHPROCESS, new batchProcessDataStructure { name = "cabA2", hotFolderPath = new List<string> { root }, uploadPth = "/my/cabA2" });
+        Start();
+        WaitForFirstPass(root, root, sub);
+
+        File.WriteAllText(Path.Combine(sub, "new.txt"), "x");
+
+        WaitFor(() => Flag(sub) == "0" && Flag(root) == "0", "flags in a folder of two cabinets");
+    }
 }
