@@ -77,6 +77,7 @@ public class ConversionTests
         File.WriteAllText(Path.Combine(Temp, "book-p1.html"), "<html><body><img src='book-1.png'/></body></html>");
         File.WriteAllText(Path.Combine(Temp, "book-p2.html"), "<html><body>two</body></html>");
         Png("x.png", "x"); File.Copy(W("x.png"), Path.Combine(Temp, "book-1.png"), true);
+        File.Copy(W("x.png"), Path.Combine(Temp, "book-2.png"), true);
 
         Run("mono", Path.Combine(Bin, "Tool", "html2epub", "html2epub.exe"), Path.Combine(Temp, "book-index.html"), W("book.epub"));
 
@@ -92,6 +93,9 @@ public class ConversionTests
             Assert.Contains("href=\"book-p2.html\"", opf);
             Assert.Contains("<content src=\"book-p1.html\"/>", ncx);
             Assert.Contains("<content src=\"book-p2.html\"/>", ncx);
+            // each manifest item and each navPoint has an id of its own
+            var ids = System.Text.RegularExpressions.Regex.Matches(opf + ncx, " id=\"([^\"]*)\"").Cast<System.Text.RegularExpressions.Match>().Select(m => m.Groups[1].Value).ToList();
+            Assert.Equal(ids.Distinct(), ids);
         }
     }
 
@@ -118,8 +122,9 @@ public class ConversionTests
     {
         var u = new Utility();
         Png("page.png", "page");
-        u.convertPDF(W("page.png"), W("page.pdf"));
+        Assert.True(u.convertPDF(W("page.png"), W("page.pdf")));
         AssertPdf(W("page.pdf"), 1);
+        Assert.False(u.convertPDF(W("missing.png"), W("missing.pdf")));
         u.mergeFile(new List<string> { W("page.pdf"), W("page.pdf"), W("page.pdf") }, W("pages.pdf"));
 
         string stamp = "4242";
@@ -147,6 +152,21 @@ public class ConversionTests
         var u = new Utility();
         Run("qrencode", "-o", W("qr.png"), "cabinet-0042");
         Assert.Equal(new List<string> { "cabinet-0042" }, u.GetBarcodeList(W("qr.png")));
+        // an Interleaved 2 of 5 code (a type outside the short list) read as the first line
+        string[] digit = { "nnwwn", "wnnnw", "nwnnw", "wwnnn", "nnwnw", "wnwnn", "nwwnn", "nnnww", "wnnwn", "nwnwn" };
+        string bars = "nnnn"; // narrow/wide, bar and space by turns: a digit pair's bars and spaces interleave
+        for (int k = 0; k < 6; k += 2)
+            for (int j = 0; j < 5; j++) bars += "" + digit[k + 1][j] + digit[k + 2][j];
+        bars += "wnn";
+        using (var bmp = new Bitmap(400, 80))
+        using (var g = Graphics.FromImage(bmp))
+        {
+            g.Clear(Color.White);
+            for (int k = 0, x = 40; k < bars.Length; x += bars[k++] == 'w' ? 9 : 3)
+                if (k % 2 == 0) g.FillRectangle(Brushes.Black, x, 0, bars[k] == 'w' ? 9 : 3, 80);
+            bmp.Save(W("i25.png"), ImageFormat.Png);
+        }
+        Assert.Contains("123456", string.Join("", u.GetBarcodeList(W("i25.png"))));
 
         Png("a.png", "first"); Png("b.png", "second");
         u.convertPDF(W("a.png"), W("a.pdf"));
