@@ -41,4 +41,16 @@ public class FilterTests
             Assert.Equal("(3 messages)", HVWorld.Get<System.Windows.Forms.Label>(form, "lblRecentMsgs5k").Text);
         }
     }
+
+    [Fact]
+    public void SubjectWithAmpersandAndSubFoldersOfANameWithApostropheGiveAQuery()
+    {
+        using (var form = UI.OnInbox(world))
+        {
+            UI.Enter(form, "txtSubject", "R&D plan");
+            var filters = HVWorld.Get<FilterContainer>(form, "baseFilterContainer");
+            Assert.Contains("Subject:(R&amp;D*) AND Subject:(plan*)", filters.GetFilters(form.folderName, form.storeName));
+            Assert.Contains("MailItemFolderName:", filters.GetFilters("x", "Mailbox", @"\\Mailbox\Bob's", ObnoTra.FolderSearchScope.SubFolders, false, "", "", "Mailbox"));
+        }
+    }
 }

@@ -33,6 +33,12 @@ public class ReadingPaneTests
             File.Delete(opened);
             HVWorld.Call(pane, "ptc_DblClick", attachment, new PicTextControlEventArgs(attachment.Attachment));
             Assert.Equal("Phase 1: design. Phase 2: build.", File.ReadAllText(opened));
+
+            // A mail without attachments next: the pane's attachments go, also after a resize redraws them.
+            HVWorld.Call(form, "DisplayMessageInReadingPane", UI.Rows(form).FindIndex(r => r.Subject == "Budget report 2026"));
+            pane.DisplayAttachments();
+            Assert.Empty(HVWorld.Get<Panel>(pane, "AttachmentPanel").Controls);
+            Assert.True(attachment.IsDisposed);
         }
     }
 }
