@@ -46,6 +46,23 @@ public class GridActionTests
             Assert.All(two, m => Assert.True(m.UnRead));
             HVWorld.Call(form, "markAsReadItem_Click", null, null);
             Assert.All(two, m => Assert.False(m.UnRead));
+
+            // A flag on two rows, one of whose mails is gone from the mailbox: the other is flagged.
+            world.Post("<add><doc><field name=\"Id\">gone</field><field name=\"OutlookStore\">" + inbox.StoreID + "</field><field name=\"MailItemFolderName\">" + inbox.EntryID + "</field><field name=\"Subject\">Gone</field></doc></add>");
+            world.Post("<commit/>");
+            try
+            {
+                form.ApplyFirstFilter();
+                UI.Select(form, "Lunch on Friday");
+                HVWorld.Get<DevExpress.XtraGrid.Views.Grid.GridView>(form, "MailItemsGridView").SelectRow(UI.Rows(form).FindIndex(r => r.Subject == "Gone"));
+                HVWorld.Call(form, "flagMessageToolStripMenuItem_Click", null, null);
+                Assert.True(two.Single(m => m.Subject == "Lunch on Friday").IsMarkedAsTask);
+            }
+            finally
+            {
+                world.Post("<delete><id>gone</id></delete>");
+                world.Post("<commit/>");
+            }
         }
     }
 }
