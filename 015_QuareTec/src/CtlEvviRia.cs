@@ -62,10 +62,9 @@ namespace QuareTec
                                         // Extraction is attempted only when the ProcessAttachment
                                         // app setting is exactly "True"; any other value, or a
                                         // missing key, skips it.
-                                        string strExtn = Path.GetExtension(attachcontent.FileName).TrimStart('.');
-                                        // The extension match is case-sensitive, so "DOCX" or
-                                        // "Pdf" fall through and only the name and type are
-                                        // recorded.
+                                        string strExtn = Path.GetExtension(attachcontent.FileName).TrimStart('.').ToLowerInvariant();
+                                        // The extension is lower-cased before matching, so
+                                        // "DOCX" or "Pdf" are extracted like "docx" or "pdf".
                                         switch (strExtn)
                                         {
                                             case "doc":
