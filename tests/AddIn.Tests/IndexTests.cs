@@ -148,6 +148,20 @@ namespace AddIn.Tests
         }
 
         [Fact]
+        public void IndexWithUpperCaseAttachmentExtension_ItsTextIsIndexed()
+        {
+            using (var host = new AddinHost(h => h.Mail("Inbox", "m1", "Ann Lee <ann@example.com>", "Notes", DateTime.Now.AddDays(-2), "see attached",
+                attachmentName: "MINUTES.TXT", attachmentText: "walrus headcount")))
+            {
+                var solr = ServiceLocator.Current.GetInstance<ISolrOperations<SolrMail>>();
+                string store = "OutlookStore:\"" + host.Inbox.StoreID + "\"";
+                host.Bar.StartIndexFolder(host.Inbox, true);
+                Assert.True(AddinHost.WaitFor(() => solr.Query(store).Count == 1 && !host.Bar.CurrentBackgroundStatus()));
+                Assert.Single(solr.Query(store + " AND Attachmentcontents:walrus"));
+            }
+        }
+
+        [Fact]
         public void RefreshIndex_PicksUpNewMail()
         {
             using (var host = new AddinHost(h => h.Mail("Inbox", "m1", "Ann Lee <ann@example.com>", "Budget", DateTime.Now.AddDays(-2), "one")))
