@@ -16,6 +16,7 @@ namespace AddIn.Tests
             using (var host = new AddinHost(h =>
             {
                 h.Contact("Ann Lee", "ann@example.com", "+1 555 0100");
+                h.Contact("Cy Moss", "", "+1 555 0111");                // a number, no e-mail address
                 h.Mail("Inbox", "m1", "Ann Lee <ann@example.com>", "Budget", DateTime.Now.AddDays(-2), "one");
                 h.Mail("Inbox", "m2", "Bob Ray <bob@contoso.net>", "Lunch", DateTime.Now.AddDays(-3), "two");
             }))
@@ -38,6 +39,10 @@ namespace AddIn.Tests
                 Assert.Equal("Ann Lee,ann@example.com", bar.txtSenderValue);
                 AddinHost.ApplyBehindLicence(bar);
                 Assert.Equal(1, AddinHost.Shown(bar));
+                Spokes.Instance.EndMobileCall();
+
+                Spokes.Instance.RaiseIncomingMobileCall("+1 555 0111"); // a contact without e-mail is still known
+                Assert.True(AddinHost.WaitFor(() => callSense.txtName.Text == "Cy Moss", 10));
                 Spokes.Instance.EndMobileCall();
                 callSense.Close();
             }
