@@ -93,6 +93,8 @@ namespace AddIn.Tests
                     AddinHost.Call(org, "btnDelete_Click", null, EventArgs.Empty);
                 Assert.False(File.Exists(Path.Combine(common, name + ".xml")));
                 Assert.DoesNotContain(grid.Rows.Cast<DataGridViewRow>(), r => (string)r.Cells["colName"].Value == name);
+                Assert.DoesNotContain(System.Xml.Linq.XDocument.Load(Path.Combine(common, "..", "favorites.xml")).Root.Elements("mysearches"),
+                    x => (string)x.Attribute("name") == name);     // nor its favourite entry
                 org.Close();
             }
         }
