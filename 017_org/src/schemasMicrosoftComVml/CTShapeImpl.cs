@@ -852,7 +852,7 @@ namespace schemasMicrosoftComVml
 					{
 						target = ByteCodeHelper.DynamicCast(get_store().add_attribute_user(onedName), typeof(CTShapeImpl).TypeHandle, "schemasMicrosoftComOfficeOffice.STTrueFalse");
 					}
-					throw new NoClassDefFoundError("schemasMicrosoftComOfficeOffice.STTrueFalse");
+					((XmlObject)target).set((XmlObject)sttf);
 				}
 				finally
 				{

@@ -1289,15 +1289,11 @@ namespace schemasMicrosoftComVml.impl
         target = ByteCodeHelper.DynamicCast(get_store().find_attribute_user(rnn), typeof(global::schemasMicrosoftComVml.impl.CTPathImpl).TypeHandle, "schemasMicrosoftComOfficeOffice.STTrueFalse");
         if (target == null)
         {
-          // This creates the attribute before the throw below. A failed call is therefore not free
-          // of side effects on the document.
+          // This creates the attribute when it is absent.
           target = ByteCodeHelper.DynamicCast(get_store().add_attribute_user(rnn), typeof(global::schemasMicrosoftComVml.impl.CTPathImpl).TypeHandle, "schemasMicrosoftComOfficeOffice.STTrueFalse");
         }
-        // Always throws here, after the attribute has been looked up and created if it was absent.
-        // So a call can leave an empty extrusionok attribute in the store even though no value is
-        // ever written. Every later line is unreachable, and callers must treat xsetExtrusionok as
-        // failing on every call.
-        throw new java.lang.NoClassDefFoundError("schemasMicrosoftComOfficeOffice.STTrueFalse");
+        // The value is copied into the found or added attribute.
+        ((global::org.apache.xmlbeans.XmlObject)target).set((global::org.apache.xmlbeans.XmlObject)sttf);
       }
     }
 

@@ -337,7 +337,7 @@ namespace schemasMicrosoftComVml.impl
                 {
                     sTShadowType = ByteCodeHelper.DynamicCast((object)this.get_store().add_attribute_user(TypeAttr), typeof(CTShadowImpl).TypeHandle, "schemasMicrosoftComVml.STShadowType");
                 }
-                throw new java.lang.NoClassDefFoundError("schemasMicrosoftComVml.STShadowType");
+                ((global::org.apache.xmlbeans.XmlObject)sTShadowType).set((global::org.apache.xmlbeans.XmlObject)stst);
             }
 		}
 		

@@ -827,7 +827,7 @@ namespace schemasMicrosoftComVml.impl
 				{
 					o = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(get_store().add_attribute_user(connectorTypeName),typeof(global::schemasMicrosoftComVml.impl.CTShapeImpl).TypeHandle,"schemasMicrosoftComOfficeOffice.STConnectorType");
 				}
-				throw new java.lang.NoClassDefFoundError("schemasMicrosoftComOfficeOffice.STConnectorType");
+				((global::org.apache.xmlbeans.XmlObject)o).set((global::org.apache.xmlbeans.XmlObject)stct);
 			}
 			finally
 			{
@@ -955,7 +955,7 @@ namespace schemasMicrosoftComVml.impl
 				{
 					o = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(get_store().add_attribute_user(blackWhiteModeName),typeof(global::schemasMicrosoftComVml.impl.CTShapeImpl).TypeHandle,"schemasMicrosoftComOfficeOffice.STBWMode");
 				}
-				throw new java.lang.NoClassDefFoundError("schemasMicrosoftComOfficeOffice.STBWMode");
+				((global::org.apache.xmlbeans.XmlObject)o).set((global::org.apache.xmlbeans.XmlObject)stbwm);
 			}
 			finally
 			{

@@ -120,7 +120,7 @@ namespace schemasMicrosoftComVml.impl
 				{
 					target = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(get_store().add_attribute_user(BwpureAttributeName), typeof(global::schemasMicrosoftComVml.impl.CTShapeImpl).TypeHandle, @"schemasMicrosoftComOfficeOffice.STBWMode");
 				}
-				throw new global::java.lang.NoClassDefFoundError(@"schemasMicrosoftComOfficeOffice.STBWMode");
+				((global::org.apache.xmlbeans.XmlObject)target).set((global::org.apache.xmlbeans.XmlObject)stbwm);
 			}
 			finally
 			{
@@ -247,7 +247,7 @@ namespace schemasMicrosoftComVml.impl
 				{
 					target = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(get_store().add_attribute_user(BwnormalAttributeName), typeof(global::schemasMicrosoftComVml.impl.CTShapeImpl).TypeHandle, @"schemasMicrosoftComOfficeOffice.STBWMode");
 				}
-				throw new global::java.lang.NoClassDefFoundError(@"schemasMicrosoftComOfficeOffice.STBWMode");
+				((global::org.apache.xmlbeans.XmlObject)target).set((global::org.apache.xmlbeans.XmlObject)stbwm);
 			}
 			finally
 			{
@@ -375,7 +375,7 @@ namespace schemasMicrosoftComVml.impl
 				{
 					target = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(get_store().add_attribute_user(ForcedashAttributeName), typeof(global::schemasMicrosoftComVml.impl.CTShapeImpl).TypeHandle, @"schemasMicrosoftComOfficeOffice.STTrueFalse");
 				}
-				throw new global::java.lang.NoClassDefFoundError(@"schemasMicrosoftComOfficeOffice.STTrueFalse");
+				((global::org.apache.xmlbeans.XmlObject)target).set((global::org.apache.xmlbeans.XmlObject)sttf);
 			}
 			finally
 			{
@@ -497,7 +497,7 @@ namespace schemasMicrosoftComVml.impl
 				{
 					target = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(get_store().add_attribute_user(OleiconAttributeName), typeof(global::schemasMicrosoftComVml.impl.CTShapeImpl).TypeHandle, @"schemasMicrosoftComOfficeOffice.STTrueFalse");
 				}
-				throw new global::java.lang.NoClassDefFoundError(@"schemasMicrosoftComOfficeOffice.STTrueFalse");
+				((global::org.apache.xmlbeans.XmlObject)target).set((global::org.apache.xmlbeans.XmlObject)sttf);
 			}
 			finally
 			{
@@ -622,7 +622,7 @@ namespace schemasMicrosoftComVml.impl
 				{
 					target = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(get_store().add_attribute_user(OleAttributeName), typeof(global::schemasMicrosoftComVml.impl.CTShapeImpl).TypeHandle, @"schemasMicrosoftComOfficeOffice.STTrueFalseBlank");
 				}
-				throw new global::java.lang.NoClassDefFoundError(@"schemasMicrosoftComOfficeOffice.STTrueFalseBlank");
+				((global::org.apache.xmlbeans.XmlObject)target).set((global::org.apache.xmlbeans.XmlObject)sttfb);
 			}
 			finally
 			{
@@ -744,7 +744,7 @@ namespace schemasMicrosoftComVml.impl
 				{
 					target = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(get_store().add_attribute_user(PreferrelativeAttributeName), typeof(global::schemasMicrosoftComVml.impl.CTShapeImpl).TypeHandle, @"schemasMicrosoftComOfficeOffice.STTrueFalse");
 				}
-				throw new global::java.lang.NoClassDefFoundError(@"schemasMicrosoftComOfficeOffice.STTrueFalse");
+				((global::org.apache.xmlbeans.XmlObject)target).set((global::org.apache.xmlbeans.XmlObject)sttf);
 			}
 			finally
 			{

@@ -24,7 +24,7 @@ namespace schemasMicrosoftComVml.impl
                 {
                     dest = ByteCodeHelper.DynamicCast((object)this.get_store().add_attribute_user(CTShapeImpl.clipToWrapName), typeof(CTShapeImpl).TypeHandle, "schemasMicrosoftComOfficeOffice.STTrueFalse");
                 }
-                throw new NoClassDefFoundError("schemasMicrosoftComOfficeOffice.STTrueFalse");
+                ((XmlObject)dest).set((XmlObject)sttf);
             }
             finally
             {
@@ -169,7 +169,7 @@ namespace schemasMicrosoftComVml.impl
                 {
                     dest = ByteCodeHelper.DynamicCast((object)this.get_store().add_attribute_user(CTShapeImpl.clipName), typeof(CTShapeImpl).TypeHandle, "schemasMicrosoftComOfficeOffice.STTrueFalse");
                 }
-                throw new NoClassDefFoundError("schemasMicrosoftComOfficeOffice.STTrueFalse");
+                ((XmlObject)dest).set((XmlObject)sttf);
             }
             finally
             {

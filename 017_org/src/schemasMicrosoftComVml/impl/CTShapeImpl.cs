@@ -161,7 +161,7 @@ namespace schemasMicrosoftComVml.impl {
                 if ((obj2 = IKVM.Runtime.ByteCodeHelper.DynamicCast((object)((org.apache.xmlbeans.XmlObject)this.get_store().find_attribute_user(schemasMicrosoftComVml.impl.CTShapeImpl.horizontalRuleAlignName)), typeof(schemasMicrosoftComVml.impl.CTShapeImpl).TypeHandle, "schemasMicrosoftComOfficeOffice.STHrAlign")) == null) {
                     obj2 = IKVM.Runtime.ByteCodeHelper.DynamicCast((object)((org.apache.xmlbeans.XmlObject)this.get_store().add_attribute_user(schemasMicrosoftComVml.impl.CTShapeImpl.horizontalRuleAlignName)), typeof(schemasMicrosoftComVml.impl.CTShapeImpl).TypeHandle, "schemasMicrosoftComOfficeOffice.STHrAlign");
                 }
-                throw new java.lang.NoClassDefFoundError("schemasMicrosoftComOfficeOffice.STHrAlign");
+                ((org.apache.xmlbeans.XmlObject)obj2).set((org.apache.xmlbeans.XmlObject)stha);
             }
         }
 
@@ -248,7 +248,7 @@ namespace schemasMicrosoftComVml.impl {
                 if ((obj2 = IKVM.Runtime.ByteCodeHelper.DynamicCast((object)((org.apache.xmlbeans.XmlObject)this.get_store().find_attribute_user(schemasMicrosoftComVml.impl.CTShapeImpl.allowInCellName)), typeof(schemasMicrosoftComVml.impl.CTShapeImpl).TypeHandle, "schemasMicrosoftComOfficeOffice.STTrueFalse")) == null) {
                     obj2 = IKVM.Runtime.ByteCodeHelper.DynamicCast((object)((org.apache.xmlbeans.XmlObject)this.get_store().add_attribute_user(schemasMicrosoftComVml.impl.CTShapeImpl.allowInCellName)), typeof(schemasMicrosoftComVml.impl.CTShapeImpl).TypeHandle, "schemasMicrosoftComOfficeOffice.STTrueFalse");
                 }
-                throw new java.lang.NoClassDefFoundError("schemasMicrosoftComOfficeOffice.STTrueFalse");
+                ((org.apache.xmlbeans.XmlObject)obj2).set((org.apache.xmlbeans.XmlObject)sttf);
             }
         }
 
@@ -334,7 +334,7 @@ namespace schemasMicrosoftComVml.impl {
                 if ((obj2 = IKVM.Runtime.ByteCodeHelper.DynamicCast((object)((org.apache.xmlbeans.XmlObject)this.get_store().find_attribute_user(schemasMicrosoftComVml.impl.CTShapeImpl.allowOverlapName)), typeof(schemasMicrosoftComVml.impl.CTShapeImpl).TypeHandle, "schemasMicrosoftComOfficeOffice.STTrueFalse")) == null) {
                     obj2 = IKVM.Runtime.ByteCodeHelper.DynamicCast((object)((org.apache.xmlbeans.XmlObject)this.get_store().add_attribute_user(schemasMicrosoftComVml.impl.CTShapeImpl.allowOverlapName)), typeof(schemasMicrosoftComVml.impl.CTShapeImpl).TypeHandle, "schemasMicrosoftComOfficeOffice.STTrueFalse");
                 }
-                throw new java.lang.NoClassDefFoundError("schemasMicrosoftComOfficeOffice.STTrueFalse");
+                ((org.apache.xmlbeans.XmlObject)obj2).set((org.apache.xmlbeans.XmlObject)sttf);
             }
         }
 
@@ -419,7 +419,7 @@ namespace schemasMicrosoftComVml.impl {
                 if ((obj2 = IKVM.Runtime.ByteCodeHelper.DynamicCast((object)((org.apache.xmlbeans.XmlObject)this.get_store().find_attribute_user(schemasMicrosoftComVml.impl.CTShapeImpl.userDrawnName)), typeof(schemasMicrosoftComVml.impl.CTShapeImpl).TypeHandle, "schemasMicrosoftComOfficeOffice.STTrueFalse")) == null) {
                     obj2 = IKVM.Runtime.ByteCodeHelper.DynamicCast((object)((org.apache.xmlbeans.XmlObject)this.get_store().add_attribute_user(schemasMicrosoftComVml.impl.CTShapeImpl.userDrawnName)), typeof(schemasMicrosoftComVml.impl.CTShapeImpl).TypeHandle, "schemasMicrosoftComOfficeOffice.STTrueFalse");
                 }
-                throw new java.lang.NoClassDefFoundError("schemasMicrosoftComOfficeOffice.STTrueFalse");
+                ((org.apache.xmlbeans.XmlObject)obj2).set((org.apache.xmlbeans.XmlObject)sttf);
             }
         }
 

@@ -413,7 +413,7 @@ namespace schemasMicrosoftComVml.impl
 		        {
 		            target = (global::schemasMicrosoftComOfficeOffice.STTrueFalse)get_store().add_attribute_user(onedName);
 		        }
-		        throw new global::java.lang.NoClassDefFoundError("schemasMicrosoftComOfficeOffice.STTrueFalse");
+		        ((global::org.apache.xmlbeans.XmlObject)target).set((global::org.apache.xmlbeans.XmlObject)sttf);
 		    }
 		}
 
@@ -589,7 +589,7 @@ namespace schemasMicrosoftComVml.impl
 		        {
 		            target = (global::schemasMicrosoftComOfficeOffice.STTrueFalse)get_store().add_attribute_user(doubleclicknotifyName);
 		        }
-		        throw new global::java.lang.NoClassDefFoundError("schemasMicrosoftComOfficeOffice.STTrueFalse");
+		        ((global::org.apache.xmlbeans.XmlObject)target).set((global::org.apache.xmlbeans.XmlObject)sttf);
 		    }
 		}
 
@@ -677,7 +677,7 @@ namespace schemasMicrosoftComVml.impl
 		        {
 		            target = (global::schemasMicrosoftComOfficeOffice.STTrueFalse)get_store().add_attribute_user(buttonName);
 		        }
-		        throw new global::java.lang.NoClassDefFoundError("schemasMicrosoftComOfficeOffice.STTrueFalse");
+		        ((global::org.apache.xmlbeans.XmlObject)target).set((global::org.apache.xmlbeans.XmlObject)sttf);
 		    }
 		}
 

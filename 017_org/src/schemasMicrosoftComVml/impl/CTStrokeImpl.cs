@@ -191,7 +191,7 @@ namespace schemasMicrosoftComVml.impl
                 {
                     ctschoice2 = (object)IKVM.Runtime.ByteCodeHelper.DynamicCast(get_store().add_element_user(LeftQName), typeof(CTStrokeImpl).TypeHandle, "schemasMicrosoftComOfficeOffice.CTStrokeChild");
                 }
-                throw new java.lang.NoClassDefFoundError("schemasMicrosoftComOfficeOffice.CTStrokeChild");
+                ((org.apache.xmlbeans.XmlObject)ctschoice2).set((org.apache.xmlbeans.XmlObject)ctsc);
             }
         }
         
@@ -260,7 +260,7 @@ namespace schemasMicrosoftComVml.impl
                 {
                     ctschoice5 = (object)IKVM.Runtime.ByteCodeHelper.DynamicCast(get_store().add_element_user(TopQName), typeof(CTStrokeImpl).TypeHandle, "schemasMicrosoftComOfficeOffice.CTStrokeChild");
                 }
-                throw new java.lang.NoClassDefFoundError("schemasMicrosoftComOfficeOffice.CTStrokeChild");
+                ((org.apache.xmlbeans.XmlObject)ctschoice5).set((org.apache.xmlbeans.XmlObject)ctsc);
             }
         }
         
@@ -327,7 +327,7 @@ namespace schemasMicrosoftComVml.impl
                 {
                     ctschoice8 = (object)IKVM.Runtime.ByteCodeHelper.DynamicCast(get_store().add_element_user(RightQName), typeof(CTStrokeImpl).TypeHandle, "schemasMicrosoftComOfficeOffice.CTStrokeChild");
                 }
-                throw new java.lang.NoClassDefFoundError("schemasMicrosoftComOfficeOffice.CTStrokeChild");
+                ((org.apache.xmlbeans.XmlObject)ctschoice8).set((org.apache.xmlbeans.XmlObject)ctsc);
             }
         }
         
@@ -394,7 +394,7 @@ namespace schemasMicrosoftComVml.impl
                 {
                     ctschoice11 = (object)IKVM.Runtime.ByteCodeHelper.DynamicCast(get_store().add_element_user(BottomQName), typeof(CTStrokeImpl).TypeHandle, "schemasMicrosoftComOfficeOffice.CTStrokeChild");
                 }
-                throw new java.lang.NoClassDefFoundError("schemasMicrosoftComOfficeOffice.CTStrokeChild");
+                ((org.apache.xmlbeans.XmlObject)ctschoice11).set((org.apache.xmlbeans.XmlObject)ctsc);
             }
         }
         
@@ -461,7 +461,7 @@ namespace schemasMicrosoftComVml.impl
                 {
                     ctschoice14 = (object)IKVM.Runtime.ByteCodeHelper.DynamicCast(get_store().add_element_user(ColumnQName), typeof(CTStrokeImpl).TypeHandle, "schemasMicrosoftComOfficeOffice.CTStrokeChild");
                 }
-                throw new java.lang.NoClassDefFoundError("schemasMicrosoftComOfficeOffice.CTStrokeChild");
+                ((org.apache.xmlbeans.XmlObject)ctschoice14).set((org.apache.xmlbeans.XmlObject)ctsc);
             }
         }
         
@@ -951,7 +951,7 @@ namespace schemasMicrosoftComVml.impl
                 {
                     target = (object)IKVM.Runtime.ByteCodeHelper.DynamicCast(get_store().add_attribute_user(LinestyleQName), typeof(CTStrokeImpl).TypeHandle, "schemasMicrosoftComVml.STStrokeLineStyle");
                 }
-                throw new java.lang.NoClassDefFoundError("schemasMicrosoftComVml.STStrokeLineStyle");
+                ((org.apache.xmlbeans.XmlObject)target).set((org.apache.xmlbeans.XmlObject)stsls);
             }
         }
         
@@ -1182,7 +1182,7 @@ namespace schemasMicrosoftComVml.impl
                 {
                     target = (object)IKVM.Runtime.ByteCodeHelper.DynamicCast(get_store().add_attribute_user(EndcapQName), typeof(CTStrokeImpl).TypeHandle, "schemasMicrosoftComVml.STStrokeEndCap");
                 }
-                throw new java.lang.NoClassDefFoundError("schemasMicrosoftComVml.STStrokeEndCap");
+                ((org.apache.xmlbeans.XmlObject)target).set((org.apache.xmlbeans.XmlObject)stsec);
             }
         }
         
@@ -1336,7 +1336,7 @@ namespace schemasMicrosoftComVml.impl
                 {
                     target = (object)IKVM.Runtime.ByteCodeHelper.DynamicCast(get_store().add_attribute_user(FilltypeQName), typeof(CTStrokeImpl).TypeHandle, "schemasMicrosoftComVml.STFillType");
                 }
-                throw new java.lang.NoClassDefFoundError("schemasMicrosoftComVml.STFillType");
+                ((org.apache.xmlbeans.XmlObject)target).set((org.apache.xmlbeans.XmlObject)stft);
             }
         }
         
@@ -1489,7 +1489,7 @@ namespace schemasMicrosoftComVml.impl
                 {
                     target = (object)IKVM.Runtime.ByteCodeHelper.DynamicCast(get_store().add_attribute_user(ImageaspectQName), typeof(CTStrokeImpl).TypeHandle, "schemasMicrosoftComVml.STImageAspect");
                 }
-                throw new java.lang.NoClassDefFoundError("schemasMicrosoftComVml.STImageAspect");
+                ((org.apache.xmlbeans.XmlObject)target).set((org.apache.xmlbeans.XmlObject)stia);
             }
         }
         
@@ -1793,7 +1793,7 @@ namespace schemasMicrosoftComVml.impl
                 {
                     target = (object)IKVM.Runtime.ByteCodeHelper.DynamicCast(get_store().add_attribute_user(StartarrowQName), typeof(CTStrokeImpl).TypeHandle, "schemasMicrosoftComVml.STStrokeArrowType");
                 }
-                throw new java.lang.NoClassDefFoundError("schemasMicrosoftComVml.STStrokeArrowType");
+                ((org.apache.xmlbeans.XmlObject)target).set((org.apache.xmlbeans.XmlObject)stsat);
             }
         }
         
@@ -1871,7 +1871,7 @@ namespace schemasMicrosoftComVml.impl
                 {
                     target = (object)IKVM.Runtime.ByteCodeHelper.DynamicCast(get_store().add_attribute_user(StartarrowwidthQName), typeof(CTStrokeImpl).TypeHandle, "schemasMicrosoftComVml.STStrokeArrowWidth");
                 }
-                throw new java.lang.NoClassDefFoundError("schemasMicrosoftComVml.STStrokeArrowWidth");
+                ((org.apache.xmlbeans.XmlObject)target).set((org.apache.xmlbeans.XmlObject)stsaw);
             }
         }
         
@@ -1949,7 +1949,7 @@ namespace schemasMicrosoftComVml.impl
                 {
                     target = (object)IKVM.Runtime.ByteCodeHelper.DynamicCast(get_store().add_attribute_user(StartarrowlengthQName), typeof(CTStrokeImpl).TypeHandle, "schemasMicrosoftComVml.STStrokeArrowLength");
                 }
-                throw new java.lang.NoClassDefFoundError("schemasMicrosoftComVml.STStrokeArrowLength");
+                ((org.apache.xmlbeans.XmlObject)target).set((org.apache.xmlbeans.XmlObject)stsal);
             }
         }
         
@@ -2028,7 +2028,7 @@ namespace schemasMicrosoftComVml.impl
                 {
                     target = (object)IKVM.Runtime.ByteCodeHelper.DynamicCast(get_store().add_attribute_user(EndarrowQName), typeof(CTStrokeImpl).TypeHandle, "schemasMicrosoftComVml.STStrokeArrowType");
                 }
-                throw new java.lang.NoClassDefFoundError("schemasMicrosoftComVml.STStrokeArrowType");
+                ((org.apache.xmlbeans.XmlObject)target).set((org.apache.xmlbeans.XmlObject)stsat);
             }
         }
         
@@ -2106,7 +2106,7 @@ namespace schemasMicrosoftComVml.impl
                 {
                     target = (object)IKVM.Runtime.ByteCodeHelper.DynamicCast(get_store().add_attribute_user(EndarrowwidthQName), typeof(CTStrokeImpl).TypeHandle, "schemasMicrosoftComVml.STStrokeArrowWidth");
                 }
-                throw new java.lang.NoClassDefFoundError("schemasMicrosoftComVml.STStrokeArrowWidth");
+                ((org.apache.xmlbeans.XmlObject)target).set((org.apache.xmlbeans.XmlObject)stsaw);
             }
         }
         
@@ -2184,7 +2184,7 @@ namespace schemasMicrosoftComVml.impl
                 {
                     target = (object)IKVM.Runtime.ByteCodeHelper.DynamicCast(get_store().add_attribute_user(EndarrowlengthQName), typeof(CTStrokeImpl).TypeHandle, "schemasMicrosoftComVml.STStrokeArrowLength");
                 }
-                throw new java.lang.NoClassDefFoundError("schemasMicrosoftComVml.STStrokeArrowLength");
+                ((org.apache.xmlbeans.XmlObject)target).set((org.apache.xmlbeans.XmlObject)stsal);
             }
         }
         
@@ -2489,7 +2489,7 @@ namespace schemasMicrosoftComVml.impl
                 {
                     target = (object)IKVM.Runtime.ByteCodeHelper.DynamicCast(get_store().add_attribute_user(ForcedashQName), typeof(CTStrokeImpl).TypeHandle, "schemasMicrosoftComOfficeOffice.STTrueFalse");
                 }
-                throw new java.lang.NoClassDefFoundError("schemasMicrosoftComOfficeOffice.STTrueFalse");
+                ((org.apache.xmlbeans.XmlObject)target).set((org.apache.xmlbeans.XmlObject)sttf);
             }
         }
         
@@ -2719,7 +2719,7 @@ namespace schemasMicrosoftComVml.impl
                 {
                     target = (object)IKVM.Runtime.ByteCodeHelper.DynamicCast(get_store().add_attribute_user(RelidQName), typeof(CTStrokeImpl).TypeHandle, "schemasMicrosoftComOfficeOffice.STRelationshipId");
                 }
-                throw new java.lang.NoClassDefFoundError("schemasMicrosoftComOfficeOffice.STRelationshipId");
+                ((org.apache.xmlbeans.XmlObject)target).set((org.apache.xmlbeans.XmlObject)stri);
             }
         }
         

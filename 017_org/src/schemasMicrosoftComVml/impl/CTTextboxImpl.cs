@@ -602,16 +602,14 @@ namespace schemasMicrosoftComVml.impl
 			try
 			{
 				check_orphaned();
-				// An absent attribute is added before the throw below, so a call can leave an
-				// empty singleclick attribute behind.
+				// An absent attribute is added to take the value.
 				object target = ByteCodeHelper.DynamicCast((object)get_store().find_attribute_user(SingleclickName), typeof(CTTextboxImpl).TypeHandle, "schemasMicrosoftComOfficeOffice.STTrueFalse");
 				if (target == null)
 				{
 					target = ByteCodeHelper.DynamicCast((object)get_store().add_attribute_user(SingleclickName), typeof(CTTextboxImpl).TypeHandle, "schemasMicrosoftComOfficeOffice.STTrueFalse");
 				}
-				// This setter always ends in this error; the value is never written, but the lock
-				// is still released by the finally block.
-				throw new java.lang.NoClassDefFoundError("schemasMicrosoftComOfficeOffice.STTrueFalse");
+				// The value is copied into the found or added attribute.
+				((XmlObject)target).set((XmlObject)sttf);
 			}
 			finally
 			{

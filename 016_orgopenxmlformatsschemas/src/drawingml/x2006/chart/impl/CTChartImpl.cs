@@ -171,7 +171,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.chart.impl
                 {
                     target = CastToSchemaType(get_store().add_element_user(name), className);
                 }
-                throw new java.lang.NoClassDefFoundError(className);
+                ((XmlObject)target).set((XmlObject)value);
             }
         }
 

@@ -157,7 +157,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.chart.impl
                 {
                     target = CastTo(get_store().add_element_user(LangName), TextLanguageIdClass);
                 }
-                throw new java.lang.NoClassDefFoundError(TextLanguageIdClass);
+                ((XmlObject)target).set((XmlObject)cttlid);
             }
         }
 
@@ -256,7 +256,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.chart.impl
                 {
                     target = CastTo(get_store().add_element_user(StyleName), StyleClass);
                 }
-                throw new java.lang.NoClassDefFoundError(StyleClass);
+                ((XmlObject)target).set((XmlObject)cts);
             }
         }
 
@@ -353,7 +353,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.chart.impl
                 {
                     target = CastTo(get_store().add_element_user(PivotSourceName), PivotSourceClass);
                 }
-                throw new java.lang.NoClassDefFoundError(PivotSourceClass);
+                ((XmlObject)target).set((XmlObject)ctps);
             }
         }
 
@@ -402,7 +402,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.chart.impl
                 {
                     target = CastTo(get_store().add_element_user(ProtectionName), ProtectionClass);
                 }
-                throw new java.lang.NoClassDefFoundError(ProtectionClass);
+                ((XmlObject)target).set((XmlObject)ctp);
             }
         }
 
@@ -582,7 +582,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.chart.impl
                 {
                     target = CastTo(get_store().add_element_user(ExternalDataName), ExternalDataClass);
                 }
-                throw new java.lang.NoClassDefFoundError(ExternalDataClass);
+                ((XmlObject)target).set((XmlObject)cted);
             }
         }
 
@@ -680,7 +680,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.chart.impl
                 {
                     target = CastTo(get_store().add_element_user(UserShapesName), RelIdClass);
                 }
-                throw new java.lang.NoClassDefFoundError(RelIdClass);
+                ((XmlObject)target).set((XmlObject)ctri);
             }
         }
 
@@ -729,7 +729,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.chart.impl
                 {
                     target = CastTo(get_store().add_element_user(ExtLstName), ExtensionListClass);
                 }
-                throw new java.lang.NoClassDefFoundError(ExtensionListClass);
+                ((XmlObject)target).set((XmlObject)ctel);
             }
         }
 

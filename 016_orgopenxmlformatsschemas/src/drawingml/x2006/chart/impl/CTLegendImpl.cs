@@ -780,7 +780,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.chart.impl
                 {
                     extensionList = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(get_store().add_element_user(ExtLstQName), typeof(CTLegendImpl).TypeHandle, "org.openxmlformats.schemas.drawingml.x2006.chart.CTExtensionList");
                 }
-                throw new java.lang.NoClassDefFoundError("org.openxmlformats.schemas.drawingml.x2006.chart.CTExtensionList");
+                ((global::org.apache.xmlbeans.XmlObject)extensionList).set((global::org.apache.xmlbeans.XmlObject)ctel);
             }
             finally
             {

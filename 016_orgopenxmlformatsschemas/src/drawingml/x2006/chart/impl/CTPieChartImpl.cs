@@ -251,7 +251,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.chart.impl{
                 if ((target == null)) {
                     target = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(this.get_store().add_element_user(CTPieChartImpl.dLblsQName), typeof(global::org.openxmlformats.schemas.drawingml.x2006.chart.impl.CTPieChartImpl).TypeHandle, "org.openxmlformats.schemas.drawingml.x2006.chart.CTDLbls");
                 }
-                throw new global::java.lang.NoClassDefFoundError("org.openxmlformats.schemas.drawingml.x2006.chart.CTDLbls");
+                ((global::org.apache.xmlbeans.XmlObject)target).set((global::org.apache.xmlbeans.XmlObject)ctdl);
             }
         }
         
@@ -309,7 +309,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.chart.impl{
                 if ((target == null)) {
                     target = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(this.get_store().add_element_user(CTPieChartImpl.firstSliceAngQName), typeof(global::org.openxmlformats.schemas.drawingml.x2006.chart.impl.CTPieChartImpl).TypeHandle, "org.openxmlformats.schemas.drawingml.x2006.chart.CTFirstSliceAng");
                 }
-                throw new global::java.lang.NoClassDefFoundError("org.openxmlformats.schemas.drawingml.x2006.chart.CTFirstSliceAng");
+                ((global::org.apache.xmlbeans.XmlObject)target).set((global::org.apache.xmlbeans.XmlObject)ctfsa);
             }
         }
         
@@ -366,7 +366,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.chart.impl{
                 if ((target == null)) {
                     target = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(this.get_store().add_element_user(CTPieChartImpl.extLstQName), typeof(global::org.openxmlformats.schemas.drawingml.x2006.chart.impl.CTPieChartImpl).TypeHandle, "org.openxmlformats.schemas.drawingml.x2006.chart.CTExtensionList");
                 }
-                throw new global::java.lang.NoClassDefFoundError("org.openxmlformats.schemas.drawingml.x2006.chart.CTExtensionList");
+                ((global::org.apache.xmlbeans.XmlObject)target).set((global::org.apache.xmlbeans.XmlObject)ctel);
             }
         }
         

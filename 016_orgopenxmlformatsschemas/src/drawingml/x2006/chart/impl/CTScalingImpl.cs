@@ -499,7 +499,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.chart.impl
 				{
 					obj = ByteCodeHelper.DynamicCast(get_store().add_element_user(extLst), typeof(CTScalingImpl).TypeHandle, "org.openxmlformats.schemas.drawingml.x2006.chart.CTExtensionList");
 				}
-				throw new java.lang.NoClassDefFoundError("org.openxmlformats.schemas.drawingml.x2006.chart.CTExtensionList");
+				((XmlObject)obj).set((XmlObject)ctel);
 			}
 			finally
 			{

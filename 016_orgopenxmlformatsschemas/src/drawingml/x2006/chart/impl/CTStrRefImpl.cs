@@ -239,7 +239,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.chart.impl
                 {
                     ctExtensionList = ByteCodeHelper.DynamicCast((object)get_store().add_element_user(extLstQName), typeof(CTStrRefImpl).TypeHandle, "org.openxmlformats.schemas.drawingml.x2006.chart.CTExtensionList");
                 }
-                throw new java.lang.NoClassDefFoundError("org.openxmlformats.schemas.drawingml.x2006.chart.CTExtensionList");
+                ((XmlObject)ctExtensionList).set((XmlObject)ctel);
             }
         }
 

@@ -601,10 +601,8 @@ namespace org.openxmlformats.schemas.drawingml.x2006.chart.impl
 				{
 					target = global::IKVM.Runtime.ByteCodeHelper.DynamicCast((object)get_store().add_element_user(EXTLST), typeof(CTTitleImpl).TypeHandle, ExtensionListClass);
 				}
-				// This throw is reached on every path, after an extLst child has been found or
-				// appended. So a call can leave a new empty extLst in the document and still raise
-				// NoClassDefFoundError.
-				throw new global::java.lang.NoClassDefFoundError(ExtensionListClass);
+				// The value is copied into the extLst child found or appended above.
+				((global::org.apache.xmlbeans.XmlObject)target).set((global::org.apache.xmlbeans.XmlObject)ctel);
 			}
 			finally
 			{

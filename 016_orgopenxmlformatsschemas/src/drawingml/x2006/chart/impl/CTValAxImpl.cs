@@ -346,13 +346,12 @@ namespace org.openxmlformats.schemas.drawingml.x2006.chart.impl
 			{
 				this.check_orphaned();
 				object target = ByteCodeHelper.DynamicCast(this.get_store().find_element_user(CTValAxImpl.MAJORGRIDLINES, 0), typeof(CTValAxImpl).TypeHandle, "org.openxmlformats.schemas.drawingml.x2006.chart.CTChartLines");
-				// If absent, an element is appended before the method ends, so the tree can gain a
-				// majorGridlines child even though the call does not return normally.
+				// If absent, a majorGridlines child is appended to take the value.
 				if (target == null)
 				{
 					target = ByteCodeHelper.DynamicCast(this.get_store().add_element_user(CTValAxImpl.MAJORGRIDLINES), typeof(CTValAxImpl).TypeHandle, "org.openxmlformats.schemas.drawingml.x2006.chart.CTChartLines");
 				}
-				throw new NoClassDefFoundError("org.openxmlformats.schemas.drawingml.x2006.chart.CTChartLines");
+				((XmlObject)target).set((XmlObject)ctcl);
 			}
 		}
 
@@ -412,13 +411,12 @@ namespace org.openxmlformats.schemas.drawingml.x2006.chart.impl
 			{
 				this.check_orphaned();
 				object target = ByteCodeHelper.DynamicCast(this.get_store().find_element_user(CTValAxImpl.MINORGRIDLINES, 0), typeof(CTValAxImpl).TypeHandle, "org.openxmlformats.schemas.drawingml.x2006.chart.CTChartLines");
-				// An element may be appended here even though the method then throws, so the tree
-				// can change as a side effect of the call.
+				// If absent, a minorGridlines child is appended to take the value.
 				if (target == null)
 				{
 					target = ByteCodeHelper.DynamicCast(this.get_store().add_element_user(CTValAxImpl.MINORGRIDLINES), typeof(CTValAxImpl).TypeHandle, "org.openxmlformats.schemas.drawingml.x2006.chart.CTChartLines");
 				}
-				throw new NoClassDefFoundError("org.openxmlformats.schemas.drawingml.x2006.chart.CTChartLines");
+				((XmlObject)target).set((XmlObject)ctcl);
 			}
 		}
 
@@ -602,12 +600,12 @@ namespace org.openxmlformats.schemas.drawingml.x2006.chart.impl
 			{
 				this.check_orphaned();
 				object target = ByteCodeHelper.DynamicCast(this.get_store().find_element_user(CTValAxImpl.MAJORTICKMARK, 0), typeof(CTValAxImpl).TypeHandle, "org.openxmlformats.schemas.drawingml.x2006.chart.CTTickMark");
-				// An element may be appended before the throw below, leaving the tree changed.
+				// If absent, a majorTickMark child is appended to take the value.
 				if (target == null)
 				{
 					target = ByteCodeHelper.DynamicCast(this.get_store().add_element_user(CTValAxImpl.MAJORTICKMARK), typeof(CTValAxImpl).TypeHandle, "org.openxmlformats.schemas.drawingml.x2006.chart.CTTickMark");
 				}
-				throw new NoClassDefFoundError("org.openxmlformats.schemas.drawingml.x2006.chart.CTTickMark");
+				((XmlObject)target).set((XmlObject)cttm);
 			}
 		}
 
@@ -666,12 +664,12 @@ namespace org.openxmlformats.schemas.drawingml.x2006.chart.impl
 			{
 				this.check_orphaned();
 				object target = ByteCodeHelper.DynamicCast(this.get_store().find_element_user(CTValAxImpl.MINORTICKMARK, 0), typeof(CTValAxImpl).TypeHandle, "org.openxmlformats.schemas.drawingml.x2006.chart.CTTickMark");
-				// The append can take effect even though the method does not return normally.
+				// If absent, a minorTickMark child is appended to take the value.
 				if (target == null)
 				{
 					target = ByteCodeHelper.DynamicCast(this.get_store().add_element_user(CTValAxImpl.MINORTICKMARK), typeof(CTValAxImpl).TypeHandle, "org.openxmlformats.schemas.drawingml.x2006.chart.CTTickMark");
 				}
-				throw new NoClassDefFoundError("org.openxmlformats.schemas.drawingml.x2006.chart.CTTickMark");
+				((XmlObject)target).set((XmlObject)cttm);
 			}
 		}
 
@@ -1146,13 +1144,12 @@ namespace org.openxmlformats.schemas.drawingml.x2006.chart.impl
 			{
 				this.check_orphaned();
 				object target = ByteCodeHelper.DynamicCast(this.get_store().find_element_user(CTValAxImpl.MAJORUNIT, 0), typeof(CTValAxImpl).TypeHandle, "org.openxmlformats.schemas.drawingml.x2006.chart.CTAxisUnit");
-				// An element may be appended before the method ends, even though the call does not
-				// return normally.
+				// If absent, a majorUnit child is appended to take the value.
 				if (target == null)
 				{
 					target = ByteCodeHelper.DynamicCast(this.get_store().add_element_user(CTValAxImpl.MAJORUNIT), typeof(CTValAxImpl).TypeHandle, "org.openxmlformats.schemas.drawingml.x2006.chart.CTAxisUnit");
 				}
-				throw new NoClassDefFoundError("org.openxmlformats.schemas.drawingml.x2006.chart.CTAxisUnit");
+				((XmlObject)target).set((XmlObject)ctau);
 			}
 		}
 
@@ -1211,12 +1208,12 @@ namespace org.openxmlformats.schemas.drawingml.x2006.chart.impl
 			{
 				this.check_orphaned();
 				object target = ByteCodeHelper.DynamicCast(this.get_store().find_element_user(CTValAxImpl.MINORUNIT, 0), typeof(CTValAxImpl).TypeHandle, "org.openxmlformats.schemas.drawingml.x2006.chart.CTAxisUnit");
-				// The append can persist even though the method does not complete normally.
+				// If absent, a minorUnit child is appended to take the value.
 				if (target == null)
 				{
 					target = ByteCodeHelper.DynamicCast(this.get_store().add_element_user(CTValAxImpl.MINORUNIT), typeof(CTValAxImpl).TypeHandle, "org.openxmlformats.schemas.drawingml.x2006.chart.CTAxisUnit");
 				}
-				throw new NoClassDefFoundError("org.openxmlformats.schemas.drawingml.x2006.chart.CTAxisUnit");
+				((XmlObject)target).set((XmlObject)ctau);
 			}
 		}
 
@@ -1275,12 +1272,12 @@ namespace org.openxmlformats.schemas.drawingml.x2006.chart.impl
 			{
 				this.check_orphaned();
 				object target = ByteCodeHelper.DynamicCast(this.get_store().find_element_user(CTValAxImpl.DISPUNITS, 0), typeof(CTValAxImpl).TypeHandle, "org.openxmlformats.schemas.drawingml.x2006.chart.CTDispUnits");
-				// A dispUnits element may be appended before the method exits abnormally.
+				// If absent, a dispUnits child is appended to take the value.
 				if (target == null)
 				{
 					target = ByteCodeHelper.DynamicCast(this.get_store().add_element_user(CTValAxImpl.DISPUNITS), typeof(CTValAxImpl).TypeHandle, "org.openxmlformats.schemas.drawingml.x2006.chart.CTDispUnits");
 				}
-				throw new NoClassDefFoundError("org.openxmlformats.schemas.drawingml.x2006.chart.CTDispUnits");
+				((XmlObject)target).set((XmlObject)ctdu);
 			}
 		}
 
@@ -1339,12 +1336,12 @@ namespace org.openxmlformats.schemas.drawingml.x2006.chart.impl
 			{
 				this.check_orphaned();
 				object target = ByteCodeHelper.DynamicCast(this.get_store().find_element_user(CTValAxImpl.EXTLST, 0), typeof(CTValAxImpl).TypeHandle, "org.openxmlformats.schemas.drawingml.x2006.chart.CTExtensionList");
-				// An extLst may be appended as a side effect even though the call throws.
+				// If absent, an extLst child is appended to take the value.
 				if (target == null)
 				{
 					target = ByteCodeHelper.DynamicCast(this.get_store().add_element_user(CTValAxImpl.EXTLST), typeof(CTValAxImpl).TypeHandle, "org.openxmlformats.schemas.drawingml.x2006.chart.CTExtensionList");
 				}
-				throw new NoClassDefFoundError("org.openxmlformats.schemas.drawingml.x2006.chart.CTExtensionList");
+				((XmlObject)target).set((XmlObject)ctel);
 			}
 		}
 

@@ -113,7 +113,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main.impl
 				{
 					target = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(this.get_store().add_element_user(blurName), typeof(CTEffectListImpl).TypeHandle, "org.openxmlformats.schemas.drawingml.x2006.main.CTBlurEffect");
 				}
-				throw new java.lang.NoClassDefFoundError(@"org.openxmlformats.schemas.drawingml.x2006.main.CTBlurEffect");
+				((global::org.apache.xmlbeans.XmlObject)target).set((global::org.apache.xmlbeans.XmlObject)ctbe);
 			}
 			finally
 			{
@@ -219,7 +219,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main.impl
 				{
 					target = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(this.get_store().add_element_user(fillOverlayName), typeof(CTEffectListImpl).TypeHandle, "org.openxmlformats.schemas.drawingml.x2006.main.CTFillOverlayEffect");
 				}
-				throw new java.lang.NoClassDefFoundError(@"org.openxmlformats.schemas.drawingml.x2006.main.CTFillOverlayEffect");
+				((global::org.apache.xmlbeans.XmlObject)target).set((global::org.apache.xmlbeans.XmlObject)ctfoe);
 			}
 			finally
 			{
@@ -322,7 +322,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main.impl
 				{
 					target = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(this.get_store().add_element_user(glowName), typeof(CTEffectListImpl).TypeHandle, "org.openxmlformats.schemas.drawingml.x2006.main.CTGlowEffect");
 				}
-				throw new java.lang.NoClassDefFoundError(@"org.openxmlformats.schemas.drawingml.x2006.main.CTGlowEffect");
+				((global::org.apache.xmlbeans.XmlObject)target).set((global::org.apache.xmlbeans.XmlObject)ctge);
 			}
 			finally
 			{
@@ -425,7 +425,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main.impl
 				{
 					target = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(this.get_store().add_element_user(innerShdwName), typeof(CTEffectListImpl).TypeHandle, "org.openxmlformats.schemas.drawingml.x2006.main.CTInnerShadowEffect");
 				}
-				throw new java.lang.NoClassDefFoundError(@"org.openxmlformats.schemas.drawingml.x2006.main.CTInnerShadowEffect");
+				((global::org.apache.xmlbeans.XmlObject)target).set((global::org.apache.xmlbeans.XmlObject)ctise);
 			}
 			finally
 			{
@@ -637,7 +637,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main.impl
 				{
 					target = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(this.get_store().add_element_user(prstShdwName), typeof(CTEffectListImpl).TypeHandle, "org.openxmlformats.schemas.drawingml.x2006.main.CTPresetShadowEffect");
 				}
-				throw new java.lang.NoClassDefFoundError(@"org.openxmlformats.schemas.drawingml.x2006.main.CTPresetShadowEffect");
+				((global::org.apache.xmlbeans.XmlObject)target).set((global::org.apache.xmlbeans.XmlObject)ctpse);
 			}
 			finally
 			{
@@ -740,7 +740,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main.impl
 				{
 					target = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(this.get_store().add_element_user(reflectionName), typeof(CTEffectListImpl).TypeHandle, "org.openxmlformats.schemas.drawingml.x2006.main.CTReflectionEffect");
 				}
-				throw new java.lang.NoClassDefFoundError(@"org.openxmlformats.schemas.drawingml.x2006.main.CTReflectionEffect");
+				((global::org.apache.xmlbeans.XmlObject)target).set((global::org.apache.xmlbeans.XmlObject)ctre);
 			}
 			finally
 			{
@@ -843,7 +843,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main.impl
 				{
 					target = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(this.get_store().add_element_user(softEdgeName), typeof(CTEffectListImpl).TypeHandle, "org.openxmlformats.schemas.drawingml.x2006.main.CTSoftEdgesEffect");
 				}
-				throw new java.lang.NoClassDefFoundError(@"org.openxmlformats.schemas.drawingml.x2006.main.CTSoftEdgesEffect");
+				((global::org.apache.xmlbeans.XmlObject)target).set((global::org.apache.xmlbeans.XmlObject)ctsee);
 			}
 			finally
 			{

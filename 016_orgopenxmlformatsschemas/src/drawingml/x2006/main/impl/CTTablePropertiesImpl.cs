@@ -433,7 +433,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main.impl
                 {
                     pattFill = ByteCodeHelper.DynamicCast(get_store().add_element_user(PattFillName), typeof(CTTablePropertiesImpl).TypeHandle, "org.openxmlformats.schemas.drawingml.x2006.main.CTPatternFillProperties");
                 }
-                throw new java.lang.NoClassDefFoundError("org.openxmlformats.schemas.drawingml.x2006.main.CTPatternFillProperties");
+                ((XmlObject)pattFill).set((XmlObject)ctpfp);
             }
         }
 
@@ -501,7 +501,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main.impl
                 {
                     grpFill = ByteCodeHelper.DynamicCast(get_store().add_element_user(GrpFillName), typeof(CTTablePropertiesImpl).TypeHandle, "org.openxmlformats.schemas.drawingml.x2006.main.CTGroupFillProperties");
                 }
-                throw new java.lang.NoClassDefFoundError("org.openxmlformats.schemas.drawingml.x2006.main.CTGroupFillProperties");
+                ((XmlObject)grpFill).set((XmlObject)ctgfp);
             }
         }
 
@@ -633,7 +633,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main.impl
                 {
                     effectDag = ByteCodeHelper.DynamicCast(get_store().add_element_user(EffectDagName), typeof(CTTablePropertiesImpl).TypeHandle, "org.openxmlformats.schemas.drawingml.x2006.main.CTEffectContainer");
                 }
-                throw new java.lang.NoClassDefFoundError("org.openxmlformats.schemas.drawingml.x2006.main.CTEffectContainer");
+                ((XmlObject)effectDag).set((XmlObject)ctec);
             }
         }
 
@@ -797,7 +797,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main.impl
                 {
                     tableStyleId = ByteCodeHelper.DynamicCast(get_store().add_element_user(TableStyleIdName), typeof(CTTablePropertiesImpl).TypeHandle, "org.openxmlformats.schemas.drawingml.x2006.main.STGuid");
                 }
-                throw new java.lang.NoClassDefFoundError("org.openxmlformats.schemas.drawingml.x2006.main.STGuid");
+                ((XmlObject)tableStyleId).set((XmlObject)stg);
             }
         }
 
@@ -852,7 +852,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main.impl
                 {
                     extLst = ByteCodeHelper.DynamicCast(get_store().add_element_user(ExtLstName), typeof(CTTablePropertiesImpl).TypeHandle, "org.openxmlformats.schemas.drawingml.x2006.main.CTOfficeArtExtensionList");
                 }
-                throw new java.lang.NoClassDefFoundError("org.openxmlformats.schemas.drawingml.x2006.main.CTOfficeArtExtensionList");
+                ((XmlObject)extLst).set((XmlObject)ctoael);
             }
         }
 

@@ -137,7 +137,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main.impl
 					object target1 = get_store().add_element_user(TblBgQName);
 					cttbs1 = IKVM.Runtime.ByteCodeHelper.DynamicCast(target1, typeof(CTTableStyleImpl).TypeHandle, "org.openxmlformats.schemas.drawingml.x2006.main.CTTableBackgroundStyle");
 				}
-				throw new java.lang.NoClassDefFoundError("org.openxmlformats.schemas.drawingml.x2006.main.CTTableBackgroundStyle");
+				((org.apache.xmlbeans.XmlObject)cttbs1).set((org.apache.xmlbeans.XmlObject)cttbs);
 			}
 		}
 		
@@ -217,7 +217,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main.impl
 					object target1 = get_store().add_element_user(WholeTblQName);
 					cttps1 = IKVM.Runtime.ByteCodeHelper.DynamicCast(target1, typeof(CTTableStyleImpl).TypeHandle, "org.openxmlformats.schemas.drawingml.x2006.main.CTTablePartStyle");
 				}
-				throw new java.lang.NoClassDefFoundError("org.openxmlformats.schemas.drawingml.x2006.main.CTTablePartStyle");
+				((org.apache.xmlbeans.XmlObject)cttps1).set((org.apache.xmlbeans.XmlObject)cttps);
 			}
 		}
 		
@@ -292,7 +292,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main.impl
 					object target1 = get_store().add_element_user(Band1HQName);
 					cttps1 = IKVM.Runtime.ByteCodeHelper.DynamicCast(target1, typeof(CTTableStyleImpl).TypeHandle, "org.openxmlformats.schemas.drawingml.x2006.main.CTTablePartStyle");
 				}
-				throw new java.lang.NoClassDefFoundError("org.openxmlformats.schemas.drawingml.x2006.main.CTTablePartStyle");
+				((org.apache.xmlbeans.XmlObject)cttps1).set((org.apache.xmlbeans.XmlObject)cttps);
 			}
 		}
 		
@@ -366,7 +366,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main.impl
 					object target1 = get_store().add_element_user(Band2HQName);
 					cttps1 = IKVM.Runtime.ByteCodeHelper.DynamicCast(target1, typeof(CTTableStyleImpl).TypeHandle, "org.openxmlformats.schemas.drawingml.x2006.main.CTTablePartStyle");
 				}
-				throw new java.lang.NoClassDefFoundError("org.openxmlformats.schemas.drawingml.x2006.main.CTTablePartStyle");
+				((org.apache.xmlbeans.XmlObject)cttps1).set((org.apache.xmlbeans.XmlObject)cttps);
 			}
 		}
 		
@@ -439,7 +439,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main.impl
 					object target1 = get_store().add_element_user(Band1VQName);
 					cttps1 = IKVM.Runtime.ByteCodeHelper.DynamicCast(target1, typeof(CTTableStyleImpl).TypeHandle, "org.openxmlformats.schemas.drawingml.x2006.main.CTTablePartStyle");
 				}
-				throw new java.lang.NoClassDefFoundError("org.openxmlformats.schemas.drawingml.x2006.main.CTTablePartStyle");
+				((org.apache.xmlbeans.XmlObject)cttps1).set((org.apache.xmlbeans.XmlObject)cttps);
 			}
 		}
 		
@@ -512,7 +512,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main.impl
 					object target1 = get_store().add_element_user(Band2VQName);
 					cttps1 = IKVM.Runtime.ByteCodeHelper.DynamicCast(target1, typeof(CTTableStyleImpl).TypeHandle, "org.openxmlformats.schemas.drawingml.x2006.main.CTTablePartStyle");
 				}
-				throw new java.lang.NoClassDefFoundError("org.openxmlformats.schemas.drawingml.x2006.main.CTTablePartStyle");
+				((org.apache.xmlbeans.XmlObject)cttps1).set((org.apache.xmlbeans.XmlObject)cttps);
 			}
 		}
 		
@@ -585,7 +585,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main.impl
 					object target1 = get_store().add_element_user(LastColQName);
 					cttps1 = IKVM.Runtime.ByteCodeHelper.DynamicCast(target1, typeof(CTTableStyleImpl).TypeHandle, "org.openxmlformats.schemas.drawingml.x2006.main.CTTablePartStyle");
 				}
-				throw new java.lang.NoClassDefFoundError("org.openxmlformats.schemas.drawingml.x2006.main.CTTablePartStyle");
+				((org.apache.xmlbeans.XmlObject)cttps1).set((org.apache.xmlbeans.XmlObject)cttps);
 			}
 		}
 		
@@ -658,7 +658,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main.impl
 					object target1 = get_store().add_element_user(FirstColQName);
 					cttps1 = IKVM.Runtime.ByteCodeHelper.DynamicCast(target1, typeof(CTTableStyleImpl).TypeHandle, "org.openxmlformats.schemas.drawingml.x2006.main.CTTablePartStyle");
 				}
-				throw new java.lang.NoClassDefFoundError("org.openxmlformats.schemas.drawingml.x2006.main.CTTablePartStyle");
+				((org.apache.xmlbeans.XmlObject)cttps1).set((org.apache.xmlbeans.XmlObject)cttps);
 			}
 		}
 		
@@ -731,7 +731,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main.impl
 					object target1 = get_store().add_element_user(LastRowQName);
 					cttps1 = IKVM.Runtime.ByteCodeHelper.DynamicCast(target1, typeof(CTTableStyleImpl).TypeHandle, "org.openxmlformats.schemas.drawingml.x2006.main.CTTablePartStyle");
 				}
-				throw new java.lang.NoClassDefFoundError("org.openxmlformats.schemas.drawingml.x2006.main.CTTablePartStyle");
+				((org.apache.xmlbeans.XmlObject)cttps1).set((org.apache.xmlbeans.XmlObject)cttps);
 			}
 		}
 		
@@ -804,7 +804,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main.impl
 					object target1 = get_store().add_element_user(SeCellQName);
 					cttps1 = IKVM.Runtime.ByteCodeHelper.DynamicCast(target1, typeof(CTTableStyleImpl).TypeHandle, "org.openxmlformats.schemas.drawingml.x2006.main.CTTablePartStyle");
 				}
-				throw new java.lang.NoClassDefFoundError("org.openxmlformats.schemas.drawingml.x2006.main.CTTablePartStyle");
+				((org.apache.xmlbeans.XmlObject)cttps1).set((org.apache.xmlbeans.XmlObject)cttps);
 			}
 		}
 		
@@ -877,7 +877,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main.impl
 					object target1 = get_store().add_element_user(SwCellQName);
 					cttps1 = IKVM.Runtime.ByteCodeHelper.DynamicCast(target1, typeof(CTTableStyleImpl).TypeHandle, "org.openxmlformats.schemas.drawingml.x2006.main.CTTablePartStyle");
 				}
-				throw new java.lang.NoClassDefFoundError("org.openxmlformats.schemas.drawingml.x2006.main.CTTablePartStyle");
+				((org.apache.xmlbeans.XmlObject)cttps1).set((org.apache.xmlbeans.XmlObject)cttps);
 			}
 		}
 		
@@ -950,7 +950,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main.impl
 					object target1 = get_store().add_element_user(FirstRowQName);
 					cttps1 = IKVM.Runtime.ByteCodeHelper.DynamicCast(target1, typeof(CTTableStyleImpl).TypeHandle, "org.openxmlformats.schemas.drawingml.x2006.main.CTTablePartStyle");
 				}
-				throw new java.lang.NoClassDefFoundError("org.openxmlformats.schemas.drawingml.x2006.main.CTTablePartStyle");
+				((org.apache.xmlbeans.XmlObject)cttps1).set((org.apache.xmlbeans.XmlObject)cttps);
 			}
 		}
 		
@@ -1023,7 +1023,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main.impl
 					object target1 = get_store().add_element_user(NeCellQName);
 					cttps1 = IKVM.Runtime.ByteCodeHelper.DynamicCast(target1, typeof(CTTableStyleImpl).TypeHandle, "org.openxmlformats.schemas.drawingml.x2006.main.CTTablePartStyle");
 				}
-				throw new java.lang.NoClassDefFoundError("org.openxmlformats.schemas.drawingml.x2006.main.CTTablePartStyle");
+				((org.apache.xmlbeans.XmlObject)cttps1).set((org.apache.xmlbeans.XmlObject)cttps);
 			}
 		}
 		
@@ -1096,7 +1096,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main.impl
 					object target1 = get_store().add_element_user(NwCellQName);
 					cttps1 = IKVM.Runtime.ByteCodeHelper.DynamicCast(target1, typeof(CTTableStyleImpl).TypeHandle, "org.openxmlformats.schemas.drawingml.x2006.main.CTTablePartStyle");
 				}
-				throw new java.lang.NoClassDefFoundError("org.openxmlformats.schemas.drawingml.x2006.main.CTTablePartStyle");
+				((org.apache.xmlbeans.XmlObject)cttps1).set((org.apache.xmlbeans.XmlObject)cttps);
 			}
 		}
 		
@@ -1170,7 +1170,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main.impl
 					object target1 = get_store().add_element_user(ExtLstQName);
 					ctoael1 = IKVM.Runtime.ByteCodeHelper.DynamicCast(target1, typeof(CTTableStyleImpl).TypeHandle, "org.openxmlformats.schemas.drawingml.x2006.main.CTOfficeArtExtensionList");
 				}
-				throw new java.lang.NoClassDefFoundError("org.openxmlformats.schemas.drawingml.x2006.main.CTOfficeArtExtensionList");
+				((org.apache.xmlbeans.XmlObject)ctoael1).set((org.apache.xmlbeans.XmlObject)ctoael);
 			}
 		}
 		
@@ -1281,7 +1281,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main.impl
 					object target2 = get_store().add_attribute_user(StyleIdQName);
 					target1 = IKVM.Runtime.ByteCodeHelper.DynamicCast(target2, typeof(CTTableStyleImpl).TypeHandle, "org.openxmlformats.schemas.drawingml.x2006.main.STGuid");
 				}
-				throw new java.lang.NoClassDefFoundError("org.openxmlformats.schemas.drawingml.x2006.main.STGuid");
+				((org.apache.xmlbeans.XmlObject)target1).set((org.apache.xmlbeans.XmlObject)stg);
 			}
 		}
 		

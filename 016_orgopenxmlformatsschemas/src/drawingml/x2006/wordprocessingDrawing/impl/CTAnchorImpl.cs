@@ -164,8 +164,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.wordprocessingDrawing.impl
                       "org.openxmlformats.schemas.drawingml.x2006.wordprocessingDrawing.CTPosH");
                 if (target == null)
                 {
-                    // A positionH child appended here stays in the document even though the method
-                    // does not return normally.
+                    // A positionH child is appended here when none exists.
                     target =
                       (object
                          )
@@ -174,7 +173,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.wordprocessingDrawing.impl
                           .add_element_user(
                             CTAnchorImpl.positionHElement), typeof(org.openxmlformats.schemas.drawingml.x2006.wordprocessingDrawing.impl.CTAnchorImpl).TypeHandle, "org.openxmlformats.schemas.drawingml.x2006.wordprocessingDrawing.CTPosH");
                 }
-                throw new java.lang.NoClassDefFoundError("org.openxmlformats.schemas.drawingml.x2006.wordprocessingDrawing.CTPosH");
+                ((global::org.apache.xmlbeans.XmlObject)target).set((global::org.apache.xmlbeans.XmlObject)ctph);
             }
         }
         
@@ -255,7 +254,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.wordprocessingDrawing.impl
                           .add_element_user(
                             CTAnchorImpl.positionVElement), typeof(org.openxmlformats.schemas.drawingml.x2006.wordprocessingDrawing.impl.CTAnchorImpl).TypeHandle, "org.openxmlformats.schemas.drawingml.x2006.wordprocessingDrawing.CTPosV");
                 }
-                throw new java.lang.NoClassDefFoundError("org.openxmlformats.schemas.drawingml.x2006.wordprocessingDrawing.CTPosV");
+                ((global::org.apache.xmlbeans.XmlObject)target).set((global::org.apache.xmlbeans.XmlObject)ctpv);
             }
         }
         
@@ -429,7 +428,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.wordprocessingDrawing.impl
                           .add_element_user(
                             CTAnchorImpl.effectExtentElement), typeof(org.openxmlformats.schemas.drawingml.x2006.wordprocessingDrawing.impl.CTAnchorImpl).TypeHandle, "org.openxmlformats.schemas.drawingml.x2006.wordprocessingDrawing.CTEffectExtent");
                 }
-                throw new java.lang.NoClassDefFoundError("org.openxmlformats.schemas.drawingml.x2006.wordprocessingDrawing.CTEffectExtent");
+                ((global::org.apache.xmlbeans.XmlObject)target).set((global::org.apache.xmlbeans.XmlObject)ctee);
             }
         }
         
@@ -537,7 +536,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.wordprocessingDrawing.impl
                           .add_element_user(
                             CTAnchorImpl.wrapNoneElement), typeof(org.openxmlformats.schemas.drawingml.x2006.wordprocessingDrawing.impl.CTAnchorImpl).TypeHandle, "org.openxmlformats.schemas.drawingml.x2006.wordprocessingDrawing.CTWrapNone");
                 }
-                throw new java.lang.NoClassDefFoundError("org.openxmlformats.schemas.drawingml.x2006.wordprocessingDrawing.CTWrapNone");
+                ((global::org.apache.xmlbeans.XmlObject)target).set((global::org.apache.xmlbeans.XmlObject)ctwn);
             }
         }
         
@@ -644,7 +643,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.wordprocessingDrawing.impl
                           .add_element_user(
                             CTAnchorImpl.wrapSquareElement), typeof(org.openxmlformats.schemas.drawingml.x2006.wordprocessingDrawing.impl.CTAnchorImpl).TypeHandle, "org.openxmlformats.schemas.drawingml.x2006.wordprocessingDrawing.CTWrapSquare");
                 }
-                throw new java.lang.NoClassDefFoundError("org.openxmlformats.schemas.drawingml.x2006.wordprocessingDrawing.CTWrapSquare");
+                ((global::org.apache.xmlbeans.XmlObject)target).set((global::org.apache.xmlbeans.XmlObject)ctws);
             }
         }
         
@@ -749,7 +748,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.wordprocessingDrawing.impl
                           .add_element_user(
                             CTAnchorImpl.wrapTightElement), typeof(org.openxmlformats.schemas.drawingml.x2006.wordprocessingDrawing.impl.CTAnchorImpl).TypeHandle, "org.openxmlformats.schemas.drawingml.x2006.wordprocessingDrawing.CTWrapTight");
                 }
-                throw new java.lang.NoClassDefFoundError("org.openxmlformats.schemas.drawingml.x2006.wordprocessingDrawing.CTWrapTight");
+                ((global::org.apache.xmlbeans.XmlObject)target).set((global::org.apache.xmlbeans.XmlObject)ctwt);
             }
         }
         
@@ -853,7 +852,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.wordprocessingDrawing.impl
                           .add_element_user(
                             CTAnchorImpl.wrapThroughElement), typeof(org.openxmlformats.schemas.drawingml.x2006.wordprocessingDrawing.impl.CTAnchorImpl).TypeHandle, "org.openxmlformats.schemas.drawingml.x2006.wordprocessingDrawing.CTWrapThrough");
                 }
-                throw new java.lang.NoClassDefFoundError("org.openxmlformats.schemas.drawingml.x2006.wordprocessingDrawing.CTWrapThrough");
+                ((global::org.apache.xmlbeans.XmlObject)target).set((global::org.apache.xmlbeans.XmlObject)ctwt);
             }
         }
         
@@ -959,7 +958,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.wordprocessingDrawing.impl
                           .add_element_user(
                             CTAnchorImpl.wrapTopAndBottomElement), typeof(org.openxmlformats.schemas.drawingml.x2006.wordprocessingDrawing.impl.CTAnchorImpl).TypeHandle, "org.openxmlformats.schemas.drawingml.x2006.wordprocessingDrawing.CTWrapTopBottom");
                 }
-                throw new java.lang.NoClassDefFoundError("org.openxmlformats.schemas.drawingml.x2006.wordprocessingDrawing.CTWrapTopBottom");
+                ((global::org.apache.xmlbeans.XmlObject)target).set((global::org.apache.xmlbeans.XmlObject)ctwtb);
             }
         }
         

@@ -226,7 +226,7 @@ namespace org.openxmlformats.schemas.presentationml.x2006.main.impl
 				{
 					user = ByteCodeHelper.DynamicCast(get_store().add_element_user(ExtLstQName), typeof(CTGraphicalObjectFrameImpl).TypeHandle, "org.openxmlformats.schemas.presentationml.x2006.main.CTExtensionListModify");
 				}
-				throw new global::java.lang.NoClassDefFoundError("org.openxmlformats.schemas.presentationml.x2006.main.CTExtensionListModify");
+				((global::org.apache.xmlbeans.XmlObject)user).set((global::org.apache.xmlbeans.XmlObject)ctelm);
 			}
 		}
 		

@@ -55,7 +55,7 @@ namespace org.openxmlformats.schemas.presentationml.x2006.main.impl {
                 if (ctExtensionListModify2 == null) {
                     ctExtensionListModify2 = (global::org.openxmlformats.schemas.presentationml.x2006.main.CTExtensionListModify)get_store().add_element_user(global::org.openxmlformats.schemas.presentationml.x2006.main.impl.CTPlaceholderImpl.ExtLstQName);
                 }
-                throw new java.lang.NoClassDefFoundError("org.openxmlformats.schemas.presentationml.x2006.main.CTExtensionListModify");
+                ((global::org.apache.xmlbeans.XmlObject)ctExtensionListModify2).set((global::org.apache.xmlbeans.XmlObject)ctelm);
             }
         }
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -216,7 +216,7 @@ namespace org.openxmlformats.schemas.presentationml.x2006.main.impl {
                 if (sTDirection2 == null) {
                     sTDirection2 = (global::org.openxmlformats.schemas.presentationml.x2006.main.STDirection)get_store().add_attribute_user(global::org.openxmlformats.schemas.presentationml.x2006.main.impl.CTPlaceholderImpl.OrientQName);
                 }
-                throw new java.lang.NoClassDefFoundError("org.openxmlformats.schemas.presentationml.x2006.main.STDirection");
+                ((global::org.apache.xmlbeans.XmlObject)sTDirection2).set((global::org.apache.xmlbeans.XmlObject)std);
             }
         }
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -284,7 +284,7 @@ namespace org.openxmlformats.schemas.presentationml.x2006.main.impl {
                 if (sTPlaceholderSize2 == null) {
                     sTPlaceholderSize2 = (global::org.openxmlformats.schemas.presentationml.x2006.main.STPlaceholderSize)get_store().add_attribute_user(global::org.openxmlformats.schemas.presentationml.x2006.main.impl.CTPlaceholderImpl.SzQName);
                 }
-                throw new java.lang.NoClassDefFoundError("org.openxmlformats.schemas.presentationml.x2006.main.STPlaceholderSize");
+                ((global::org.apache.xmlbeans.XmlObject)sTPlaceholderSize2).set((global::org.apache.xmlbeans.XmlObject)stps);
             }
         }
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

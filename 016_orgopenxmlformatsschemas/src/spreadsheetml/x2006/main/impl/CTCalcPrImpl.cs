@@ -593,7 +593,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
                     refMode = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(get_store().add_attribute_user(refModeName), typeof(CTCalcPrImpl).TypeHandle, "org.openxmlformats.schemas.spreadsheetml.x2006.main.STRefMode");
                 }
 
-                throw new java.lang.NoClassDefFoundError("org.openxmlformats.schemas.spreadsheetml.x2006.main.STRefMode");
+                ((org.apache.xmlbeans.XmlObject)refMode).set((org.apache.xmlbeans.XmlObject)strm);
             }
             finally
             {

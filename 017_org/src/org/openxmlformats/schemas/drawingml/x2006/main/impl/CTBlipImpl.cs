@@ -3616,7 +3616,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main.impl
 					element = get_store().add_element_user(CTBlipImpl.ExtLstQName);
 					obj = ByteCodeHelper.DynamicCast(element, typeof(CTBlipImpl).TypeHandle, "org.openxmlformats.schemas.drawingml.x2006.main.CTOfficeArtExtensionList");
 				}
-				throw new NoClassDefFoundError("org.openxmlformats.schemas.drawingml.x2006.main.CTOfficeArtExtensionList");
+				((XmlObject)obj).set((XmlObject)ctoael);
 			}
 			finally
 			{
@@ -4036,7 +4036,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main.impl
 				{
 					obj = ByteCodeHelper.DynamicCast(get_store().add_attribute_user(CTBlipImpl.CstateQName), typeof(CTBlipImpl).TypeHandle, "org.openxmlformats.schemas.drawingml.x2006.main.STBlipCompression");
 				}
-				throw new NoClassDefFoundError("org.openxmlformats.schemas.drawingml.x2006.main.STBlipCompression");
+				((XmlObject)obj).set((XmlObject)stbc);
 			}
 			finally
 			{

@@ -99,7 +99,7 @@ namespace org.openxmlformats.schemas.presentationml.x2006.main.impl
 				{
 					cTOleObjectEmbed = IKVM.Runtime.ByteCodeHelper.DynamicCast((object)this.get_store().add_element_user(EmbedQName), typeof(org.openxmlformats.schemas.presentationml.x2006.main.impl.CTOleObjectImpl).TypeHandle, "org.openxmlformats.schemas.presentationml.x2006.main.CTOleObjectEmbed");
 				}
-				throw new java.lang.NoClassDefFoundError("org.openxmlformats.schemas.presentationml.x2006.main.CTOleObjectEmbed");
+				((global::org.apache.xmlbeans.XmlObject)cTOleObjectEmbed).set((global::org.apache.xmlbeans.XmlObject)ctooe);
 			}
 			finally
 			{
@@ -199,7 +199,7 @@ namespace org.openxmlformats.schemas.presentationml.x2006.main.impl
 				{
 					cTOleObjectLink = IKVM.Runtime.ByteCodeHelper.DynamicCast((object)this.get_store().add_element_user(LinkQName), typeof(org.openxmlformats.schemas.presentationml.x2006.main.impl.CTOleObjectImpl).TypeHandle, "org.openxmlformats.schemas.presentationml.x2006.main.CTOleObjectLink");
 				}
-				throw new java.lang.NoClassDefFoundError("org.openxmlformats.schemas.presentationml.x2006.main.CTOleObjectLink");
+				((global::org.apache.xmlbeans.XmlObject)cTOleObjectLink).set((global::org.apache.xmlbeans.XmlObject)ctool);
 			}
 			finally
 			{
@@ -328,7 +328,7 @@ namespace org.openxmlformats.schemas.presentationml.x2006.main.impl
 				{
 					sTShapeID = IKVM.Runtime.ByteCodeHelper.DynamicCast((object)this.get_store().add_attribute_user(SpidQName), typeof(org.openxmlformats.schemas.presentationml.x2006.main.impl.CTOleObjectImpl).TypeHandle, "org.openxmlformats.schemas.drawingml.x2006.main.STShapeID");
 				}
-				throw new java.lang.NoClassDefFoundError("org.openxmlformats.schemas.drawingml.x2006.main.STShapeID");
+				((global::org.apache.xmlbeans.XmlObject)sTShapeID).set((global::org.apache.xmlbeans.XmlObject)stsid);
 			}
 			finally
 			{
@@ -826,7 +826,7 @@ namespace org.openxmlformats.schemas.presentationml.x2006.main.impl
 				{
 					sTPositiveCoordinate = IKVM.Runtime.ByteCodeHelper.DynamicCast((object)this.get_store().add_attribute_user(ImgWQName), typeof(org.openxmlformats.schemas.presentationml.x2006.main.impl.CTOleObjectImpl).TypeHandle, "org.openxmlformats.schemas.drawingml.x2006.main.STPositiveCoordinate32");
 				}
-				throw new java.lang.NoClassDefFoundError("org.openxmlformats.schemas.drawingml.x2006.main.STPositiveCoordinate32");
+				((global::org.apache.xmlbeans.XmlObject)sTPositiveCoordinate).set((global::org.apache.xmlbeans.XmlObject)stpc);
 			}
 			finally
 			{
@@ -950,7 +950,7 @@ namespace org.openxmlformats.schemas.presentationml.x2006.main.impl
 				{
 					sTPositiveCoordinate = IKVM.Runtime.ByteCodeHelper.DynamicCast((object)this.get_store().add_attribute_user(ImgHQName), typeof(org.openxmlformats.schemas.presentationml.x2006.main.impl.CTOleObjectImpl).TypeHandle, "org.openxmlformats.schemas.drawingml.x2006.main.STPositiveCoordinate32");
 				}
-				throw new java.lang.NoClassDefFoundError("org.openxmlformats.schemas.drawingml.x2006.main.STPositiveCoordinate32");
+				((global::org.apache.xmlbeans.XmlObject)sTPositiveCoordinate).set((global::org.apache.xmlbeans.XmlObject)stpc);
 			}
 			finally
 			{

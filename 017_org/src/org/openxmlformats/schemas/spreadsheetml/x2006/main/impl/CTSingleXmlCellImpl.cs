@@ -102,10 +102,8 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl {
                 if ((target == null)) {
                     target = ((object)(global::IKVM.Runtime.ByteCodeHelper.DynamicCast(get_store().add_element_user(ote), typeof(global::org.openxmlformats.schemas.spreadsheetml.x2006.main.impl.CTSingleXmlCellImpl).TypeHandle, "org.openxmlformats.schemas.spreadsheetml.x2006.main.CTExtensionList")));
                 }
-                // Whenever setExtLst reaches this line it throws after the lock is taken, even
-                // when a new extLst element was added just above, so the document can be left
-                // holding an empty extLst.
-                throw new global::java.lang.NoClassDefFoundError("org.openxmlformats.schemas.spreadsheetml.x2006.main.CTExtensionList");
+                // The value is copied into the extLst element found or added above.
+                ((global::org.apache.xmlbeans.XmlObject)target).set((global::org.apache.xmlbeans.XmlObject)ctel);
             }
         }
         

@@ -176,7 +176,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 				{
 					obj = ByteCodeHelper.DynamicCast((object)get_store().add_attribute_user(hintQName), typeof(CTFontsImpl).TypeHandle, "org.openxmlformats.schemas.wordprocessingml.x2006.main.STHint");
 				}
-				throw new java.lang.NoClassDefFoundError("org.openxmlformats.schemas.wordprocessingml.x2006.main.STHint");
+				((XmlObject)obj).set((XmlObject)sth);
 			}
 		}
 

@@ -259,7 +259,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
                 {
                     target = (object)ByteCodeHelper.DynamicCast(get_store().add_element_user(pwg), typeof(CTPPrImpl).TypeHandle, "org.openxmlformats.schemas.wordprocessingml.x2006.main.CTPPrChange");
                 }
-                throw new java.lang.NoClassDefFoundError("org.openxmlformats.schemas.wordprocessingml.x2006.main.CTPPrChange");
+                ((global::org.apache.xmlbeans.XmlObject)target).set((global::org.apache.xmlbeans.XmlObject)ctppc);
             }
         }
         #endregion

@@ -129,7 +129,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
                 {
                     target = (object)ByteCodeHelper.DynamicCast(get_store().add_attribute_user(pwi), typeof(CTPTabImpl).TypeHandle, "org.openxmlformats.schemas.wordprocessingml.x2006.main.STPTabAlignment");
                 }
-                throw new java.lang.NoClassDefFoundError("org.openxmlformats.schemas.wordprocessingml.x2006.main.STPTabAlignment");
+                ((global::org.apache.xmlbeans.XmlObject)target).set((global::org.apache.xmlbeans.XmlObject)stpta);
             }
         }
         #endregion
@@ -208,7 +208,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
                 {
                     target = (object)ByteCodeHelper.DynamicCast(get_store().add_attribute_user(pwj), typeof(CTPTabImpl).TypeHandle, "org.openxmlformats.schemas.wordprocessingml.x2006.main.STPTabRelativeTo");
                 }
-                throw new java.lang.NoClassDefFoundError("org.openxmlformats.schemas.wordprocessingml.x2006.main.STPTabRelativeTo");
+                ((global::org.apache.xmlbeans.XmlObject)target).set((global::org.apache.xmlbeans.XmlObject)stptrt);
             }
         }
         #endregion
@@ -287,7 +287,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
                 {
                     target = (object)ByteCodeHelper.DynamicCast(get_store().add_attribute_user(pwk), typeof(CTPTabImpl).TypeHandle, "org.openxmlformats.schemas.wordprocessingml.x2006.main.STPTabLeader");
                 }
-                throw new java.lang.NoClassDefFoundError("org.openxmlformats.schemas.wordprocessingml.x2006.main.STPTabLeader");
+                ((global::org.apache.xmlbeans.XmlObject)target).set((global::org.apache.xmlbeans.XmlObject)stptl);
             }
         }
         #endregion

@@ -103,7 +103,7 @@ object obj = IKVM.Runtime.ByteCodeHelper.DynamicCast((object) get_store().find_e
 if (obj == null) {
 obj = IKVM.Runtime.ByteCodeHelper.DynamicCast((object) get_store().add_element_user(docDefaultsName), typeof(org.openxmlformats.schemas.wordprocessingml.x2006.main.impl.CTStylesImpl).TypeHandle, "org.openxmlformats.schemas.wordprocessingml.x2006.main.CTDocDefaults");
 }
-throw new java.lang.NoClassDefFoundError("org.openxmlformats.schemas.wordprocessingml.x2006.main.CTDocDefaults");
+((org.apache.xmlbeans.XmlObject)obj).set((org.apache.xmlbeans.XmlObject)ctdd);
 }
 }
 

@@ -283,9 +283,8 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 		}
 	}
 
-	// The argument is type-checked up front, then the attribute is found or created, but the
-	// method ends by throwing NoClassDefFoundError on every call, so it never completes normally.
-	// Use setThemeColor instead.
+	// The argument is type-checked up front, then the attribute is found or created and the
+	// value copied into it.
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	[NameSig("xsetThemeColor", "(Lorg.openxmlformats.schemas.wordprocessingml.x2006.main.STThemeColor;)V")]
 	public virtual void xsetThemeColor(object sttc)
@@ -300,9 +299,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			{
 				obj2 = ByteCodeHelper.DynamicCast(get_store().add_attribute_user(ThemeColorName), typeof(CTUnderlineImpl).TypeHandle, "org.openxmlformats.schemas.wordprocessingml.x2006.main.STThemeColor");
 			}
-			// Thrown unconditionally; any attribute added just above stays in the store even
-			// though the call fails.
-			throw new global::java.lang.NoClassDefFoundError("org.openxmlformats.schemas.wordprocessingml.x2006.main.STThemeColor");
+			((global::org.apache.xmlbeans.XmlObject)obj2).set((global::org.apache.xmlbeans.XmlObject)sttc);
 		}
 	}
 
@@ -376,8 +373,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 		}
 	}
 
-	// Like xsetThemeColor, this always ends in NoClassDefFoundError after possibly adding the
-	// attribute; setThemeTint is the working path.
+	// Sets the attribute from a typed value, as setThemeTint does from bytes.
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	[NameSig("xsetThemeTint", "(Lorg.openxmlformats.schemas.wordprocessingml.x2006.main.STUcharHexNumber;)V")]
 	public virtual void xsetThemeTint(object stuhn)
@@ -392,7 +388,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			{
 				obj2 = ByteCodeHelper.DynamicCast(get_store().add_attribute_user(ThemeTintName), typeof(CTUnderlineImpl).TypeHandle, "org.openxmlformats.schemas.wordprocessingml.x2006.main.STUcharHexNumber");
 			}
-			throw new global::java.lang.NoClassDefFoundError("org.openxmlformats.schemas.wordprocessingml.x2006.main.STUcharHexNumber");
+			((global::org.apache.xmlbeans.XmlObject)obj2).set((global::org.apache.xmlbeans.XmlObject)stuhn);
 		}
 	}
 
@@ -464,8 +460,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 		}
 	}
 
-	// Always throws NoClassDefFoundError after find-or-add; use setThemeShade to change this
-	// attribute.
+	// Sets the attribute from a typed value, as setThemeShade does from bytes.
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	[NameSig("xsetThemeShade", "(Lorg.openxmlformats.schemas.wordprocessingml.x2006.main.STUcharHexNumber;)V")]
 	public virtual void xsetThemeShade(object stuhn)
@@ -480,7 +475,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			{
 				obj2 = ByteCodeHelper.DynamicCast(get_store().add_attribute_user(ThemeShadeName), typeof(CTUnderlineImpl).TypeHandle, "org.openxmlformats.schemas.wordprocessingml.x2006.main.STUcharHexNumber");
 			}
-			throw new global::java.lang.NoClassDefFoundError("org.openxmlformats.schemas.wordprocessingml.x2006.main.STUcharHexNumber");
+			((global::org.apache.xmlbeans.XmlObject)obj2).set((global::org.apache.xmlbeans.XmlObject)stuhn);
 		}
 	}
 
