@@ -61,6 +61,22 @@ public class JobTests
     }
 
     [Fact]
+    public void SingleChildSetters_CopyTheValueIntoTheSavedXml()
+    {
+        var axis = C.ChartSpaceDocument.Factory.newInstance().addNewChartSpace().addNewChart().addNewPlotArea().addNewValAx();
+        axis.setMajorGridlines(axis.addNewMinorGridlines());
+        var styles = S.CTStylesheet.Factory.parse("<x:styleSheet xmlns:x=\"http://schemas.openxmlformats.org/spreadsheetml/2006/main\"><x:cellStyles count=\"1\" /></x:styleSheet>");
+        var ss = S.CTStylesheet.Factory.newInstance();
+        ss.setCellStyles(styles.getCellStyles());
+        var layout = C.CTLayout.Factory.newInstance();
+        layout.setExtLst(C.CTLayout.Factory.newInstance().addNewExtLst());
+
+        Assert.Contains("<c:majorGridlines", axis.xmlText());
+        Assert.Contains("cellStyles count=\"1\"", ss.xmlText());
+        Assert.Contains("<c:extLst", layout.xmlText());
+    }
+
+    [Fact]
     public void PresentationML_PlaceholderCommentAuthorsAndNotes()
     {
         var slide = P.CTSlide.Factory.newInstance();
