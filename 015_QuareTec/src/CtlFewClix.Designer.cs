@@ -1,4 +1,4 @@
-// The designer fields of the filter bar CtlFewClix, which its InitializeComponent (CtlFewClix.15.cs) creates.
+// The designer fields of the filter bar CtlFewClix, which its InitializeComponent (CtlFewClix.InitializeComponent.cs) creates.
 namespace QuareTec
 {
     public partial class CtlFewClix : System.Windows.Forms.UserControl
