@@ -27,35 +27,35 @@ namespace schemasMicrosoftComVml.impl
     // static constructor, and every accessor for one attribute must use the same field so that
     // reads and writes hit the same attribute.
     [Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
-    private static javax.xml.@namespace.QName rmy;
+    private static javax.xml.@namespace.QName IdName;
     [Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
-    private static javax.xml.@namespace.QName rmz;
+    private static javax.xml.@namespace.QName VName;
     [Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
-    private static javax.xml.@namespace.QName rna;
+    private static javax.xml.@namespace.QName LimoName;
     [Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
-    private static javax.xml.@namespace.QName rnb;
+    private static javax.xml.@namespace.QName TextboxrectName;
     [Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
-    private static javax.xml.@namespace.QName rnc;
+    private static javax.xml.@namespace.QName FillokName;
     [Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
-    private static javax.xml.@namespace.QName rne;
+    private static javax.xml.@namespace.QName StrokeokName;
     [Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
-    private static javax.xml.@namespace.QName rnf;
+    private static javax.xml.@namespace.QName ShadowokName;
     [Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
-    private static javax.xml.@namespace.QName rng;
+    private static javax.xml.@namespace.QName ArrowokName;
     [Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
-    private static javax.xml.@namespace.QName rnh;
+    private static javax.xml.@namespace.QName GradientshapeokName;
     [Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
-    private static javax.xml.@namespace.QName rni;
+    private static javax.xml.@namespace.QName TextpathokName;
     [Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
-    private static javax.xml.@namespace.QName rnj;
+    private static javax.xml.@namespace.QName InsetpenokName;
     [Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
-    private static javax.xml.@namespace.QName rnk;
+    private static javax.xml.@namespace.QName ConnecttypeName;
     [Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
-    private static javax.xml.@namespace.QName rnl;
+    private static javax.xml.@namespace.QName ConnectlocsName;
     [Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
-    private static javax.xml.@namespace.QName rnm;
+    private static javax.xml.@namespace.QName ConnectanglesName;
     [Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
-    private static javax.xml.@namespace.QName rnn;
+    private static javax.xml.@namespace.QName ExtrusionokName;
 
     // Empty on purpose, with inlining turned off. Nothing in this class calls it.
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -71,23 +71,23 @@ namespace schemasMicrosoftComVml.impl
         org.apache.xmlbeans.impl.values.XmlComplexContentImpl.hei();
         // The eleven names from id to insetpenok have no namespace, so they match attributes
         // written without a prefix on the element.
-        rmy = new javax.xml.@namespace.QName("", "id");
-        rmz = new javax.xml.@namespace.QName("", "v");
-        rna = new javax.xml.@namespace.QName("", "limo");
-        rnb = new javax.xml.@namespace.QName("", "textboxrect");
-        rnc = new javax.xml.@namespace.QName("", "fillok");
-        rne = new javax.xml.@namespace.QName("", "strokeok");
-        rnf = new javax.xml.@namespace.QName("", "shadowok");
-        rng = new javax.xml.@namespace.QName("", "arrowok");
-        rnh = new javax.xml.@namespace.QName("", "gradientshapeok");
-        rni = new javax.xml.@namespace.QName("", "textpathok");
-        rnj = new javax.xml.@namespace.QName("", "insetpenok");
+        IdName = new javax.xml.@namespace.QName("", "id");
+        VName = new javax.xml.@namespace.QName("", "v");
+        LimoName = new javax.xml.@namespace.QName("", "limo");
+        TextboxrectName = new javax.xml.@namespace.QName("", "textboxrect");
+        FillokName = new javax.xml.@namespace.QName("", "fillok");
+        StrokeokName = new javax.xml.@namespace.QName("", "strokeok");
+        ShadowokName = new javax.xml.@namespace.QName("", "shadowok");
+        ArrowokName = new javax.xml.@namespace.QName("", "arrowok");
+        GradientshapeokName = new javax.xml.@namespace.QName("", "gradientshapeok");
+        TextpathokName = new javax.xml.@namespace.QName("", "textpathok");
+        InsetpenokName = new javax.xml.@namespace.QName("", "insetpenok");
         // The last four names belong to the office namespace. An unprefixed attribute with the
         // same local name is a different attribute and will not be found through these fields.
-        rnk = new javax.xml.@namespace.QName("urn:schemas-microsoft-com:office:office", "connecttype");
-        rnl = new javax.xml.@namespace.QName("urn:schemas-microsoft-com:office:office", "connectlocs");
-        rnm = new javax.xml.@namespace.QName("urn:schemas-microsoft-com:office:office", "connectangles");
-        rnn = new javax.xml.@namespace.QName("urn:schemas-microsoft-com:office:office", "extrusionok");
+        ConnecttypeName = new javax.xml.@namespace.QName("urn:schemas-microsoft-com:office:office", "connecttype");
+        ConnectlocsName = new javax.xml.@namespace.QName("urn:schemas-microsoft-com:office:office", "connectlocs");
+        ConnectanglesName = new javax.xml.@namespace.QName("urn:schemas-microsoft-com:office:office", "connectangles");
+        ExtrusionokName = new javax.xml.@namespace.QName("urn:schemas-microsoft-com:office:office", "extrusionok");
     }
 
     // The schema type passed in decides how the base class validates and converts values. This
@@ -108,7 +108,7 @@ namespace schemasMicrosoftComVml.impl
         // This throws if the object has been detached from its document, before the store is
         // touched.
         check_orphaned();
-        org.apache.xmlbeans.SimpleValue target = (org.apache.xmlbeans.SimpleValue)get_store().find_attribute_user(rmy);
+        org.apache.xmlbeans.SimpleValue target = (org.apache.xmlbeans.SimpleValue)get_store().find_attribute_user(IdName);
         if (target == null)
         {
           // Absent and present are told apart by null. An attribute present with an empty value
@@ -125,7 +125,7 @@ namespace schemasMicrosoftComVml.impl
       lock (monitor())
       {
         check_orphaned();
-        org.apache.xmlbeans.XmlString target = (org.apache.xmlbeans.XmlString)get_store().find_attribute_user(rmy);
+        org.apache.xmlbeans.XmlString target = (org.apache.xmlbeans.XmlString)get_store().find_attribute_user(IdName);
         // This returns the live stored value, not a copy, and null when the attribute is absent.
         // Changes made through the result go straight into the document.
         return target;
@@ -140,7 +140,7 @@ namespace schemasMicrosoftComVml.impl
         check_orphaned();
         // Presence is the only test. A present attribute with an invalid or empty value still
         // counts as set.
-        return get_store().find_attribute_user(rmy) != null;
+        return get_store().find_attribute_user(IdName) != null;
       }
     }
 
@@ -152,10 +152,10 @@ namespace schemasMicrosoftComVml.impl
         check_orphaned();
         // Lookup comes before add so that an existing attribute is overwritten in place rather
         // than duplicated.
-        org.apache.xmlbeans.SimpleValue target = (org.apache.xmlbeans.SimpleValue)get_store().find_attribute_user(rmy);
+        org.apache.xmlbeans.SimpleValue target = (org.apache.xmlbeans.SimpleValue)get_store().find_attribute_user(IdName);
         if (target == null)
         {
-          target = (org.apache.xmlbeans.SimpleValue)get_store().add_attribute_user(rmy);
+          target = (org.apache.xmlbeans.SimpleValue)get_store().add_attribute_user(IdName);
         }
         // A null string is passed straight to the stored value. What that does is left to the
         // value type.
@@ -169,10 +169,10 @@ namespace schemasMicrosoftComVml.impl
       lock (monitor())
       {
         check_orphaned();
-        org.apache.xmlbeans.XmlString target = (org.apache.xmlbeans.XmlString)get_store().find_attribute_user(rmy);
+        org.apache.xmlbeans.XmlString target = (org.apache.xmlbeans.XmlString)get_store().find_attribute_user(IdName);
         if (target == null)
         {
-          target = (org.apache.xmlbeans.XmlString)get_store().add_attribute_user(rmy);
+          target = (org.apache.xmlbeans.XmlString)get_store().add_attribute_user(IdName);
         }
         // This copies the contents of the argument into the stored value, so the argument stays
         // independent of the document afterwards.
@@ -188,7 +188,7 @@ namespace schemasMicrosoftComVml.impl
         check_orphaned();
         // Removing an attribute that is absent is allowed, and nothing in this method depends on
         // it being present.
-        get_store().remove_attribute(rmy);
+        get_store().remove_attribute(IdName);
       }
     }
 
@@ -198,7 +198,7 @@ namespace schemasMicrosoftComVml.impl
       lock (monitor())
       {
         check_orphaned();
-        org.apache.xmlbeans.SimpleValue target = (org.apache.xmlbeans.SimpleValue)get_store().find_attribute_user(rmz);
+        org.apache.xmlbeans.SimpleValue target = (org.apache.xmlbeans.SimpleValue)get_store().find_attribute_user(VName);
         if (target == null)
         {
           return null;
@@ -213,7 +213,7 @@ namespace schemasMicrosoftComVml.impl
       lock (monitor())
       {
         check_orphaned();
-        org.apache.xmlbeans.XmlString target = (org.apache.xmlbeans.XmlString)get_store().find_attribute_user(rmz);
+        org.apache.xmlbeans.XmlString target = (org.apache.xmlbeans.XmlString)get_store().find_attribute_user(VName);
         return target;
       }
     }
@@ -224,7 +224,7 @@ namespace schemasMicrosoftComVml.impl
       lock (monitor())
       {
         check_orphaned();
-        return get_store().find_attribute_user(rmz) != null;
+        return get_store().find_attribute_user(VName) != null;
       }
     }
 
@@ -234,10 +234,10 @@ namespace schemasMicrosoftComVml.impl
       lock (monitor())
       {
         check_orphaned();
-        org.apache.xmlbeans.SimpleValue target = (org.apache.xmlbeans.SimpleValue)get_store().find_attribute_user(rmz);
+        org.apache.xmlbeans.SimpleValue target = (org.apache.xmlbeans.SimpleValue)get_store().find_attribute_user(VName);
         if (target == null)
         {
-          target = (org.apache.xmlbeans.SimpleValue)get_store().add_attribute_user(rmz);
+          target = (org.apache.xmlbeans.SimpleValue)get_store().add_attribute_user(VName);
         }
         target.setStringValue(str);
       }
@@ -249,10 +249,10 @@ namespace schemasMicrosoftComVml.impl
       lock (monitor())
       {
         check_orphaned();
-        org.apache.xmlbeans.XmlString target = (org.apache.xmlbeans.XmlString)get_store().find_attribute_user(rmz);
+        org.apache.xmlbeans.XmlString target = (org.apache.xmlbeans.XmlString)get_store().find_attribute_user(VName);
         if (target == null)
         {
-          target = (org.apache.xmlbeans.XmlString)get_store().add_attribute_user(rmz);
+          target = (org.apache.xmlbeans.XmlString)get_store().add_attribute_user(VName);
         }
         target.set(xs);
       }
@@ -264,7 +264,7 @@ namespace schemasMicrosoftComVml.impl
       lock (monitor())
       {
         check_orphaned();
-        get_store().remove_attribute(rmz);
+        get_store().remove_attribute(VName);
       }
     }
 
@@ -274,7 +274,7 @@ namespace schemasMicrosoftComVml.impl
       lock (monitor())
       {
         check_orphaned();
-        org.apache.xmlbeans.SimpleValue target = (org.apache.xmlbeans.SimpleValue)get_store().find_attribute_user(rna);
+        org.apache.xmlbeans.SimpleValue target = (org.apache.xmlbeans.SimpleValue)get_store().find_attribute_user(LimoName);
         if (target == null)
         {
           return null;
@@ -289,7 +289,7 @@ namespace schemasMicrosoftComVml.impl
       lock (monitor())
       {
         check_orphaned();
-        org.apache.xmlbeans.XmlString target = (org.apache.xmlbeans.XmlString)get_store().find_attribute_user(rna);
+        org.apache.xmlbeans.XmlString target = (org.apache.xmlbeans.XmlString)get_store().find_attribute_user(LimoName);
         return target;
       }
     }
@@ -300,7 +300,7 @@ namespace schemasMicrosoftComVml.impl
       lock (monitor())
       {
         check_orphaned();
-        return get_store().find_attribute_user(rna) != null;
+        return get_store().find_attribute_user(LimoName) != null;
       }
     }
 
@@ -310,10 +310,10 @@ namespace schemasMicrosoftComVml.impl
       lock (monitor())
       {
         check_orphaned();
-        org.apache.xmlbeans.SimpleValue target = (org.apache.xmlbeans.SimpleValue)get_store().find_attribute_user(rna);
+        org.apache.xmlbeans.SimpleValue target = (org.apache.xmlbeans.SimpleValue)get_store().find_attribute_user(LimoName);
         if (target == null)
         {
-          target = (org.apache.xmlbeans.SimpleValue)get_store().add_attribute_user(rna);
+          target = (org.apache.xmlbeans.SimpleValue)get_store().add_attribute_user(LimoName);
         }
         target.setStringValue(str);
       }
@@ -325,10 +325,10 @@ namespace schemasMicrosoftComVml.impl
       lock (monitor())
       {
         check_orphaned();
-        org.apache.xmlbeans.XmlString target = (org.apache.xmlbeans.XmlString)get_store().find_attribute_user(rna);
+        org.apache.xmlbeans.XmlString target = (org.apache.xmlbeans.XmlString)get_store().find_attribute_user(LimoName);
         if (target == null)
         {
-          target = (org.apache.xmlbeans.XmlString)get_store().add_attribute_user(rna);
+          target = (org.apache.xmlbeans.XmlString)get_store().add_attribute_user(LimoName);
         }
         target.set(xs);
       }
@@ -340,7 +340,7 @@ namespace schemasMicrosoftComVml.impl
       lock (monitor())
       {
         check_orphaned();
-        get_store().remove_attribute(rna);
+        get_store().remove_attribute(LimoName);
       }
     }
 
@@ -350,7 +350,7 @@ namespace schemasMicrosoftComVml.impl
       lock (monitor())
       {
         check_orphaned();
-        org.apache.xmlbeans.SimpleValue target = (org.apache.xmlbeans.SimpleValue)get_store().find_attribute_user(rnb);
+        org.apache.xmlbeans.SimpleValue target = (org.apache.xmlbeans.SimpleValue)get_store().find_attribute_user(TextboxrectName);
         if (target == null)
         {
           return null;
@@ -365,7 +365,7 @@ namespace schemasMicrosoftComVml.impl
       lock (monitor())
       {
         check_orphaned();
-        org.apache.xmlbeans.XmlString target = (org.apache.xmlbeans.XmlString)get_store().find_attribute_user(rnb);
+        org.apache.xmlbeans.XmlString target = (org.apache.xmlbeans.XmlString)get_store().find_attribute_user(TextboxrectName);
         return target;
       }
     }
@@ -376,7 +376,7 @@ namespace schemasMicrosoftComVml.impl
       lock (monitor())
       {
         check_orphaned();
-        return get_store().find_attribute_user(rnb) != null;
+        return get_store().find_attribute_user(TextboxrectName) != null;
       }
     }
 
@@ -386,10 +386,10 @@ namespace schemasMicrosoftComVml.impl
       lock (monitor())
       {
         check_orphaned();
-        org.apache.xmlbeans.SimpleValue target = (org.apache.xmlbeans.SimpleValue)get_store().find_attribute_user(rnb);
+        org.apache.xmlbeans.SimpleValue target = (org.apache.xmlbeans.SimpleValue)get_store().find_attribute_user(TextboxrectName);
         if (target == null)
         {
-          target = (org.apache.xmlbeans.SimpleValue)get_store().add_attribute_user(rnb);
+          target = (org.apache.xmlbeans.SimpleValue)get_store().add_attribute_user(TextboxrectName);
         }
         target.setStringValue(str);
       }
@@ -401,10 +401,10 @@ namespace schemasMicrosoftComVml.impl
       lock (monitor())
       {
         check_orphaned();
-        org.apache.xmlbeans.XmlString target = (org.apache.xmlbeans.XmlString)get_store().find_attribute_user(rnb);
+        org.apache.xmlbeans.XmlString target = (org.apache.xmlbeans.XmlString)get_store().find_attribute_user(TextboxrectName);
         if (target == null)
         {
-          target = (org.apache.xmlbeans.XmlString)get_store().add_attribute_user(rnb);
+          target = (org.apache.xmlbeans.XmlString)get_store().add_attribute_user(TextboxrectName);
         }
         target.set(xs);
       }
@@ -416,7 +416,7 @@ namespace schemasMicrosoftComVml.impl
       lock (monitor())
       {
         check_orphaned();
-        get_store().remove_attribute(rnb);
+        get_store().remove_attribute(TextboxrectName);
       }
     }
 
@@ -429,7 +429,7 @@ namespace schemasMicrosoftComVml.impl
       lock (monitor())
       {
         check_orphaned();
-        org.apache.xmlbeans.SimpleValue target = (org.apache.xmlbeans.SimpleValue)get_store().find_attribute_user(rnc);
+        org.apache.xmlbeans.SimpleValue target = (org.apache.xmlbeans.SimpleValue)get_store().find_attribute_user(FillokName);
         if (target == null)
         {
           return null;
@@ -449,7 +449,7 @@ namespace schemasMicrosoftComVml.impl
         // The explicit null start has no effect, because the next line always assigns the
         // variable.
         global::schemasMicrosoftComVml.STTrueFalse target = null;
-        target = (global::schemasMicrosoftComVml.STTrueFalse)get_store().find_attribute_user(rnc);
+        target = (global::schemasMicrosoftComVml.STTrueFalse)get_store().find_attribute_user(FillokName);
         return target;
       }
     }
@@ -460,7 +460,7 @@ namespace schemasMicrosoftComVml.impl
       lock (monitor())
       {
         check_orphaned();
-        return get_store().find_attribute_user(rnc) != null;
+        return get_store().find_attribute_user(FillokName) != null;
       }
     }
 
@@ -470,10 +470,10 @@ namespace schemasMicrosoftComVml.impl
       lock (monitor())
       {
         check_orphaned();
-        org.apache.xmlbeans.SimpleValue target = (org.apache.xmlbeans.SimpleValue)get_store().find_attribute_user(rnc);
+        org.apache.xmlbeans.SimpleValue target = (org.apache.xmlbeans.SimpleValue)get_store().find_attribute_user(FillokName);
         if (target == null)
         {
-          target = (org.apache.xmlbeans.SimpleValue)get_store().add_attribute_user(rnc);
+          target = (org.apache.xmlbeans.SimpleValue)get_store().add_attribute_user(FillokName);
         }
         // A null enum is passed straight on, and its effect is left to the value type.
         target.setEnumValue(sttfe);
@@ -487,10 +487,10 @@ namespace schemasMicrosoftComVml.impl
       {
         check_orphaned();
         global::schemasMicrosoftComVml.STTrueFalse target = null;
-        target = (global::schemasMicrosoftComVml.STTrueFalse)get_store().find_attribute_user(rnc);
+        target = (global::schemasMicrosoftComVml.STTrueFalse)get_store().find_attribute_user(FillokName);
         if (target == null)
         {
-          target = (global::schemasMicrosoftComVml.STTrueFalse)get_store().add_attribute_user(rnc);
+          target = (global::schemasMicrosoftComVml.STTrueFalse)get_store().add_attribute_user(FillokName);
         }
         // This copies the typed value in, and the same find-then-add order as the string setters
         // keeps a single attribute.
@@ -504,7 +504,7 @@ namespace schemasMicrosoftComVml.impl
       lock (monitor())
       {
         check_orphaned();
-        get_store().remove_attribute(rnc);
+        get_store().remove_attribute(FillokName);
       }
     }
 
@@ -514,7 +514,7 @@ namespace schemasMicrosoftComVml.impl
       lock (monitor())
       {
         check_orphaned();
-        org.apache.xmlbeans.SimpleValue target = (org.apache.xmlbeans.SimpleValue)get_store().find_attribute_user(rne);
+        org.apache.xmlbeans.SimpleValue target = (org.apache.xmlbeans.SimpleValue)get_store().find_attribute_user(StrokeokName);
         if (target == null)
         {
           return null;
@@ -530,7 +530,7 @@ namespace schemasMicrosoftComVml.impl
       {
         check_orphaned();
         global::schemasMicrosoftComVml.STTrueFalse target = null;
-        target = (global::schemasMicrosoftComVml.STTrueFalse)get_store().find_attribute_user(rne);
+        target = (global::schemasMicrosoftComVml.STTrueFalse)get_store().find_attribute_user(StrokeokName);
         return target;
       }
     }
@@ -541,7 +541,7 @@ namespace schemasMicrosoftComVml.impl
       lock (monitor())
       {
         check_orphaned();
-        return get_store().find_attribute_user(rne) != null;
+        return get_store().find_attribute_user(StrokeokName) != null;
       }
     }
 
@@ -551,10 +551,10 @@ namespace schemasMicrosoftComVml.impl
       lock (monitor())
       {
         check_orphaned();
-        org.apache.xmlbeans.SimpleValue target = (org.apache.xmlbeans.SimpleValue)get_store().find_attribute_user(rne);
+        org.apache.xmlbeans.SimpleValue target = (org.apache.xmlbeans.SimpleValue)get_store().find_attribute_user(StrokeokName);
         if (target == null)
         {
-          target = (org.apache.xmlbeans.SimpleValue)get_store().add_attribute_user(rne);
+          target = (org.apache.xmlbeans.SimpleValue)get_store().add_attribute_user(StrokeokName);
         }
         target.setEnumValue(sttfe);
       }
@@ -567,10 +567,10 @@ namespace schemasMicrosoftComVml.impl
       {
         check_orphaned();
         global::schemasMicrosoftComVml.STTrueFalse target = null;
-        target = (global::schemasMicrosoftComVml.STTrueFalse)get_store().find_attribute_user(rne);
+        target = (global::schemasMicrosoftComVml.STTrueFalse)get_store().find_attribute_user(StrokeokName);
         if (target == null)
         {
-          target = (global::schemasMicrosoftComVml.STTrueFalse)get_store().add_attribute_user(rne);
+          target = (global::schemasMicrosoftComVml.STTrueFalse)get_store().add_attribute_user(StrokeokName);
         }
         target.set(sttf);
       }
@@ -582,7 +582,7 @@ namespace schemasMicrosoftComVml.impl
       lock (monitor())
       {
         check_orphaned();
-        get_store().remove_attribute(rne);
+        get_store().remove_attribute(StrokeokName);
       }
     }
 
@@ -592,7 +592,7 @@ namespace schemasMicrosoftComVml.impl
       lock (monitor())
       {
         check_orphaned();
-        org.apache.xmlbeans.SimpleValue target = (org.apache.xmlbeans.SimpleValue)get_store().find_attribute_user(rnf);
+        org.apache.xmlbeans.SimpleValue target = (org.apache.xmlbeans.SimpleValue)get_store().find_attribute_user(ShadowokName);
         if (target == null)
         {
           return null;
@@ -608,7 +608,7 @@ namespace schemasMicrosoftComVml.impl
       {
         check_orphaned();
         global::schemasMicrosoftComVml.STTrueFalse target = null;
-        target = (global::schemasMicrosoftComVml.STTrueFalse)get_store().find_attribute_user(rnf);
+        target = (global::schemasMicrosoftComVml.STTrueFalse)get_store().find_attribute_user(ShadowokName);
         return target;
       }
     }
@@ -619,7 +619,7 @@ namespace schemasMicrosoftComVml.impl
       lock (monitor())
       {
         check_orphaned();
-        return get_store().find_attribute_user(rnf) != null;
+        return get_store().find_attribute_user(ShadowokName) != null;
       }
     }
 
@@ -629,10 +629,10 @@ namespace schemasMicrosoftComVml.impl
       lock (monitor())
       {
         check_orphaned();
-        org.apache.xmlbeans.SimpleValue target = (org.apache.xmlbeans.SimpleValue)get_store().find_attribute_user(rnf);
+        org.apache.xmlbeans.SimpleValue target = (org.apache.xmlbeans.SimpleValue)get_store().find_attribute_user(ShadowokName);
         if (target == null)
         {
-          target = (org.apache.xmlbeans.SimpleValue)get_store().add_attribute_user(rnf);
+          target = (org.apache.xmlbeans.SimpleValue)get_store().add_attribute_user(ShadowokName);
         }
         target.setEnumValue(sttfe);
       }
@@ -645,10 +645,10 @@ namespace schemasMicrosoftComVml.impl
       {
         check_orphaned();
         global::schemasMicrosoftComVml.STTrueFalse target = null;
-        target = (global::schemasMicrosoftComVml.STTrueFalse)get_store().find_attribute_user(rnf);
+        target = (global::schemasMicrosoftComVml.STTrueFalse)get_store().find_attribute_user(ShadowokName);
         if (target == null)
         {
-          target = (global::schemasMicrosoftComVml.STTrueFalse)get_store().add_attribute_user(rnf);
+          target = (global::schemasMicrosoftComVml.STTrueFalse)get_store().add_attribute_user(ShadowokName);
         }
         target.set(sttf);
       }
@@ -660,7 +660,7 @@ namespace schemasMicrosoftComVml.impl
       lock (monitor())
       {
         check_orphaned();
-        get_store().remove_attribute(rnf);
+        get_store().remove_attribute(ShadowokName);
       }
     }
 
@@ -670,7 +670,7 @@ namespace schemasMicrosoftComVml.impl
       lock (monitor())
       {
         check_orphaned();
-        org.apache.xmlbeans.SimpleValue target = (org.apache.xmlbeans.SimpleValue)get_store().find_attribute_user(rng);
+        org.apache.xmlbeans.SimpleValue target = (org.apache.xmlbeans.SimpleValue)get_store().find_attribute_user(ArrowokName);
         if (target == null)
         {
           return null;
@@ -686,7 +686,7 @@ namespace schemasMicrosoftComVml.impl
       {
         check_orphaned();
         global::schemasMicrosoftComVml.STTrueFalse target = null;
-        target = (global::schemasMicrosoftComVml.STTrueFalse)get_store().find_attribute_user(rng);
+        target = (global::schemasMicrosoftComVml.STTrueFalse)get_store().find_attribute_user(ArrowokName);
         return target;
       }
     }
@@ -697,7 +697,7 @@ namespace schemasMicrosoftComVml.impl
       lock (monitor())
       {
         check_orphaned();
-        return get_store().find_attribute_user(rng) != null;
+        return get_store().find_attribute_user(ArrowokName) != null;
       }
     }
 
@@ -707,10 +707,10 @@ namespace schemasMicrosoftComVml.impl
       lock (monitor())
       {
         check_orphaned();
-        org.apache.xmlbeans.SimpleValue target = (org.apache.xmlbeans.SimpleValue)get_store().find_attribute_user(rng);
+        org.apache.xmlbeans.SimpleValue target = (org.apache.xmlbeans.SimpleValue)get_store().find_attribute_user(ArrowokName);
         if (target == null)
         {
-          target = (org.apache.xmlbeans.SimpleValue)get_store().add_attribute_user(rng);
+          target = (org.apache.xmlbeans.SimpleValue)get_store().add_attribute_user(ArrowokName);
         }
         target.setEnumValue(sttfe);
       }
@@ -723,10 +723,10 @@ namespace schemasMicrosoftComVml.impl
       {
         check_orphaned();
         global::schemasMicrosoftComVml.STTrueFalse target = null;
-        target = (global::schemasMicrosoftComVml.STTrueFalse)get_store().find_attribute_user(rng);
+        target = (global::schemasMicrosoftComVml.STTrueFalse)get_store().find_attribute_user(ArrowokName);
         if (target == null)
         {
-          target = (global::schemasMicrosoftComVml.STTrueFalse)get_store().add_attribute_user(rng);
+          target = (global::schemasMicrosoftComVml.STTrueFalse)get_store().add_attribute_user(ArrowokName);
         }
         target.set(sttf);
       }
@@ -738,7 +738,7 @@ namespace schemasMicrosoftComVml.impl
       lock (monitor())
       {
         check_orphaned();
-        get_store().remove_attribute(rng);
+        get_store().remove_attribute(ArrowokName);
       }
     }
 
@@ -748,7 +748,7 @@ namespace schemasMicrosoftComVml.impl
       lock (monitor())
       {
         check_orphaned();
-        org.apache.xmlbeans.SimpleValue target = (org.apache.xmlbeans.SimpleValue)get_store().find_attribute_user(rnh);
+        org.apache.xmlbeans.SimpleValue target = (org.apache.xmlbeans.SimpleValue)get_store().find_attribute_user(GradientshapeokName);
         if (target == null)
         {
           return null;
@@ -764,7 +764,7 @@ namespace schemasMicrosoftComVml.impl
       {
         check_orphaned();
         global::schemasMicrosoftComVml.STTrueFalse target = null;
-        target = (global::schemasMicrosoftComVml.STTrueFalse)get_store().find_attribute_user(rnh);
+        target = (global::schemasMicrosoftComVml.STTrueFalse)get_store().find_attribute_user(GradientshapeokName);
         return target;
       }
     }
@@ -775,7 +775,7 @@ namespace schemasMicrosoftComVml.impl
       lock (monitor())
       {
         check_orphaned();
-        return get_store().find_attribute_user(rnh) != null;
+        return get_store().find_attribute_user(GradientshapeokName) != null;
       }
     }
 
@@ -785,10 +785,10 @@ namespace schemasMicrosoftComVml.impl
       lock (monitor())
       {
         check_orphaned();
-        org.apache.xmlbeans.SimpleValue target = (org.apache.xmlbeans.SimpleValue)get_store().find_attribute_user(rnh);
+        org.apache.xmlbeans.SimpleValue target = (org.apache.xmlbeans.SimpleValue)get_store().find_attribute_user(GradientshapeokName);
         if (target == null)
         {
-          target = (org.apache.xmlbeans.SimpleValue)get_store().add_attribute_user(rnh);
+          target = (org.apache.xmlbeans.SimpleValue)get_store().add_attribute_user(GradientshapeokName);
         }
         target.setEnumValue(sttfe);
       }
@@ -801,10 +801,10 @@ namespace schemasMicrosoftComVml.impl
       {
         check_orphaned();
         global::schemasMicrosoftComVml.STTrueFalse target = null;
-        target = (global::schemasMicrosoftComVml.STTrueFalse)get_store().find_attribute_user(rnh);
+        target = (global::schemasMicrosoftComVml.STTrueFalse)get_store().find_attribute_user(GradientshapeokName);
         if (target == null)
         {
-          target = (global::schemasMicrosoftComVml.STTrueFalse)get_store().add_attribute_user(rnh);
+          target = (global::schemasMicrosoftComVml.STTrueFalse)get_store().add_attribute_user(GradientshapeokName);
         }
         target.set(sttf);
       }
@@ -816,7 +816,7 @@ namespace schemasMicrosoftComVml.impl
       lock (monitor())
       {
         check_orphaned();
-        get_store().remove_attribute(rnh);
+        get_store().remove_attribute(GradientshapeokName);
       }
     }
 
@@ -826,7 +826,7 @@ namespace schemasMicrosoftComVml.impl
       lock (monitor())
       {
         check_orphaned();
-        org.apache.xmlbeans.SimpleValue target = (org.apache.xmlbeans.SimpleValue)get_store().find_attribute_user(rni);
+        org.apache.xmlbeans.SimpleValue target = (org.apache.xmlbeans.SimpleValue)get_store().find_attribute_user(TextpathokName);
         if (target == null)
         {
           return null;
@@ -842,7 +842,7 @@ namespace schemasMicrosoftComVml.impl
       {
         check_orphaned();
         global::schemasMicrosoftComVml.STTrueFalse target = null;
-        target = (global::schemasMicrosoftComVml.STTrueFalse)get_store().find_attribute_user(rni);
+        target = (global::schemasMicrosoftComVml.STTrueFalse)get_store().find_attribute_user(TextpathokName);
         return target;
       }
     }
@@ -853,7 +853,7 @@ namespace schemasMicrosoftComVml.impl
       lock (monitor())
       {
         check_orphaned();
-        return get_store().find_attribute_user(rni) != null;
+        return get_store().find_attribute_user(TextpathokName) != null;
       }
     }
 
@@ -863,10 +863,10 @@ namespace schemasMicrosoftComVml.impl
       lock (monitor())
       {
         check_orphaned();
-        org.apache.xmlbeans.SimpleValue target = (org.apache.xmlbeans.SimpleValue)get_store().find_attribute_user(rni);
+        org.apache.xmlbeans.SimpleValue target = (org.apache.xmlbeans.SimpleValue)get_store().find_attribute_user(TextpathokName);
         if (target == null)
         {
-          target = (org.apache.xmlbeans.SimpleValue)get_store().add_attribute_user(rni);
+          target = (org.apache.xmlbeans.SimpleValue)get_store().add_attribute_user(TextpathokName);
         }
         target.setEnumValue(sttfe);
       }
@@ -879,10 +879,10 @@ namespace schemasMicrosoftComVml.impl
       {
         check_orphaned();
         global::schemasMicrosoftComVml.STTrueFalse target = null;
-        target = (global::schemasMicrosoftComVml.STTrueFalse)get_store().find_attribute_user(rni);
+        target = (global::schemasMicrosoftComVml.STTrueFalse)get_store().find_attribute_user(TextpathokName);
         if (target == null)
         {
-          target = (global::schemasMicrosoftComVml.STTrueFalse)get_store().add_attribute_user(rni);
+          target = (global::schemasMicrosoftComVml.STTrueFalse)get_store().add_attribute_user(TextpathokName);
         }
         target.set(sttf);
       }
@@ -894,7 +894,7 @@ namespace schemasMicrosoftComVml.impl
       lock (monitor())
       {
         check_orphaned();
-        get_store().remove_attribute(rni);
+        get_store().remove_attribute(TextpathokName);
       }
     }
 
@@ -904,7 +904,7 @@ namespace schemasMicrosoftComVml.impl
       lock (monitor())
       {
         check_orphaned();
-        org.apache.xmlbeans.SimpleValue target = (org.apache.xmlbeans.SimpleValue)get_store().find_attribute_user(rnj);
+        org.apache.xmlbeans.SimpleValue target = (org.apache.xmlbeans.SimpleValue)get_store().find_attribute_user(InsetpenokName);
         if (target == null)
         {
           return null;
@@ -920,7 +920,7 @@ namespace schemasMicrosoftComVml.impl
       {
         check_orphaned();
         global::schemasMicrosoftComVml.STTrueFalse target = null;
-        target = (global::schemasMicrosoftComVml.STTrueFalse)get_store().find_attribute_user(rnj);
+        target = (global::schemasMicrosoftComVml.STTrueFalse)get_store().find_attribute_user(InsetpenokName);
         return target;
       }
     }
@@ -931,7 +931,7 @@ namespace schemasMicrosoftComVml.impl
       lock (monitor())
       {
         check_orphaned();
-        return get_store().find_attribute_user(rnj) != null;
+        return get_store().find_attribute_user(InsetpenokName) != null;
       }
     }
 
@@ -941,10 +941,10 @@ namespace schemasMicrosoftComVml.impl
       lock (monitor())
       {
         check_orphaned();
-        org.apache.xmlbeans.SimpleValue target = (org.apache.xmlbeans.SimpleValue)get_store().find_attribute_user(rnj);
+        org.apache.xmlbeans.SimpleValue target = (org.apache.xmlbeans.SimpleValue)get_store().find_attribute_user(InsetpenokName);
         if (target == null)
         {
-          target = (org.apache.xmlbeans.SimpleValue)get_store().add_attribute_user(rnj);
+          target = (org.apache.xmlbeans.SimpleValue)get_store().add_attribute_user(InsetpenokName);
         }
         target.setEnumValue(sttfe);
       }
@@ -957,10 +957,10 @@ namespace schemasMicrosoftComVml.impl
       {
         check_orphaned();
         global::schemasMicrosoftComVml.STTrueFalse target = null;
-        target = (global::schemasMicrosoftComVml.STTrueFalse)get_store().find_attribute_user(rnj);
+        target = (global::schemasMicrosoftComVml.STTrueFalse)get_store().find_attribute_user(InsetpenokName);
         if (target == null)
         {
-          target = (global::schemasMicrosoftComVml.STTrueFalse)get_store().add_attribute_user(rnj);
+          target = (global::schemasMicrosoftComVml.STTrueFalse)get_store().add_attribute_user(InsetpenokName);
         }
         target.set(sttf);
       }
@@ -972,7 +972,7 @@ namespace schemasMicrosoftComVml.impl
       lock (monitor())
       {
         check_orphaned();
-        get_store().remove_attribute(rnj);
+        get_store().remove_attribute(InsetpenokName);
       }
     }
 
@@ -984,7 +984,7 @@ namespace schemasMicrosoftComVml.impl
       lock (monitor())
       {
         check_orphaned();
-        org.apache.xmlbeans.SimpleValue target = (org.apache.xmlbeans.SimpleValue)get_store().find_attribute_user(rnk);
+        org.apache.xmlbeans.SimpleValue target = (org.apache.xmlbeans.SimpleValue)get_store().find_attribute_user(ConnecttypeName);
         if (target == null)
         {
           return null;
@@ -1000,7 +1000,7 @@ namespace schemasMicrosoftComVml.impl
       {
         check_orphaned();
         global::schemasMicrosoftComOfficeOffice.STConnectType target = null;
-        target = (global::schemasMicrosoftComOfficeOffice.STConnectType)get_store().find_attribute_user(rnk);
+        target = (global::schemasMicrosoftComOfficeOffice.STConnectType)get_store().find_attribute_user(ConnecttypeName);
         return target;
       }
     }
@@ -1011,7 +1011,7 @@ namespace schemasMicrosoftComVml.impl
       lock (monitor())
       {
         check_orphaned();
-        return get_store().find_attribute_user(rnk) != null;
+        return get_store().find_attribute_user(ConnecttypeName) != null;
       }
     }
 
@@ -1021,10 +1021,10 @@ namespace schemasMicrosoftComVml.impl
       lock (monitor())
       {
         check_orphaned();
-        org.apache.xmlbeans.SimpleValue target = (org.apache.xmlbeans.SimpleValue)get_store().find_attribute_user(rnk);
+        org.apache.xmlbeans.SimpleValue target = (org.apache.xmlbeans.SimpleValue)get_store().find_attribute_user(ConnecttypeName);
         if (target == null)
         {
-          target = (org.apache.xmlbeans.SimpleValue)get_store().add_attribute_user(rnk);
+          target = (org.apache.xmlbeans.SimpleValue)get_store().add_attribute_user(ConnecttypeName);
         }
         target.setEnumValue(stcte);
       }
@@ -1037,10 +1037,10 @@ namespace schemasMicrosoftComVml.impl
       {
         check_orphaned();
         global::schemasMicrosoftComOfficeOffice.STConnectType target = null;
-        target = (global::schemasMicrosoftComOfficeOffice.STConnectType)get_store().find_attribute_user(rnk);
+        target = (global::schemasMicrosoftComOfficeOffice.STConnectType)get_store().find_attribute_user(ConnecttypeName);
         if (target == null)
         {
-          target = (global::schemasMicrosoftComOfficeOffice.STConnectType)get_store().add_attribute_user(rnk);
+          target = (global::schemasMicrosoftComOfficeOffice.STConnectType)get_store().add_attribute_user(ConnecttypeName);
         }
         target.set(stct);
       }
@@ -1052,7 +1052,7 @@ namespace schemasMicrosoftComVml.impl
       lock (monitor())
       {
         check_orphaned();
-        get_store().remove_attribute(rnk);
+        get_store().remove_attribute(ConnecttypeName);
       }
     }
 
@@ -1064,7 +1064,7 @@ namespace schemasMicrosoftComVml.impl
       lock (monitor())
       {
         check_orphaned();
-        org.apache.xmlbeans.SimpleValue target = (org.apache.xmlbeans.SimpleValue)get_store().find_attribute_user(rnl);
+        org.apache.xmlbeans.SimpleValue target = (org.apache.xmlbeans.SimpleValue)get_store().find_attribute_user(ConnectlocsName);
         if (target == null)
         {
           return null;
@@ -1079,7 +1079,7 @@ namespace schemasMicrosoftComVml.impl
       lock (monitor())
       {
         check_orphaned();
-        org.apache.xmlbeans.XmlString target = (org.apache.xmlbeans.XmlString)get_store().find_attribute_user(rnl);
+        org.apache.xmlbeans.XmlString target = (org.apache.xmlbeans.XmlString)get_store().find_attribute_user(ConnectlocsName);
         return target;
       }
     }
@@ -1090,7 +1090,7 @@ namespace schemasMicrosoftComVml.impl
       lock (monitor())
       {
         check_orphaned();
-        return get_store().find_attribute_user(rnl) != null;
+        return get_store().find_attribute_user(ConnectlocsName) != null;
       }
     }
 
@@ -1100,10 +1100,10 @@ namespace schemasMicrosoftComVml.impl
       lock (monitor())
       {
         check_orphaned();
-        org.apache.xmlbeans.SimpleValue target = (org.apache.xmlbeans.SimpleValue)get_store().find_attribute_user(rnl);
+        org.apache.xmlbeans.SimpleValue target = (org.apache.xmlbeans.SimpleValue)get_store().find_attribute_user(ConnectlocsName);
         if (target == null)
         {
-          target = (org.apache.xmlbeans.SimpleValue)get_store().add_attribute_user(rnl);
+          target = (org.apache.xmlbeans.SimpleValue)get_store().add_attribute_user(ConnectlocsName);
         }
         target.setStringValue(str);
       }
@@ -1115,10 +1115,10 @@ namespace schemasMicrosoftComVml.impl
       lock (monitor())
       {
         check_orphaned();
-        org.apache.xmlbeans.XmlString target = (org.apache.xmlbeans.XmlString)get_store().find_attribute_user(rnl);
+        org.apache.xmlbeans.XmlString target = (org.apache.xmlbeans.XmlString)get_store().find_attribute_user(ConnectlocsName);
         if (target == null)
         {
-          target = (org.apache.xmlbeans.XmlString)get_store().add_attribute_user(rnl);
+          target = (org.apache.xmlbeans.XmlString)get_store().add_attribute_user(ConnectlocsName);
         }
         target.set(xs);
       }
@@ -1130,7 +1130,7 @@ namespace schemasMicrosoftComVml.impl
       lock (monitor())
       {
         check_orphaned();
-        get_store().remove_attribute(rnl);
+        get_store().remove_attribute(ConnectlocsName);
       }
     }
 
@@ -1140,7 +1140,7 @@ namespace schemasMicrosoftComVml.impl
       lock (monitor())
       {
         check_orphaned();
-        org.apache.xmlbeans.SimpleValue target = (org.apache.xmlbeans.SimpleValue)get_store().find_attribute_user(rnm);
+        org.apache.xmlbeans.SimpleValue target = (org.apache.xmlbeans.SimpleValue)get_store().find_attribute_user(ConnectanglesName);
         if (target == null)
         {
           return null;
@@ -1155,7 +1155,7 @@ namespace schemasMicrosoftComVml.impl
       lock (monitor())
       {
         check_orphaned();
-        org.apache.xmlbeans.XmlString target = (org.apache.xmlbeans.XmlString)get_store().find_attribute_user(rnm);
+        org.apache.xmlbeans.XmlString target = (org.apache.xmlbeans.XmlString)get_store().find_attribute_user(ConnectanglesName);
         return target;
       }
     }
@@ -1166,7 +1166,7 @@ namespace schemasMicrosoftComVml.impl
       lock (monitor())
       {
         check_orphaned();
-        return get_store().find_attribute_user(rnm) != null;
+        return get_store().find_attribute_user(ConnectanglesName) != null;
       }
     }
 
@@ -1176,10 +1176,10 @@ namespace schemasMicrosoftComVml.impl
       lock (monitor())
       {
         check_orphaned();
-        org.apache.xmlbeans.SimpleValue target = (org.apache.xmlbeans.SimpleValue)get_store().find_attribute_user(rnm);
+        org.apache.xmlbeans.SimpleValue target = (org.apache.xmlbeans.SimpleValue)get_store().find_attribute_user(ConnectanglesName);
         if (target == null)
         {
-          target = (org.apache.xmlbeans.SimpleValue)get_store().add_attribute_user(rnm);
+          target = (org.apache.xmlbeans.SimpleValue)get_store().add_attribute_user(ConnectanglesName);
         }
         target.setStringValue(str);
       }
@@ -1191,10 +1191,10 @@ namespace schemasMicrosoftComVml.impl
       lock (monitor())
       {
         check_orphaned();
-        org.apache.xmlbeans.XmlString target = (org.apache.xmlbeans.XmlString)get_store().find_attribute_user(rnm);
+        org.apache.xmlbeans.XmlString target = (org.apache.xmlbeans.XmlString)get_store().find_attribute_user(ConnectanglesName);
         if (target == null)
         {
-          target = (org.apache.xmlbeans.XmlString)get_store().add_attribute_user(rnm);
+          target = (org.apache.xmlbeans.XmlString)get_store().add_attribute_user(ConnectanglesName);
         }
         target.set(xs);
       }
@@ -1206,7 +1206,7 @@ namespace schemasMicrosoftComVml.impl
       lock (monitor())
       {
         check_orphaned();
-        get_store().remove_attribute(rnm);
+        get_store().remove_attribute(ConnectanglesName);
       }
     }
 
@@ -1219,7 +1219,7 @@ namespace schemasMicrosoftComVml.impl
       lock (monitor())
       {
         check_orphaned();
-        org.apache.xmlbeans.SimpleValue target = (org.apache.xmlbeans.SimpleValue)get_store().find_attribute_user(rnn);
+        org.apache.xmlbeans.SimpleValue target = (org.apache.xmlbeans.SimpleValue)get_store().find_attribute_user(ExtrusionokName);
         if (target == null)
         {
           return null;
@@ -1241,7 +1241,7 @@ namespace schemasMicrosoftComVml.impl
         // The stored value is returned only if it passes a dynamic cast to the type named in the
         // string. That is why the return type is plain object rather than a typed value, unlike
         // the other xget methods.
-        target = ByteCodeHelper.DynamicCast(get_store().find_attribute_user(rnn), typeof(global::schemasMicrosoftComVml.impl.CTPathImpl).TypeHandle, "schemasMicrosoftComOfficeOffice.STTrueFalse");
+        target = ByteCodeHelper.DynamicCast(get_store().find_attribute_user(ExtrusionokName), typeof(global::schemasMicrosoftComVml.impl.CTPathImpl).TypeHandle, "schemasMicrosoftComOfficeOffice.STTrueFalse");
         return target;
       }
     }
@@ -1252,7 +1252,7 @@ namespace schemasMicrosoftComVml.impl
       lock (monitor())
       {
         check_orphaned();
-        return get_store().find_attribute_user(rnn) != null;
+        return get_store().find_attribute_user(ExtrusionokName) != null;
       }
     }
 
@@ -1264,10 +1264,10 @@ namespace schemasMicrosoftComVml.impl
       lock (monitor())
       {
         check_orphaned();
-        org.apache.xmlbeans.SimpleValue target = (org.apache.xmlbeans.SimpleValue)get_store().find_attribute_user(rnn);
+        org.apache.xmlbeans.SimpleValue target = (org.apache.xmlbeans.SimpleValue)get_store().find_attribute_user(ExtrusionokName);
         if (target == null)
         {
-          target = (org.apache.xmlbeans.SimpleValue)get_store().add_attribute_user(rnn);
+          target = (org.apache.xmlbeans.SimpleValue)get_store().add_attribute_user(ExtrusionokName);
         }
         target.setEnumValue(sttfe);
       }
@@ -1286,11 +1286,11 @@ namespace schemasMicrosoftComVml.impl
         object target = null;
         // This cast repeats the lookup in xgetExtrusionok, so both methods depend on the same
         // named type being resolvable.
-        target = ByteCodeHelper.DynamicCast(get_store().find_attribute_user(rnn), typeof(global::schemasMicrosoftComVml.impl.CTPathImpl).TypeHandle, "schemasMicrosoftComOfficeOffice.STTrueFalse");
+        target = ByteCodeHelper.DynamicCast(get_store().find_attribute_user(ExtrusionokName), typeof(global::schemasMicrosoftComVml.impl.CTPathImpl).TypeHandle, "schemasMicrosoftComOfficeOffice.STTrueFalse");
         if (target == null)
         {
           // This creates the attribute when it is absent.
-          target = ByteCodeHelper.DynamicCast(get_store().add_attribute_user(rnn), typeof(global::schemasMicrosoftComVml.impl.CTPathImpl).TypeHandle, "schemasMicrosoftComOfficeOffice.STTrueFalse");
+          target = ByteCodeHelper.DynamicCast(get_store().add_attribute_user(ExtrusionokName), typeof(global::schemasMicrosoftComVml.impl.CTPathImpl).TypeHandle, "schemasMicrosoftComOfficeOffice.STTrueFalse");
         }
         // The value is copied into the found or added attribute.
         ((global::org.apache.xmlbeans.XmlObject)target).set((global::org.apache.xmlbeans.XmlObject)sttf);
@@ -1303,7 +1303,7 @@ namespace schemasMicrosoftComVml.impl
       lock (monitor())
       {
         check_orphaned();
-        get_store().remove_attribute(rnn);
+        get_store().remove_attribute(ExtrusionokName);
       }
     }
 

@@ -9,7 +9,7 @@ using org.apache.xmlbeans.impl.values;
 namespace org.openxmlformats.schemas.drawingml.x2006.chart.impl
 {
 	/// <summary>
-	/// Typed wrapper over the axis scaling element of a chart: log base, orientation, max, min and
+	/// Typed wrapper over the axis scaling element of a chart: log base, orientation, MaxName, MinName and
 	/// extensions. Each child is read or edited at index 0 only, under the document monitor, after
 	/// an orphan check.
 	/// </summary>
@@ -21,9 +21,9 @@ namespace org.openxmlformats.schemas.drawingml.x2006.chart.impl
 		[Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
 		private static global::javax.xml.@namespace.QName orientation;
 		[Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
-		private static global::javax.xml.@namespace.QName max;
+		private static global::javax.xml.@namespace.QName MaxName;
 		[Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
-		private static global::javax.xml.@namespace.QName min;
+		private static global::javax.xml.@namespace.QName MinName;
 		[Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
 		private static global::javax.xml.@namespace.QName extLst;
 
@@ -35,8 +35,8 @@ namespace org.openxmlformats.schemas.drawingml.x2006.chart.impl
 		{
 			logBase = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/drawingml/2006/chart", "logBase");
 			orientation = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/drawingml/2006/chart", "orientation");
-			max = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/drawingml/2006/chart", "max");
-			min = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/drawingml/2006/chart", "min");
+			MaxName = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/drawingml/2006/chart", "max");
+			MinName = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/drawingml/2006/chart", "min");
 			extLst = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/drawingml/2006/chart", "extLst");
 		}
 
@@ -246,8 +246,8 @@ namespace org.openxmlformats.schemas.drawingml.x2006.chart.impl
 		}
 
 		/// <summary>
-		/// Max and min share the CTDouble type but use separate element names, so getMax never
-		/// returns a min value and getMin never returns a max value.
+		/// Max and MinName share the CTDouble type but use separate element names, so getMax never
+		/// returns a MinName value and getMin never returns a MaxName value.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual CTDouble getMax()
@@ -257,7 +257,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.chart.impl
 			try
 			{
 				check_orphaned();
-				CTDouble tDouble = (CTDouble)get_store().find_element_user(max, 0);
+				CTDouble tDouble = (CTDouble)get_store().find_element_user(MaxName, 0);
 				return tDouble == null ? null : tDouble;
 			}
 			finally
@@ -274,7 +274,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.chart.impl
 			try
 			{
 				check_orphaned();
-				return get_store().count_elements(max) != 0;
+				return get_store().count_elements(MaxName) != 0;
 			}
 			finally
 			{
@@ -283,8 +283,8 @@ namespace org.openxmlformats.schemas.drawingml.x2006.chart.impl
 		}
 
 		/// <summary>
-		/// Copies ctd into the first max child, creating it only when missing. The values of max
-		/// and min are not checked against each other here.
+		/// Copies ctd into the first MaxName child, creating it only when missing. The values of MaxName
+		/// and MinName are not checked against each other here.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual void setMax(CTDouble ctd)
@@ -294,10 +294,10 @@ namespace org.openxmlformats.schemas.drawingml.x2006.chart.impl
 			try
 			{
 				check_orphaned();
-				CTDouble tDouble = (CTDouble)get_store().find_element_user(max, 0);
+				CTDouble tDouble = (CTDouble)get_store().find_element_user(MaxName, 0);
 				if (tDouble == null)
 				{
-					tDouble = (CTDouble)get_store().add_element_user(max);
+					tDouble = (CTDouble)get_store().add_element_user(MaxName);
 				}
 				tDouble.set(ctd);
 			}
@@ -308,7 +308,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.chart.impl
 		}
 
 		/// <summary>
-		/// Appends a max child unconditionally.
+		/// Appends a MaxName child unconditionally.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual CTDouble addNewMax()
@@ -318,7 +318,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.chart.impl
 			try
 			{
 				check_orphaned();
-				CTDouble tDouble = (CTDouble)get_store().add_element_user(max);
+				CTDouble tDouble = (CTDouble)get_store().add_element_user(MaxName);
 				return tDouble;
 			}
 			finally
@@ -328,7 +328,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.chart.impl
 		}
 
 		/// <summary>
-		/// Removes index 0 of max; min is untouched.
+		/// Removes index 0 of MaxName; MinName is untouched.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual void unsetMax()
@@ -338,7 +338,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.chart.impl
 			try
 			{
 				check_orphaned();
-				get_store().remove_element(max, 0);
+				get_store().remove_element(MaxName, 0);
 			}
 			finally
 			{
@@ -347,7 +347,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.chart.impl
 		}
 
 		/// <summary>
-		/// Returns the first min child or null.
+		/// Returns the first MinName child or null.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual CTDouble getMin()
@@ -357,7 +357,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.chart.impl
 			try
 			{
 				check_orphaned();
-				CTDouble tDouble = (CTDouble)get_store().find_element_user(min, 0);
+				CTDouble tDouble = (CTDouble)get_store().find_element_user(MinName, 0);
 				return tDouble == null ? null : tDouble;
 			}
 			finally
@@ -374,7 +374,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.chart.impl
 			try
 			{
 				check_orphaned();
-				return get_store().count_elements(min) != 0;
+				return get_store().count_elements(MinName) != 0;
 			}
 			finally
 			{
@@ -383,7 +383,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.chart.impl
 		}
 
 		/// <summary>
-		/// Same find-or-add-then-copy pattern as setMax, applied to the min element.
+		/// Same find-or-add-then-copy pattern as setMax, applied to the MinName element.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual void setMin(CTDouble ctd)
@@ -393,10 +393,10 @@ namespace org.openxmlformats.schemas.drawingml.x2006.chart.impl
 			try
 			{
 				check_orphaned();
-				CTDouble tDouble = (CTDouble)get_store().find_element_user(min, 0);
+				CTDouble tDouble = (CTDouble)get_store().find_element_user(MinName, 0);
 				if (tDouble == null)
 				{
-					tDouble = (CTDouble)get_store().add_element_user(min);
+					tDouble = (CTDouble)get_store().add_element_user(MinName);
 				}
 				tDouble.set(ctd);
 			}
@@ -407,7 +407,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.chart.impl
 		}
 
 		/// <summary>
-		/// Appends a min child unconditionally.
+		/// Appends a MinName child unconditionally.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual CTDouble addNewMin()
@@ -417,7 +417,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.chart.impl
 			try
 			{
 				check_orphaned();
-				CTDouble tDouble = (CTDouble)get_store().add_element_user(min);
+				CTDouble tDouble = (CTDouble)get_store().add_element_user(MinName);
 				return tDouble;
 			}
 			finally
@@ -427,7 +427,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.chart.impl
 		}
 
 		/// <summary>
-		/// Removes only the first min child.
+		/// Removes only the first MinName child.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual void unsetMin()
@@ -437,7 +437,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.chart.impl
 			try
 			{
 				check_orphaned();
-				get_store().remove_element(min, 0);
+				get_store().remove_element(MinName, 0);
 			}
 			finally
 			{

@@ -20,7 +20,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl {
         }
         
         [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final)]
-        private static global::javax.xml.@namespace.QName otd;
+        private static global::javax.xml.@namespace.QName XmlCellPrName;
         
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public virtual global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTXmlCellPr getXmlCellPr() {
@@ -28,7 +28,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl {
                 check_orphaned();
                 // Reads only the first xmlCellPr child (index 0). If none exists this returns
                 // null, and it never creates the element.
-                global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTXmlCellPr target = ((global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTXmlCellPr)(get_store().find_element_user(otd, 0)));
+                global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTXmlCellPr target = ((global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTXmlCellPr)(get_store().find_element_user(XmlCellPrName, 0)));
                 if ((target == null)) {
                     return null;
                 }
@@ -42,9 +42,9 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl {
         public virtual void setXmlCellPr(global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTXmlCellPr ctxcp) {
             lock (monitor()) {
                 check_orphaned();
-                global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTXmlCellPr target = ((global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTXmlCellPr)(get_store().find_element_user(otd, 0)));
+                global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTXmlCellPr target = ((global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTXmlCellPr)(get_store().find_element_user(XmlCellPrName, 0)));
                 if ((target == null)) {
-                    target = ((global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTXmlCellPr)(get_store().add_element_user(otd)));
+                    target = ((global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTXmlCellPr)(get_store().add_element_user(XmlCellPrName)));
                 }
                 target.set(ctxcp);
             }
@@ -57,13 +57,13 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl {
             lock (monitor()) {
                 check_orphaned();
                 global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTXmlCellPr target = default(global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTXmlCellPr);
-                target = ((global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTXmlCellPr)(get_store().add_element_user(otd)));
+                target = ((global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTXmlCellPr)(get_store().add_element_user(XmlCellPrName)));
                 return target;
             }
         }
         
         [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final)]
-        private static global::javax.xml.@namespace.QName ote;
+        private static global::javax.xml.@namespace.QName ExtLstName;
         
         // Returns object rather than CTExtensionList. The dynamic cast throws if the stored
         // element is not of that type, and null comes back when no extLst exists.
@@ -72,7 +72,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl {
         public virtual object getExtLst() {
             lock (monitor()) {
                 check_orphaned();
-                object target = ((object)(global::IKVM.Runtime.ByteCodeHelper.DynamicCast(get_store().find_element_user(ote, 0), typeof(global::org.openxmlformats.schemas.spreadsheetml.x2006.main.impl.CTSingleXmlCellImpl).TypeHandle, "org.openxmlformats.schemas.spreadsheetml.x2006.main.CTExtensionList")));
+                object target = ((object)(global::IKVM.Runtime.ByteCodeHelper.DynamicCast(get_store().find_element_user(ExtLstName, 0), typeof(global::org.openxmlformats.schemas.spreadsheetml.x2006.main.impl.CTSingleXmlCellImpl).TypeHandle, "org.openxmlformats.schemas.spreadsheetml.x2006.main.CTExtensionList")));
                 if ((target == null)) {
                     return null;
                 }
@@ -86,7 +86,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl {
         public virtual bool isSetExtLst() {
             lock (monitor()) {
                 check_orphaned();
-                return (get_store().count_elements(ote) != 0);
+                return (get_store().count_elements(ExtLstName) != 0);
             }
         }
         
@@ -98,9 +98,9 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl {
             global::IKVM.Runtime.ByteCodeHelper.DynamicCast(ctel, typeof(global::org.openxmlformats.schemas.spreadsheetml.x2006.main.impl.CTSingleXmlCellImpl).TypeHandle, "org.openxmlformats.schemas.spreadsheetml.x2006.main.CTExtensionList");
             lock (monitor()) {
                 check_orphaned();
-                object target = ((object)(global::IKVM.Runtime.ByteCodeHelper.DynamicCast(get_store().find_element_user(ote, 0), typeof(global::org.openxmlformats.schemas.spreadsheetml.x2006.main.impl.CTSingleXmlCellImpl).TypeHandle, "org.openxmlformats.schemas.spreadsheetml.x2006.main.CTExtensionList")));
+                object target = ((object)(global::IKVM.Runtime.ByteCodeHelper.DynamicCast(get_store().find_element_user(ExtLstName, 0), typeof(global::org.openxmlformats.schemas.spreadsheetml.x2006.main.impl.CTSingleXmlCellImpl).TypeHandle, "org.openxmlformats.schemas.spreadsheetml.x2006.main.CTExtensionList")));
                 if ((target == null)) {
-                    target = ((object)(global::IKVM.Runtime.ByteCodeHelper.DynamicCast(get_store().add_element_user(ote), typeof(global::org.openxmlformats.schemas.spreadsheetml.x2006.main.impl.CTSingleXmlCellImpl).TypeHandle, "org.openxmlformats.schemas.spreadsheetml.x2006.main.CTExtensionList")));
+                    target = ((object)(global::IKVM.Runtime.ByteCodeHelper.DynamicCast(get_store().add_element_user(ExtLstName), typeof(global::org.openxmlformats.schemas.spreadsheetml.x2006.main.impl.CTSingleXmlCellImpl).TypeHandle, "org.openxmlformats.schemas.spreadsheetml.x2006.main.CTExtensionList")));
                 }
                 // The value is copied into the extLst element found or added above.
                 ((global::org.apache.xmlbeans.XmlObject)target).set((global::org.apache.xmlbeans.XmlObject)ctel);
@@ -112,7 +112,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl {
         public virtual object addNewExtLst() {
             lock (monitor()) {
                 check_orphaned();
-                object target = ((object)(global::IKVM.Runtime.ByteCodeHelper.DynamicCast(get_store().add_element_user(ote), typeof(global::org.openxmlformats.schemas.spreadsheetml.x2006.main.impl.CTSingleXmlCellImpl).TypeHandle, "org.openxmlformats.schemas.spreadsheetml.x2006.main.CTExtensionList")));
+                object target = ((object)(global::IKVM.Runtime.ByteCodeHelper.DynamicCast(get_store().add_element_user(ExtLstName), typeof(global::org.openxmlformats.schemas.spreadsheetml.x2006.main.impl.CTSingleXmlCellImpl).TypeHandle, "org.openxmlformats.schemas.spreadsheetml.x2006.main.CTExtensionList")));
                 return target;
             }
         }
@@ -122,12 +122,12 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl {
             lock (monitor()) {
                 check_orphaned();
                 // Removes only the first extLst (index 0).
-                get_store().remove_element(ote, 0);
+                get_store().remove_element(ExtLstName, 0);
             }
         }
         
         [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final)]
-        private static global::javax.xml.@namespace.QName otf;
+        private static global::javax.xml.@namespace.QName IdName;
         
         // A missing id attribute reads as 0, so an absent id cannot be told apart from an explicit
         // 0 here. Use xgetId, which returns null when the attribute is missing.
@@ -135,7 +135,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl {
         public virtual long getId() {
             lock (monitor()) {
                 check_orphaned();
-                global::org.apache.xmlbeans.SimpleValue target = ((global::org.apache.xmlbeans.SimpleValue)(get_store().find_attribute_user(otf)));
+                global::org.apache.xmlbeans.SimpleValue target = ((global::org.apache.xmlbeans.SimpleValue)(get_store().find_attribute_user(IdName)));
                 if ((target == null)) {
                     return 0L;
                 }
@@ -150,7 +150,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl {
             lock (monitor()) {
                 check_orphaned();
                 global::org.apache.xmlbeans.XmlUnsignedInt target = default(global::org.apache.xmlbeans.XmlUnsignedInt);
-                target = ((global::org.apache.xmlbeans.XmlUnsignedInt)(get_store().find_attribute_user(otf)));
+                target = ((global::org.apache.xmlbeans.XmlUnsignedInt)(get_store().find_attribute_user(IdName)));
                 return target;
             }
         }
@@ -161,9 +161,9 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl {
         public virtual void setId(long l) {
             lock (monitor()) {
                 check_orphaned();
-                global::org.apache.xmlbeans.SimpleValue target = ((global::org.apache.xmlbeans.SimpleValue)(get_store().find_attribute_user(otf)));
+                global::org.apache.xmlbeans.SimpleValue target = ((global::org.apache.xmlbeans.SimpleValue)(get_store().find_attribute_user(IdName)));
                 if ((target == null)) {
-                    target = ((global::org.apache.xmlbeans.SimpleValue)(get_store().add_attribute_user(otf)));
+                    target = ((global::org.apache.xmlbeans.SimpleValue)(get_store().add_attribute_user(IdName)));
                 }
                 target.setLongValue(l);
             }
@@ -173,9 +173,9 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl {
         public virtual void xsetId(global::org.apache.xmlbeans.XmlUnsignedInt xui) {
             lock (monitor()) {
                 check_orphaned();
-                global::org.apache.xmlbeans.XmlUnsignedInt target = ((global::org.apache.xmlbeans.XmlUnsignedInt)(get_store().find_attribute_user(otf)));
+                global::org.apache.xmlbeans.XmlUnsignedInt target = ((global::org.apache.xmlbeans.XmlUnsignedInt)(get_store().find_attribute_user(IdName)));
                 if ((target == null)) {
-                    target = ((global::org.apache.xmlbeans.XmlUnsignedInt)(get_store().add_attribute_user(otf)));
+                    target = ((global::org.apache.xmlbeans.XmlUnsignedInt)(get_store().add_attribute_user(IdName)));
                 }
                 target.set(xui);
             }
@@ -186,7 +186,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl {
         public virtual string getR() {
             lock (monitor()) {
                 check_orphaned();
-                global::org.apache.xmlbeans.SimpleValue target = ((global::org.apache.xmlbeans.SimpleValue)(get_store().find_attribute_user(otg)));
+                global::org.apache.xmlbeans.SimpleValue target = ((global::org.apache.xmlbeans.SimpleValue)(get_store().find_attribute_user(RName)));
                 if ((target == null)) {
                     return null;
                 }
@@ -199,7 +199,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl {
             lock (monitor()) {
                 check_orphaned();
                 global::org.openxmlformats.schemas.spreadsheetml.x2006.main.STCellRef target = default(global::org.openxmlformats.schemas.spreadsheetml.x2006.main.STCellRef);
-                target = ((global::org.openxmlformats.schemas.spreadsheetml.x2006.main.STCellRef)(get_store().find_attribute_user(otg)));
+                target = ((global::org.openxmlformats.schemas.spreadsheetml.x2006.main.STCellRef)(get_store().find_attribute_user(RName)));
                 return target;
             }
         }
@@ -209,9 +209,9 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl {
         public virtual void setR(string str) {
             lock (monitor()) {
                 check_orphaned();
-                global::org.apache.xmlbeans.SimpleValue target = ((global::org.apache.xmlbeans.SimpleValue)(get_store().find_attribute_user(otg)));
+                global::org.apache.xmlbeans.SimpleValue target = ((global::org.apache.xmlbeans.SimpleValue)(get_store().find_attribute_user(RName)));
                 if ((target == null)) {
-                    target = ((global::org.apache.xmlbeans.SimpleValue)(get_store().add_attribute_user(otg)));
+                    target = ((global::org.apache.xmlbeans.SimpleValue)(get_store().add_attribute_user(RName)));
                 }
                 target.setStringValue(str);
             }
@@ -221,23 +221,23 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl {
         public virtual void xsetR(global::org.openxmlformats.schemas.spreadsheetml.x2006.main.STCellRef stcr) {
             lock (monitor()) {
                 check_orphaned();
-                global::org.openxmlformats.schemas.spreadsheetml.x2006.main.STCellRef target = ((global::org.openxmlformats.schemas.spreadsheetml.x2006.main.STCellRef)(get_store().find_attribute_user(otg)));
+                global::org.openxmlformats.schemas.spreadsheetml.x2006.main.STCellRef target = ((global::org.openxmlformats.schemas.spreadsheetml.x2006.main.STCellRef)(get_store().find_attribute_user(RName)));
                 if ((target == null)) {
-                    target = ((global::org.openxmlformats.schemas.spreadsheetml.x2006.main.STCellRef)(get_store().add_attribute_user(otg)));
+                    target = ((global::org.openxmlformats.schemas.spreadsheetml.x2006.main.STCellRef)(get_store().add_attribute_user(RName)));
                 }
                 target.set(stcr);
             }
         }
         
         [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final)]
-        private static global::javax.xml.@namespace.QName otg;
+        private static global::javax.xml.@namespace.QName RName;
         
         // Like getId, a missing connectionId yields 0.
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public virtual long getConnectionId() {
             lock (monitor()) {
                 check_orphaned();
-                global::org.apache.xmlbeans.SimpleValue target = ((global::org.apache.xmlbeans.SimpleValue)(get_store().find_attribute_user(oth)));
+                global::org.apache.xmlbeans.SimpleValue target = ((global::org.apache.xmlbeans.SimpleValue)(get_store().find_attribute_user(ConnectionIdName)));
                 if ((target == null)) {
                     return 0L;
                 }
@@ -250,7 +250,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl {
             lock (monitor()) {
                 check_orphaned();
                 global::org.apache.xmlbeans.XmlUnsignedInt target = default(global::org.apache.xmlbeans.XmlUnsignedInt);
-                target = ((global::org.apache.xmlbeans.XmlUnsignedInt)(get_store().find_attribute_user(oth)));
+                target = ((global::org.apache.xmlbeans.XmlUnsignedInt)(get_store().find_attribute_user(ConnectionIdName)));
                 return target;
             }
         }
@@ -260,9 +260,9 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl {
         public virtual void setConnectionId(long l) {
             lock (monitor()) {
                 check_orphaned();
-                global::org.apache.xmlbeans.SimpleValue target = ((global::org.apache.xmlbeans.SimpleValue)(get_store().find_attribute_user(oth)));
+                global::org.apache.xmlbeans.SimpleValue target = ((global::org.apache.xmlbeans.SimpleValue)(get_store().find_attribute_user(ConnectionIdName)));
                 if ((target == null)) {
-                    target = ((global::org.apache.xmlbeans.SimpleValue)(get_store().add_attribute_user(oth)));
+                    target = ((global::org.apache.xmlbeans.SimpleValue)(get_store().add_attribute_user(ConnectionIdName)));
                 }
                 target.setLongValue(l);
             }
@@ -272,28 +272,28 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl {
         public virtual void xsetConnectionId(global::org.apache.xmlbeans.XmlUnsignedInt xui) {
             lock (monitor()) {
                 check_orphaned();
-                global::org.apache.xmlbeans.XmlUnsignedInt target = ((global::org.apache.xmlbeans.XmlUnsignedInt)(get_store().find_attribute_user(oth)));
+                global::org.apache.xmlbeans.XmlUnsignedInt target = ((global::org.apache.xmlbeans.XmlUnsignedInt)(get_store().find_attribute_user(ConnectionIdName)));
                 if ((target == null)) {
-                    target = ((global::org.apache.xmlbeans.XmlUnsignedInt)(get_store().add_attribute_user(oth)));
+                    target = ((global::org.apache.xmlbeans.XmlUnsignedInt)(get_store().add_attribute_user(ConnectionIdName)));
                 }
                 target.set(xui);
             }
         }
         
         [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final)]
-        private static global::javax.xml.@namespace.QName oth;
+        private static global::javax.xml.@namespace.QName ConnectionIdName;
         
         // Field initializers cannot be used because the QNames must be built after hei() runs, so
         // every accessor depends on this constructor having finished first.
         static CTSingleXmlCellImpl() {
             global::org.apache.xmlbeans.impl.values.XmlComplexContentImpl.hei();
-            otd = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/spreadsheetml/2006/main", "xmlCellPr");
-            ote = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/spreadsheetml/2006/main", "extLst");
+            XmlCellPrName = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/spreadsheetml/2006/main", "xmlCellPr");
+            ExtLstName = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/spreadsheetml/2006/main", "extLst");
             // Attributes use the empty namespace, while child elements use the spreadsheetml
             // namespace. Swapping the two would make every lookup miss.
-            otf = new global::javax.xml.@namespace.QName("", "id");
-            otg = new global::javax.xml.@namespace.QName("", "r");
-            oth = new global::javax.xml.@namespace.QName("", "connectionId");
+            IdName = new global::javax.xml.@namespace.QName("", "id");
+            RName = new global::javax.xml.@namespace.QName("", "r");
+            ConnectionIdName = new global::javax.xml.@namespace.QName("", "connectionId");
         }
         
         [global::IKVM.Attributes.HideFromJavaAttribute()]

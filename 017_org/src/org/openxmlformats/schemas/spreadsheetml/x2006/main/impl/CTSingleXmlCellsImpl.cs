@@ -13,7 +13,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl {
         }
         
         [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final)]
-        private static global::javax.xml.@namespace.QName otk;
+        private static global::javax.xml.@namespace.QName SingleXmlCellName;
         
         // A missing index throws IndexOutOfBoundsException instead of returning null, which is
         // what the list view relies on.
@@ -21,7 +21,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl {
         public virtual global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTSingleXmlCell getSingleXmlCellArray(int i) {
             lock (monitor()) {
                 check_orphaned();
-                global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTSingleXmlCell target = ((global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTSingleXmlCell)(get_store().find_element_user(otk, i)));
+                global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTSingleXmlCell target = ((global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTSingleXmlCell)(get_store().find_element_user(SingleXmlCellName, i)));
                 if ((target == null)) {
                     throw new global::java.lang.IndexOutOfBoundsException();
                 }
@@ -35,7 +35,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl {
         public virtual void setSingleXmlCellArray(int i, global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTSingleXmlCell ctsxc) {
             lock (monitor()) {
                 check_orphaned();
-                global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTSingleXmlCell target = ((global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTSingleXmlCell)(get_store().find_element_user(otk, i)));
+                global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTSingleXmlCell target = ((global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTSingleXmlCell)(get_store().find_element_user(SingleXmlCellName, i)));
                 if ((target == null)) {
                     throw new global::java.lang.IndexOutOfBoundsException();
                 }
@@ -50,7 +50,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl {
             lock (monitor()) {
                 check_orphaned();
                 global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTSingleXmlCell target = default(global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTSingleXmlCell);
-                target = ((global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTSingleXmlCell)(get_store().insert_element_user(otk, i)));
+                target = ((global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTSingleXmlCell)(get_store().insert_element_user(SingleXmlCellName, i)));
                 return target;
             }
         }
@@ -59,7 +59,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl {
         public virtual void removeSingleXmlCell(int i) {
             lock (monitor()) {
                 check_orphaned();
-                get_store().remove_element(otk, i);
+                get_store().remove_element(SingleXmlCellName, i);
             }
         }
         
@@ -67,7 +67,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl {
         public virtual int sizeOfSingleXmlCellArray() {
             lock (monitor()) {
                 check_orphaned();
-                return get_store().count_elements(otk);
+                return get_store().count_elements(SingleXmlCellName);
             }
         }
         
@@ -95,7 +95,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl {
             lock (monitor()) {
                 check_orphaned();
                 global::java.util.ArrayList targetList = new global::java.util.ArrayList();
-                get_store().find_all_element_users(otk, targetList);
+                get_store().find_all_element_users(SingleXmlCellName, targetList);
                 CTSingleXmlCell[] result = new CTSingleXmlCell[targetList.size()];
                 targetList.toArray(result);
                 return result;
@@ -107,7 +107,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl {
             lock (monitor()) {
                 check_orphaned();
                 // Replaces the whole sequence of singleXmlCell children with the array's contents.
-                arraySetterHelper(ctsxcarr, otk);
+                arraySetterHelper(ctsxcarr, SingleXmlCellName);
             }
         }
         
@@ -117,14 +117,14 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl {
             lock (monitor()) {
                 check_orphaned();
                 CTSingleXmlCell target = default(CTSingleXmlCell);
-                target = ((org.openxmlformats.schemas.spreadsheetml.x2006.main.CTSingleXmlCell)(get_store().add_element_user(otk)));
+                target = ((org.openxmlformats.schemas.spreadsheetml.x2006.main.CTSingleXmlCell)(get_store().add_element_user(SingleXmlCellName)));
                 return target;
             }
         }
         
         static CTSingleXmlCellsImpl() {
             global::org.apache.xmlbeans.impl.values.XmlComplexContentImpl.hei();
-            otk = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/spreadsheetml/2006/main", "singleXmlCell");
+            SingleXmlCellName = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/spreadsheetml/2006/main", "singleXmlCell");
         }
         
         [global::IKVM.Attributes.HideFromJavaAttribute()]

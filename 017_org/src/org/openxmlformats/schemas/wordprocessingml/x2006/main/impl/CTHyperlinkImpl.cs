@@ -17,7 +17,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl {
         // instead of reading or writing a store it no longer belongs to.
         check_orphaned();
         org.apache.xmlbeans.SimpleValue target = null;
-        target = (org.apache.xmlbeans.SimpleValue)get_store().find_attribute_user(pqv);
+        target = (org.apache.xmlbeans.SimpleValue)get_store().find_attribute_user(TooltipName);
         // A missing attribute gives null, not an empty string. Callers can tell "tooltip absent"
         // from "tooltip present but empty" only through this null or through isSetTooltip.
         if (target == null) {
@@ -36,7 +36,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl {
         // Unlike getTooltip, this hands back the live typed attribute object rather than a copy of
         // its text. It is null when the attribute is absent, so callers must check before using
         // it.
-        target = (STString)get_store().find_attribute_user(pqv);
+        target = (STString)get_store().find_attribute_user(TooltipName);
         return target;
       }
     }
@@ -48,7 +48,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl {
         check_orphaned();
         // This is the same lookup the getters use, so it agrees with them: true exactly when
         // getTooltip would return a non-null value.
-        return get_store().find_attribute_user(pqv) != null;
+        return get_store().find_attribute_user(TooltipName) != null;
       }
     }
     
@@ -58,13 +58,13 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl {
       lock (monitor()) {
         check_orphaned();
         org.apache.xmlbeans.SimpleValue target = null;
-        target = (org.apache.xmlbeans.SimpleValue)get_store().find_attribute_user(pqv);
+        target = (org.apache.xmlbeans.SimpleValue)get_store().find_attribute_user(TooltipName);
         // Look up first and add only when absent. Adding without the lookup could attach a second
         // tooltip attribute to the same element.
         if (target == null) {
-          target = (org.apache.xmlbeans.SimpleValue)get_store().add_attribute_user(pqv);
+          target = (org.apache.xmlbeans.SimpleValue)get_store().add_attribute_user(TooltipName);
         }
-        // Reading and setting always go through the same pqv name, so a value set here is what
+        // Reading and setting always go through the same TooltipName name, so a value set here is what
         // getTooltip reads back.
         target.setStringValue(str);
       }
@@ -76,9 +76,9 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl {
       lock (monitor()) {
         check_orphaned();
         global::org.openxmlformats.schemas.wordprocessingml.x2006.main.STString target = null;
-        target = (STString)get_store().find_attribute_user(pqv);
+        target = (STString)get_store().find_attribute_user(TooltipName);
         if (target == null) {
-          target = (STString)get_store().add_attribute_user(pqv);
+          target = (STString)get_store().add_attribute_user(TooltipName);
         }
         // This copies the value of sts into the attribute owned by this element. Changing sts
         // afterwards does not affect this element.
@@ -93,7 +93,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl {
         check_orphaned();
         // This is called without first checking isSetTooltip. Unsetting an absent attribute goes
         // straight to the store with no guard of its own.
-        get_store().remove_attribute(pqv);
+        get_store().remove_attribute(TooltipName);
       }
     }
     
@@ -103,7 +103,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl {
       lock (monitor()) {
         check_orphaned();
         org.apache.xmlbeans.SimpleValue target = null;
-        target = (org.apache.xmlbeans.SimpleValue)get_store().find_attribute_user(pqw);
+        target = (org.apache.xmlbeans.SimpleValue)get_store().find_attribute_user(DocLocationName);
         // As with the tooltip, absence gives null. An empty docLocation is a present attribute and
         // comes back as an empty string.
         if (target == null) {
@@ -119,7 +119,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl {
       lock (monitor()) {
         check_orphaned();
         global::org.openxmlformats.schemas.wordprocessingml.x2006.main.STString target = null;
-        target = (STString)get_store().find_attribute_user(pqw);
+        target = (STString)get_store().find_attribute_user(DocLocationName);
         return target;
       }
     }
@@ -129,7 +129,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl {
     public virtual bool isSetDocLocation() {
       lock (monitor()) {
         check_orphaned();
-        return get_store().find_attribute_user(pqw) != null;
+        return get_store().find_attribute_user(DocLocationName) != null;
       }
     }
     
@@ -139,11 +139,11 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl {
       lock (monitor()) {
         check_orphaned();
         org.apache.xmlbeans.SimpleValue target = null;
-        target = (org.apache.xmlbeans.SimpleValue)get_store().find_attribute_user(pqw);
+        target = (org.apache.xmlbeans.SimpleValue)get_store().find_attribute_user(DocLocationName);
         // This uses the same find-or-add order as setTooltip, so repeated calls overwrite one
         // docLocation attribute instead of stacking copies.
         if (target == null) {
-          target = (org.apache.xmlbeans.SimpleValue)get_store().add_attribute_user(pqw);
+          target = (org.apache.xmlbeans.SimpleValue)get_store().add_attribute_user(DocLocationName);
         }
         target.setStringValue(str);
       }
@@ -155,9 +155,9 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl {
       lock (monitor()) {
         check_orphaned();
         global::org.openxmlformats.schemas.wordprocessingml.x2006.main.STString target = null;
-        target = (STString)get_store().find_attribute_user(pqw);
+        target = (STString)get_store().find_attribute_user(DocLocationName);
         if (target == null) {
-          target = (STString)get_store().add_attribute_user(pqw);
+          target = (STString)get_store().add_attribute_user(DocLocationName);
         }
         target.set(sts);
       }
@@ -168,7 +168,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl {
     public virtual void unsetDocLocation() {
       lock (monitor()) {
         check_orphaned();
-        get_store().remove_attribute(pqw);
+        get_store().remove_attribute(DocLocationName);
       }
     }
     
@@ -178,13 +178,13 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl {
       lock (monitor()) {
         check_orphaned();
         org.apache.xmlbeans.SimpleValue target = null;
-        target = (org.apache.xmlbeans.SimpleValue)get_store().find_attribute_user(pqx);
+        target = (org.apache.xmlbeans.SimpleValue)get_store().find_attribute_user(HistoryName);
         // This returns null when the attribute is absent, so a missing history flag stays distinct
         // from any explicit on or off value. Callers must handle null before using the enum.
         if (target == null) {
           return null;
         }
-        // The cast relies on pqx being bound to an STOnOff-typed attribute. The enum comes from
+        // The cast relies on HistoryName being bound to an STOnOff-typed attribute. The enum comes from
         // that schema type, not from a plain string.
         return (global::org.openxmlformats.schemas.wordprocessingml.x2006.main.STOnOff.Enum)target.getEnumValue();
       }
@@ -196,7 +196,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl {
       lock (monitor()) {
         check_orphaned();
         global::org.openxmlformats.schemas.wordprocessingml.x2006.main.STOnOff target = null;
-        target = (STOnOff)get_store().find_attribute_user(pqx);
+        target = (STOnOff)get_store().find_attribute_user(HistoryName);
         return target;
       }
     }
@@ -206,7 +206,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl {
     public virtual bool isSetHistory() {
       lock (monitor()) {
         check_orphaned();
-        return get_store().find_attribute_user(pqx) != null;
+        return get_store().find_attribute_user(HistoryName) != null;
       }
     }
     
@@ -216,9 +216,9 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl {
       lock (monitor()) {
         check_orphaned();
         org.apache.xmlbeans.SimpleValue target = null;
-        target = (org.apache.xmlbeans.SimpleValue)get_store().find_attribute_user(pqx);
+        target = (org.apache.xmlbeans.SimpleValue)get_store().find_attribute_user(HistoryName);
         if (target == null) {
-          target = (org.apache.xmlbeans.SimpleValue)get_store().add_attribute_user(pqx);
+          target = (org.apache.xmlbeans.SimpleValue)get_store().add_attribute_user(HistoryName);
         }
         // The value is stored through the enum setter, not as text, so the store keeps it in the
         // STOnOff form that getHistory casts back.
@@ -232,12 +232,12 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl {
       lock (monitor()) {
         check_orphaned();
         global::org.openxmlformats.schemas.wordprocessingml.x2006.main.STOnOff target = null;
-        target = (STOnOff)get_store().find_attribute_user(pqx);
+        target = (STOnOff)get_store().find_attribute_user(HistoryName);
         if (target == null) {
-          target = (STOnOff)get_store().add_attribute_user(pqx);
+          target = (STOnOff)get_store().add_attribute_user(HistoryName);
         }
         // The x-setter copies an already typed STOnOff value. Both setters write the one attribute
-        // named by pqx.
+        // named by HistoryName.
         target.set(stoo);
       }
     }
@@ -247,7 +247,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl {
     public virtual void unsetHistory() {
       lock (monitor()) {
         check_orphaned();
-        get_store().remove_attribute(pqx);
+        get_store().remove_attribute(HistoryName);
       }
     }
     
@@ -257,7 +257,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl {
       lock (monitor()) {
         check_orphaned();
         org.apache.xmlbeans.SimpleValue target = null;
-        target = (org.apache.xmlbeans.SimpleValue)get_store().find_attribute_user(pqy);
+        target = (org.apache.xmlbeans.SimpleValue)get_store().find_attribute_user(AnchorName);
         // An absent anchor gives null. The anchor is read independently of the id, and nothing
         // here requires or forbids having both.
         if (target == null) {
@@ -273,7 +273,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl {
       lock (monitor()) {
         check_orphaned();
         global::org.openxmlformats.schemas.wordprocessingml.x2006.main.STString target = null;
-        target = (STString)get_store().find_attribute_user(pqy);
+        target = (STString)get_store().find_attribute_user(AnchorName);
         return target;
       }
     }
@@ -283,7 +283,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl {
     public virtual bool isSetAnchor() {
       lock (monitor()) {
         check_orphaned();
-        return get_store().find_attribute_user(pqy) != null;
+        return get_store().find_attribute_user(AnchorName) != null;
       }
     }
     
@@ -293,9 +293,9 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl {
       lock (monitor()) {
         check_orphaned();
         org.apache.xmlbeans.SimpleValue target = null;
-        target = (org.apache.xmlbeans.SimpleValue)get_store().find_attribute_user(pqy);
+        target = (org.apache.xmlbeans.SimpleValue)get_store().find_attribute_user(AnchorName);
         if (target == null) {
-          target = (org.apache.xmlbeans.SimpleValue)get_store().add_attribute_user(pqy);
+          target = (org.apache.xmlbeans.SimpleValue)get_store().add_attribute_user(AnchorName);
         }
         target.setStringValue(str);
       }
@@ -307,9 +307,9 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl {
       lock (monitor()) {
         check_orphaned();
         global::org.openxmlformats.schemas.wordprocessingml.x2006.main.STString target = null;
-        target = (STString)get_store().find_attribute_user(pqy);
+        target = (STString)get_store().find_attribute_user(AnchorName);
         if (target == null) {
-          target = (STString)get_store().add_attribute_user(pqy);
+          target = (STString)get_store().add_attribute_user(AnchorName);
         }
         target.set(sts);
       }
@@ -320,7 +320,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl {
     public virtual void unsetAnchor() {
       lock (monitor()) {
         check_orphaned();
-        get_store().remove_attribute(pqy);
+        get_store().remove_attribute(AnchorName);
       }
     }
     
@@ -330,10 +330,10 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl {
       lock (monitor()) {
         check_orphaned();
         org.apache.xmlbeans.SimpleValue target = null;
-        // pqz is in the relationships namespace, not the wordprocessing main namespace like the
+        // IdName is in the relationships namespace, not the wordprocessing main namespace like the
         // other attributes. The id read here is therefore the relationship-qualified id, and a
         // QName in the main namespace would not find it.
-        target = (org.apache.xmlbeans.SimpleValue)get_store().find_attribute_user(pqz);
+        target = (org.apache.xmlbeans.SimpleValue)get_store().find_attribute_user(IdName);
         if (target == null) {
           return null;
         }
@@ -348,8 +348,8 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl {
         check_orphaned();
         global::org.openxmlformats.schemas.officeDocument.x2006.relationships.STRelationshipId target = null;
         // The typed view is STRelationshipId, not STString, matching the relationships-namespace
-        // QName in pqz.
-        target = (global::org.openxmlformats.schemas.officeDocument.x2006.relationships.STRelationshipId)get_store().find_attribute_user(pqz);
+        // QName in IdName.
+        target = (global::org.openxmlformats.schemas.officeDocument.x2006.relationships.STRelationshipId)get_store().find_attribute_user(IdName);
         return target;
       }
     }
@@ -359,7 +359,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl {
     public virtual bool isSetId() {
       lock (monitor()) {
         check_orphaned();
-        return get_store().find_attribute_user(pqz) != null;
+        return get_store().find_attribute_user(IdName) != null;
       }
     }
     
@@ -369,11 +369,11 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl {
       lock (monitor()) {
         check_orphaned();
         org.apache.xmlbeans.SimpleValue target = null;
-        target = (org.apache.xmlbeans.SimpleValue)get_store().find_attribute_user(pqz);
+        target = (org.apache.xmlbeans.SimpleValue)get_store().find_attribute_user(IdName);
         // Find-or-add keeps a single relationship id on the element. Calling this again replaces
         // the value rather than adding a second id.
         if (target == null) {
-          target = (org.apache.xmlbeans.SimpleValue)get_store().add_attribute_user(pqz);
+          target = (org.apache.xmlbeans.SimpleValue)get_store().add_attribute_user(IdName);
         }
         target.setStringValue(str);
       }
@@ -385,9 +385,9 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl {
       lock (monitor()) {
         check_orphaned();
         global::org.openxmlformats.schemas.officeDocument.x2006.relationships.STRelationshipId target = null;
-        target = (global::org.openxmlformats.schemas.officeDocument.x2006.relationships.STRelationshipId)get_store().find_attribute_user(pqz);
+        target = (global::org.openxmlformats.schemas.officeDocument.x2006.relationships.STRelationshipId)get_store().find_attribute_user(IdName);
         if (target == null) {
-          target = (global::org.openxmlformats.schemas.officeDocument.x2006.relationships.STRelationshipId)get_store().add_attribute_user(pqz);
+          target = (global::org.openxmlformats.schemas.officeDocument.x2006.relationships.STRelationshipId)get_store().add_attribute_user(IdName);
         }
         target.set(stri);
       }
@@ -400,7 +400,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl {
         check_orphaned();
         // This removes only the relationship id. The anchor, tooltip and other attributes stay as
         // they are.
-        get_store().remove_attribute(pqz);
+        get_store().remove_attribute(IdName);
       }
     }
     
@@ -410,51 +410,51 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl {
       // hei() runs before any QName field is assigned. Moving the assignments above it changes the
       // order in which static state is set up.
       hei();
-      // These element names (ppm through pqt) are kept here alongside the attribute names. The
-      // accessors shown use only pqv through pqz.
-      ppm = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "customXml");
-      ppo = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "smartTag");
-      ppp = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "sdt");
-      ppq = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "r");
-      ppr = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "proofErr");
-      pps = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "permStart");
-      ppu = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "permEnd");
-      ppv = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "bookmarkStart");
-      ppw = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "bookmarkEnd");
-      ppx = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "moveFromRangeStart");
-      ppy = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "moveFromRangeEnd");
-      ppz = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "moveToRangeStart");
-      pqa = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "moveToRangeEnd");
-      pqb = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "commentRangeStart");
-      pqc = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "commentRangeEnd");
-      pqd = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "customXmlInsRangeStart");
-      pqe = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "customXmlInsRangeEnd");
-      pqf = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "customXmlDelRangeStart");
-      pqg = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "customXmlDelRangeEnd");
-      pqh = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "customXmlMoveFromRangeStart");
-      pqi = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "customXmlMoveFromRangeEnd");
-      pqj = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "customXmlMoveToRangeStart");
-      pqk = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "customXmlMoveToRangeEnd");
-      pql = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "ins");
-      pqm = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "del");
-      pqn = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "moveFrom");
-      pqo = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "moveTo");
+      // These element names (CustomXmlName through SubDocName) are kept here alongside the attribute names. The
+      // accessors shown use only TooltipName through IdName.
+      CustomXmlName = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "customXml");
+      SmartTagName = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "smartTag");
+      SdtName = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "sdt");
+      RName = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "r");
+      ProofErrName = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "proofErr");
+      PermStartName = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "permStart");
+      PermEndName = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "permEnd");
+      BookmarkStartName = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "bookmarkStart");
+      BookmarkEndName = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "bookmarkEnd");
+      MoveFromRangeStartName = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "moveFromRangeStart");
+      MoveFromRangeEndName = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "moveFromRangeEnd");
+      MoveToRangeStartName = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "moveToRangeStart");
+      MoveToRangeEndName = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "moveToRangeEnd");
+      CommentRangeStartName = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "commentRangeStart");
+      CommentRangeEndName = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "commentRangeEnd");
+      CustomXmlInsRangeStartName = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "customXmlInsRangeStart");
+      CustomXmlInsRangeEndName = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "customXmlInsRangeEnd");
+      CustomXmlDelRangeStartName = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "customXmlDelRangeStart");
+      CustomXmlDelRangeEndName = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "customXmlDelRangeEnd");
+      CustomXmlMoveFromRangeStartName = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "customXmlMoveFromRangeStart");
+      CustomXmlMoveFromRangeEndName = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "customXmlMoveFromRangeEnd");
+      CustomXmlMoveToRangeStartName = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "customXmlMoveToRangeStart");
+      CustomXmlMoveToRangeEndName = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "customXmlMoveToRangeEnd");
+      InsName = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "ins");
+      DelName = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "del");
+      MoveFromName = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "moveFrom");
+      MoveToName = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "moveTo");
       // These two names are in the math namespace, not the wordprocessing main namespace. Keeping
       // the namespace exact matters because lookup matches namespace and local name together.
-      pqp = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/officeDocument/2006/math", "oMathPara");
-      pqq = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/officeDocument/2006/math", "oMath");
-      pqr = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "fldSimple");
-      pqs = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "hyperlink");
-      pqt = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "subDoc");
-      pqu = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "tgtFrame");
-      // The attribute names pqv through pqz are the keys every getter, setter, isSet and unset
+      OMathParaName = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/officeDocument/2006/math", "oMathPara");
+      OMathName = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/officeDocument/2006/math", "oMath");
+      FldSimpleName = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "fldSimple");
+      HyperlinkName = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "hyperlink");
+      SubDocName = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "subDoc");
+      TgtFrameName = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "tgtFrame");
+      // The attribute names TooltipName through IdName are the keys every getter, setter, isSet and unset
       // above passes to the store. Changing one changes which attribute all six of its accessors
       // touch.
-      pqv = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "tooltip");
-      pqw = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "docLocation");
-      pqx = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "history");
-      pqy = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "anchor");
-      pqz = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/officeDocument/2006/relationships", "id");
+      TooltipName = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "tooltip");
+      DocLocationName = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "docLocation");
+      HistoryName = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "history");
+      AnchorName = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "anchor");
+      IdName = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/officeDocument/2006/relationships", "id");
     }
     
     // The serialization constructor only passes info and context to the base class and adds no

@@ -22,58 +22,58 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			// The base type's static setup runs first, so the shared names it defines exist before
 			// this class adds its own.
 			CTTrackChangeImpl.piv();
-			qcz = new QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "customXml");
-			qda = new QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "smartTag");
-			qdb = new QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "sdt");
-			qdc = new QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "r");
-			qdd = new QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "proofErr");
-			qde = new QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "permStart");
-			qdf = new QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "permEnd");
-			qdg = new QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "bookmarkStart");
-			qdh = new QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "bookmarkEnd");
-			qdi = new QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "moveFromRangeStart");
-			qdj = new QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "moveFromRangeEnd");
-			qdk = new QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "moveToRangeStart");
-			qdl = new QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "moveToRangeEnd");
-			qdm = new QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "commentRangeStart");
-			qdn = new QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "commentRangeEnd");
-			qdo = new QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "customXmlInsRangeStart");
-			qdp = new QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "customXmlInsRangeEnd");
-			qdq = new QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "customXmlDelRangeStart");
-			qdr = new QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "customXmlDelRangeEnd");
-			qds = new QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "customXmlMoveFromRangeStart");
-			qdt = new QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "customXmlMoveFromRangeEnd");
-			qdu = new QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "customXmlMoveToRangeStart");
-			qdv = new QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "customXmlMoveToRangeEnd");
-			qdw = new QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "ins");
-			qdx = new QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "del");
-			qdy = new QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "moveFrom");
-			qdz = new QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "moveTo");
-			qea = new QName("http://schemas.openxmlformats.org/officeDocument/2006/math", "oMathPara");
-			qeb = new QName("http://schemas.openxmlformats.org/officeDocument/2006/math", "oMath");
-			qec = new QName("http://schemas.openxmlformats.org/officeDocument/2006/math", "acc");
-			qed = new QName("http://schemas.openxmlformats.org/officeDocument/2006/math", "bar");
-			qee = new QName("http://schemas.openxmlformats.org/officeDocument/2006/math", "box");
-			qef = new QName("http://schemas.openxmlformats.org/officeDocument/2006/math", "borderBox");
-			qeg = new QName("http://schemas.openxmlformats.org/officeDocument/2006/math", "d");
-			qeh = new QName("http://schemas.openxmlformats.org/officeDocument/2006/math", "eqArr");
-			qei = new QName("http://schemas.openxmlformats.org/officeDocument/2006/math", "f");
-			qej = new QName("http://schemas.openxmlformats.org/officeDocument/2006/math", "func");
-			qek = new QName("http://schemas.openxmlformats.org/officeDocument/2006/math", "groupChr");
-			qel = new QName("http://schemas.openxmlformats.org/officeDocument/2006/math", "limLow");
-			qem = new QName("http://schemas.openxmlformats.org/officeDocument/2006/math", "limUpp");
-			qen = new QName("http://schemas.openxmlformats.org/officeDocument/2006/math", "m");
-			qeo = new QName("http://schemas.openxmlformats.org/officeDocument/2006/math", "nary");
-			qep = new QName("http://schemas.openxmlformats.org/officeDocument/2006/math", "phant");
-			qeq = new QName("http://schemas.openxmlformats.org/officeDocument/2006/math", "rad");
-			qer = new QName("http://schemas.openxmlformats.org/officeDocument/2006/math", "sPre");
-			qes = new QName("http://schemas.openxmlformats.org/officeDocument/2006/math", "sSub");
-			qet = new QName("http://schemas.openxmlformats.org/officeDocument/2006/math", "sSubSup");
-			qeu = new QName("http://schemas.openxmlformats.org/officeDocument/2006/math", "sSup");
-			// qev names the math run element "r" in the math namespace, which is different from
-			// qdc, the "r" element in the word-processing namespace; the R2 accessors work only
+			CustomXmlName = new QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "customXml");
+			SmartTagName = new QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "smartTag");
+			SdtName = new QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "sdt");
+			MainRName = new QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "r");
+			ProofErrName = new QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "proofErr");
+			PermStartName = new QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "permStart");
+			PermEndName = new QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "permEnd");
+			BookmarkStartName = new QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "bookmarkStart");
+			BookmarkEndName = new QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "bookmarkEnd");
+			MoveFromRangeStartName = new QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "moveFromRangeStart");
+			MoveFromRangeEndName = new QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "moveFromRangeEnd");
+			MoveToRangeStartName = new QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "moveToRangeStart");
+			MoveToRangeEndName = new QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "moveToRangeEnd");
+			CommentRangeStartName = new QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "commentRangeStart");
+			CommentRangeEndName = new QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "commentRangeEnd");
+			CustomXmlInsRangeStartName = new QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "customXmlInsRangeStart");
+			CustomXmlInsRangeEndName = new QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "customXmlInsRangeEnd");
+			CustomXmlDelRangeStartName = new QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "customXmlDelRangeStart");
+			CustomXmlDelRangeEndName = new QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "customXmlDelRangeEnd");
+			CustomXmlMoveFromRangeStartName = new QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "customXmlMoveFromRangeStart");
+			CustomXmlMoveFromRangeEndName = new QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "customXmlMoveFromRangeEnd");
+			CustomXmlMoveToRangeStartName = new QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "customXmlMoveToRangeStart");
+			CustomXmlMoveToRangeEndName = new QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "customXmlMoveToRangeEnd");
+			InsName = new QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "ins");
+			DelName = new QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "del");
+			MoveFromName = new QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "moveFrom");
+			MoveToName = new QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "moveTo");
+			OMathParaName = new QName("http://schemas.openxmlformats.org/officeDocument/2006/math", "oMathPara");
+			OMathName = new QName("http://schemas.openxmlformats.org/officeDocument/2006/math", "oMath");
+			AccName = new QName("http://schemas.openxmlformats.org/officeDocument/2006/math", "acc");
+			BarName = new QName("http://schemas.openxmlformats.org/officeDocument/2006/math", "bar");
+			BoxName = new QName("http://schemas.openxmlformats.org/officeDocument/2006/math", "box");
+			BorderBoxName = new QName("http://schemas.openxmlformats.org/officeDocument/2006/math", "borderBox");
+			DName = new QName("http://schemas.openxmlformats.org/officeDocument/2006/math", "d");
+			EqArrName = new QName("http://schemas.openxmlformats.org/officeDocument/2006/math", "eqArr");
+			FName = new QName("http://schemas.openxmlformats.org/officeDocument/2006/math", "f");
+			FuncName = new QName("http://schemas.openxmlformats.org/officeDocument/2006/math", "func");
+			GroupChrName = new QName("http://schemas.openxmlformats.org/officeDocument/2006/math", "groupChr");
+			LimLowName = new QName("http://schemas.openxmlformats.org/officeDocument/2006/math", "limLow");
+			LimUppName = new QName("http://schemas.openxmlformats.org/officeDocument/2006/math", "limUpp");
+			MName = new QName("http://schemas.openxmlformats.org/officeDocument/2006/math", "m");
+			NaryName = new QName("http://schemas.openxmlformats.org/officeDocument/2006/math", "nary");
+			PhantName = new QName("http://schemas.openxmlformats.org/officeDocument/2006/math", "phant");
+			RadName = new QName("http://schemas.openxmlformats.org/officeDocument/2006/math", "rad");
+			SPreName = new QName("http://schemas.openxmlformats.org/officeDocument/2006/math", "sPre");
+			SSubName = new QName("http://schemas.openxmlformats.org/officeDocument/2006/math", "sSub");
+			SSubSupName = new QName("http://schemas.openxmlformats.org/officeDocument/2006/math", "sSubSup");
+			SSupName = new QName("http://schemas.openxmlformats.org/officeDocument/2006/math", "sSup");
+			// MathRName names the math run element "r" in the math namespace, which is different from
+			// MainRName, the "r" element in the word-processing namespace; the R2 accessors work only
 			// with math runs.
-			qev = new QName("http://schemas.openxmlformats.org/officeDocument/2006/math", "r");
+			MathRName = new QName("http://schemas.openxmlformats.org/officeDocument/2006/math", "r");
 		}
 
 		/// <summary>
@@ -95,7 +95,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 				// Checked before the store is touched, so a node that has been removed from its
 				// document fails straight away.
 				check_orphaned();
-				CTR ctr = (CTR)get_store().find_element_user(qev, i);
+				CTR ctr = (CTR)get_store().find_element_user(MathRName, i);
 				if (ctr == null)
 				{
 					throw new IndexOutOfBoundsException();
@@ -121,7 +121,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				check_orphaned();
-				result = get_store().count_elements(qev);
+				result = get_store().count_elements(MathRName);
 			}
 			finally
 			{
@@ -146,7 +146,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				CTRunTrackChangeImpl p = this;
 				object obj2 = ctrarr;
-				QName name = qev;
+				QName name = MathRName;
 				object obj3 = obj2;
 				XmlObject[] array = obj3 as XmlObject[];
 				if (!(obj3 is XmlObject[]) && obj3 != null)
@@ -174,7 +174,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				check_orphaned();
-				CTR ctr2 = (CTR)get_store().find_element_user(qev, i);
+				CTR ctr2 = (CTR)get_store().find_element_user(MathRName, i);
 				if (ctr2 == null)
 				{
 					throw new IndexOutOfBoundsException();
@@ -201,7 +201,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				check_orphaned();
-				CTR ctr = (CTR)get_store().insert_element_user(qev, i);
+				CTR ctr = (CTR)get_store().insert_element_user(MathRName, i);
 				result = ctr;
 			}
 			finally
@@ -225,7 +225,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				check_orphaned();
-				CTR ctr = (CTR)get_store().add_element_user(qev);
+				CTR ctr = (CTR)get_store().add_element_user(MathRName);
 				result = ctr;
 			}
 			finally
@@ -246,7 +246,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				check_orphaned();
-				get_store().remove_element(qev, i);
+				get_store().remove_element(MathRName, i);
 			}
 			finally
 			{

@@ -18,7 +18,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// Returns null when the instr attribute is absent; callers must test for that
 				// rather than expect an empty value.
-				return ((STString)(get_store().find_attribute_user(qpb)));
+				return ((STString)(get_store().find_attribute_user(InstrName)));
 			}
 			finally
 			{
@@ -36,10 +36,10 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// Find-then-add means the attribute is created only on first write, so repeated
 				// calls reuse one attribute instead of adding a duplicate.
-				org.apache.xmlbeans.SimpleValue target = (org.apache.xmlbeans.SimpleValue) get_store().find_attribute_user(qpb);
+				org.apache.xmlbeans.SimpleValue target = (org.apache.xmlbeans.SimpleValue) get_store().find_attribute_user(InstrName);
 				if (target == null)
 				{
-					target = (org.apache.xmlbeans.SimpleValue) get_store().add_attribute_user(qpb);
+					target = (org.apache.xmlbeans.SimpleValue) get_store().add_attribute_user(InstrName);
 				}
 				// A null string is passed straight through; what the store does with it is left to
 				// the value type.
@@ -60,10 +60,10 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				STString target;
-				target = (STString) get_store().find_attribute_user(qpb);
+				target = (STString) get_store().find_attribute_user(InstrName);
 				if (target == null)
 				{
-					target = (STString) get_store().add_attribute_user(qpb);
+					target = (STString) get_store().add_attribute_user(InstrName);
 				}
 				// Copies the given value into the stored attribute rather than storing the
 				// argument itself, so later changes to the argument do not affect this element.
@@ -86,7 +86,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 				org.apache.xmlbeans.SimpleValue target;
 				// The lock flag is optional: an absent attribute yields null here, which differs
 				// from an explicit off value.
-				target = (org.apache.xmlbeans.SimpleValue) get_store().find_attribute_user(qpc);
+				target = (org.apache.xmlbeans.SimpleValue) get_store().find_attribute_user(FldLockName);
 				if (target == null)
 				{
 					// Null means the attribute is not present, not that the field is unlocked.
@@ -108,7 +108,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				check_orphaned();
-				return ((STOnOff)(get_store().find_attribute_user(qpc)));
+				return ((STOnOff)(get_store().find_attribute_user(FldLockName)));
 			}
 			finally
 			{
@@ -125,7 +125,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				// Presence only; an attribute set to an off value still counts as set.
-				return get_store().find_attribute_user(qpc) != null;
+				return get_store().find_attribute_user(FldLockName) != null;
 			}
 			finally
 			{
@@ -142,12 +142,12 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				org.apache.xmlbeans.SimpleValue target;
-				target = (org.apache.xmlbeans.SimpleValue) get_store().find_attribute_user(qpc);
+				target = (org.apache.xmlbeans.SimpleValue) get_store().find_attribute_user(FldLockName);
 				if (target == null)
 				{
 					// Added only when missing, so a field that never had a lock flag gains one on
 					// the first set.
-					target = (org.apache.xmlbeans.SimpleValue) get_store().add_attribute_user(qpc);
+					target = (org.apache.xmlbeans.SimpleValue) get_store().add_attribute_user(FldLockName);
 				}
 				target.setEnumValue(stooe);
 			}
@@ -166,10 +166,10 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				STOnOff target;
-				target = (STOnOff) get_store().find_attribute_user(qpc);
+				target = (STOnOff) get_store().find_attribute_user(FldLockName);
 				if (target == null)
 				{
-					target = (STOnOff) get_store().add_attribute_user(qpc);
+					target = (STOnOff) get_store().add_attribute_user(FldLockName);
 				}
 				target.set(stoo);
 			}
@@ -189,7 +189,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// Removing an absent attribute is done without a prior presence check; afterwards
 				// isSetFldLock returns false and getFldLock returns null.
-				get_store().remove_attribute(qpc);
+				get_store().remove_attribute(FldLockName);
 			}
 			finally
 			{
@@ -208,7 +208,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 				org.apache.xmlbeans.SimpleValue target;
 				// Same pattern as the lock flag, but keyed on the dirty attribute name, so the two
 				// flags are stored and removed independently.
-				target = (org.apache.xmlbeans.SimpleValue) get_store().find_attribute_user(qpd);
+				target = (org.apache.xmlbeans.SimpleValue) get_store().find_attribute_user(DirtyName);
 				if (target == null)
 				{
 					// Null means absent; callers needing a default must supply it themselves.
@@ -230,7 +230,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				check_orphaned();
-				return ((STOnOff)(get_store().find_attribute_user(qpd)));
+				return ((STOnOff)(get_store().find_attribute_user(DirtyName)));
 			}
 			finally
 			{
@@ -246,7 +246,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				check_orphaned();
-				return get_store().find_attribute_user(qpd) != null;
+				return get_store().find_attribute_user(DirtyName) != null;
 			}
 			finally
 			{
@@ -263,12 +263,12 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				org.apache.xmlbeans.SimpleValue target;
-				target = (org.apache.xmlbeans.SimpleValue) get_store().find_attribute_user(qpd);
+				target = (org.apache.xmlbeans.SimpleValue) get_store().find_attribute_user(DirtyName);
 				if (target == null)
 				{
 					// Created on first write only; later writes overwrite the existing value in
 					// place.
-					target = (org.apache.xmlbeans.SimpleValue) get_store().add_attribute_user(qpd);
+					target = (org.apache.xmlbeans.SimpleValue) get_store().add_attribute_user(DirtyName);
 				}
 				target.setEnumValue(stooe);
 			}
@@ -287,10 +287,10 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				STOnOff target;
-				target = (STOnOff) get_store().find_attribute_user(qpd);
+				target = (STOnOff) get_store().find_attribute_user(DirtyName);
 				if (target == null)
 				{
-					target = (STOnOff) get_store().add_attribute_user(qpd);
+					target = (STOnOff) get_store().add_attribute_user(DirtyName);
 				}
 				target.set(stoo);
 			}
@@ -310,7 +310,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// After this, getDirty returns null and isSetDirty returns false until the next
 				// set.
-				get_store().remove_attribute(qpd);
+				get_store().remove_attribute(DirtyName);
 			}
 			finally
 			{
@@ -330,44 +330,44 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			org.apache.xmlbeans.impl.values.XmlComplexContentImpl.hei();
 			string wordNamespace = "http://schemas.openxmlformats.org/wordprocessingml/2006/main";
 			string mathNamespace = "http://schemas.openxmlformats.org/officeDocument/2006/math";
-			qnu = new javax.xml.@namespace.QName(wordNamespace, "fldData");
-			qnv = new javax.xml.@namespace.QName(wordNamespace, "customXml");
-			qnw = new javax.xml.@namespace.QName(wordNamespace, "smartTag");
-			qnx = new javax.xml.@namespace.QName(wordNamespace, "sdt");
-			qny = new javax.xml.@namespace.QName(wordNamespace, "r");
-			qnz = new javax.xml.@namespace.QName(wordNamespace, "proofErr");
-			qoa = new javax.xml.@namespace.QName(wordNamespace, "permStart");
-			qob = new javax.xml.@namespace.QName(wordNamespace, "permEnd");
-			qoc = new javax.xml.@namespace.QName(wordNamespace, "bookmarkStart");
-			qod = new javax.xml.@namespace.QName(wordNamespace, "bookmarkEnd");
-			qoe = new javax.xml.@namespace.QName(wordNamespace, "moveFromRangeStart");
-			qof = new javax.xml.@namespace.QName(wordNamespace, "moveFromRangeEnd");
-			qog = new javax.xml.@namespace.QName(wordNamespace, "moveToRangeStart");
-			qoh = new javax.xml.@namespace.QName(wordNamespace, "moveToRangeEnd");
-			qoi = new javax.xml.@namespace.QName(wordNamespace, "commentRangeStart");
-			qoj = new javax.xml.@namespace.QName(wordNamespace, "commentRangeEnd");
-			qok = new javax.xml.@namespace.QName(wordNamespace, "customXmlInsRangeStart");
-			qol = new javax.xml.@namespace.QName(wordNamespace, "customXmlInsRangeEnd");
-			qom = new javax.xml.@namespace.QName(wordNamespace, "customXmlDelRangeStart");
-			qon = new javax.xml.@namespace.QName(wordNamespace, "customXmlDelRangeEnd");
-			qoo = new javax.xml.@namespace.QName(wordNamespace, "customXmlMoveFromRangeStart");
-			qop = new javax.xml.@namespace.QName(wordNamespace, "customXmlMoveFromRangeEnd");
-			qoq = new javax.xml.@namespace.QName(wordNamespace, "customXmlMoveToRangeStart");
-			qor = new javax.xml.@namespace.QName(wordNamespace, "customXmlMoveToRangeEnd");
-			qos = new javax.xml.@namespace.QName(wordNamespace, "ins");
-			qot = new javax.xml.@namespace.QName(wordNamespace, "del");
-			qou = new javax.xml.@namespace.QName(wordNamespace, "moveFrom");
-			qov = new javax.xml.@namespace.QName(wordNamespace, "moveTo");
+			FldDataName = new javax.xml.@namespace.QName(wordNamespace, "fldData");
+			CustomXmlName = new javax.xml.@namespace.QName(wordNamespace, "customXml");
+			SmartTagName = new javax.xml.@namespace.QName(wordNamespace, "smartTag");
+			SdtName = new javax.xml.@namespace.QName(wordNamespace, "sdt");
+			RName = new javax.xml.@namespace.QName(wordNamespace, "r");
+			ProofErrName = new javax.xml.@namespace.QName(wordNamespace, "proofErr");
+			PermStartName = new javax.xml.@namespace.QName(wordNamespace, "permStart");
+			PermEndName = new javax.xml.@namespace.QName(wordNamespace, "permEnd");
+			BookmarkStartName = new javax.xml.@namespace.QName(wordNamespace, "bookmarkStart");
+			BookmarkEndName = new javax.xml.@namespace.QName(wordNamespace, "bookmarkEnd");
+			MoveFromRangeStartName = new javax.xml.@namespace.QName(wordNamespace, "moveFromRangeStart");
+			MoveFromRangeEndName = new javax.xml.@namespace.QName(wordNamespace, "moveFromRangeEnd");
+			MoveToRangeStartName = new javax.xml.@namespace.QName(wordNamespace, "moveToRangeStart");
+			MoveToRangeEndName = new javax.xml.@namespace.QName(wordNamespace, "moveToRangeEnd");
+			CommentRangeStartName = new javax.xml.@namespace.QName(wordNamespace, "commentRangeStart");
+			CommentRangeEndName = new javax.xml.@namespace.QName(wordNamespace, "commentRangeEnd");
+			CustomXmlInsRangeStartName = new javax.xml.@namespace.QName(wordNamespace, "customXmlInsRangeStart");
+			CustomXmlInsRangeEndName = new javax.xml.@namespace.QName(wordNamespace, "customXmlInsRangeEnd");
+			CustomXmlDelRangeStartName = new javax.xml.@namespace.QName(wordNamespace, "customXmlDelRangeStart");
+			CustomXmlDelRangeEndName = new javax.xml.@namespace.QName(wordNamespace, "customXmlDelRangeEnd");
+			CustomXmlMoveFromRangeStartName = new javax.xml.@namespace.QName(wordNamespace, "customXmlMoveFromRangeStart");
+			CustomXmlMoveFromRangeEndName = new javax.xml.@namespace.QName(wordNamespace, "customXmlMoveFromRangeEnd");
+			CustomXmlMoveToRangeStartName = new javax.xml.@namespace.QName(wordNamespace, "customXmlMoveToRangeStart");
+			CustomXmlMoveToRangeEndName = new javax.xml.@namespace.QName(wordNamespace, "customXmlMoveToRangeEnd");
+			InsName = new javax.xml.@namespace.QName(wordNamespace, "ins");
+			DelName = new javax.xml.@namespace.QName(wordNamespace, "del");
+			MoveFromName = new javax.xml.@namespace.QName(wordNamespace, "moveFrom");
+			MoveToName = new javax.xml.@namespace.QName(wordNamespace, "moveTo");
 			// Only oMathPara and oMath use the math namespace; giving them the word namespace
 			// would make lookups of those children miss.
-			qow = new javax.xml.@namespace.QName(mathNamespace, "oMathPara");
-			qox = new javax.xml.@namespace.QName(mathNamespace, "oMath");
-			qoy = new javax.xml.@namespace.QName(wordNamespace, "fldSimple");
-			qoz = new javax.xml.@namespace.QName(wordNamespace, "hyperlink");
-			qpa = new javax.xml.@namespace.QName(wordNamespace, "subDoc");
-			qpb = new javax.xml.@namespace.QName(wordNamespace, "instr");
-			qpc = new javax.xml.@namespace.QName(wordNamespace, "fldLock");
-			qpd = new javax.xml.@namespace.QName(wordNamespace, "dirty");
+			OMathParaName = new javax.xml.@namespace.QName(mathNamespace, "oMathPara");
+			OMathName = new javax.xml.@namespace.QName(mathNamespace, "oMath");
+			FldSimpleName = new javax.xml.@namespace.QName(wordNamespace, "fldSimple");
+			HyperlinkName = new javax.xml.@namespace.QName(wordNamespace, "hyperlink");
+			SubDocName = new javax.xml.@namespace.QName(wordNamespace, "subDoc");
+			InstrName = new javax.xml.@namespace.QName(wordNamespace, "instr");
+			FldLockName = new javax.xml.@namespace.QName(wordNamespace, "fldLock");
+			DirtyName = new javax.xml.@namespace.QName(wordNamespace, "dirty");
 		}
 		
 		/// <summary>

@@ -15,46 +15,46 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			// Names are resolved once per type; every accessor below looks elements and attributes
 			// up by these names, so a changed local part or namespace makes reads return null and
 			// writes create a differently named node.
-			qpf = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "smartTagPr");
-			qpg = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "customXml");
-			qph = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "smartTag");
-			qpi = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "sdt");
-			qpj = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "r");
-			qpk = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "proofErr");
-			qpl = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "permStart");
-			qpm = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "permEnd");
-			qpn = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "bookmarkStart");
-			qpo = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "bookmarkEnd");
-			qpp = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "moveFromRangeStart");
-			qpq = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "moveFromRangeEnd");
-			qpr = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "moveToRangeStart");
-			qps = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "moveToRangeEnd");
-			qpt = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "commentRangeStart");
-			qpu = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "commentRangeEnd");
-			qpv = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "customXmlInsRangeStart");
-			qpw = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "customXmlInsRangeEnd");
-			qpx = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "customXmlDelRangeStart");
-			qpy = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "customXmlDelRangeEnd");
-			qpz = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "customXmlMoveFromRangeStart");
-			qqa = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "customXmlMoveFromRangeEnd");
-			qqb = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "customXmlMoveToRangeStart");
-			qqc = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "customXmlMoveToRangeEnd");
-			qqd = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "ins");
-			qqe = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "del");
-			qqf = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "moveFrom");
-			qqg = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "moveTo");
+			SmartTagPrName = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "smartTagPr");
+			CustomXmlName = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "customXml");
+			SmartTagName = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "smartTag");
+			SdtName = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "sdt");
+			RName = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "r");
+			ProofErrName = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "proofErr");
+			PermStartName = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "permStart");
+			PermEndName = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "permEnd");
+			BookmarkStartName = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "bookmarkStart");
+			BookmarkEndName = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "bookmarkEnd");
+			MoveFromRangeStartName = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "moveFromRangeStart");
+			MoveFromRangeEndName = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "moveFromRangeEnd");
+			MoveToRangeStartName = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "moveToRangeStart");
+			MoveToRangeEndName = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "moveToRangeEnd");
+			CommentRangeStartName = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "commentRangeStart");
+			CommentRangeEndName = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "commentRangeEnd");
+			CustomXmlInsRangeStartName = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "customXmlInsRangeStart");
+			CustomXmlInsRangeEndName = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "customXmlInsRangeEnd");
+			CustomXmlDelRangeStartName = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "customXmlDelRangeStart");
+			CustomXmlDelRangeEndName = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "customXmlDelRangeEnd");
+			CustomXmlMoveFromRangeStartName = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "customXmlMoveFromRangeStart");
+			CustomXmlMoveFromRangeEndName = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "customXmlMoveFromRangeEnd");
+			CustomXmlMoveToRangeStartName = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "customXmlMoveToRangeStart");
+			CustomXmlMoveToRangeEndName = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "customXmlMoveToRangeEnd");
+			InsName = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "ins");
+			DelName = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "del");
+			MoveFromName = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "moveFrom");
+			MoveToName = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "moveTo");
 			// These two names use the math namespace, not the wordprocessing main namespace used
 			// by every other name here.
-			qqh = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/officeDocument/2006/math", "oMathPara");
-			qqi = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/officeDocument/2006/math", "oMath");
-			qqj = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "fldSimple");
-			qqk = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "hyperlink");
+			OMathParaName = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/officeDocument/2006/math", "oMathPara");
+			OMathName = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/officeDocument/2006/math", "oMath");
+			FldSimpleName = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "fldSimple");
+			HyperlinkName = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "hyperlink");
 			// The name used by insertNewSubDoc, addNewSubDoc and removeSubDoc.
-			qql = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "subDoc");
+			SubDocName = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "subDoc");
 			// The attribute name behind every Uri accessor.
-			qqm = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "uri");
+			UriName = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "uri");
 			// The attribute name behind every Element accessor.
-			qqn = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "element");
+			ElementName = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "element");
 		}
 		
 		/// <summary>
@@ -78,7 +78,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// Places a new sub-document reference at position i among the existing ones and
 				// hands it back for the caller to fill in.
-				global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTRel ctRel = (global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTRel)get_store().insert_element_user(CTSmartTagRunImpl.qql, i);
+				global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTRel ctRel = (global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTRel)get_store().insert_element_user(CTSmartTagRunImpl.SubDocName, i);
 				return ctRel;
 			}
 		}
@@ -91,7 +91,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// Appends after any existing sub-document references, unlike insertNewSubDoc,
 				// which takes a position.
-				global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTRel ctRel = (global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTRel)get_store().add_element_user(CTSmartTagRunImpl.qql);
+				global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTRel ctRel = (global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTRel)get_store().add_element_user(CTSmartTagRunImpl.SubDocName);
 				return ctRel;
 			}
 		}
@@ -103,7 +103,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				// Position i counts only sub-document references, not other child elements.
-				get_store().remove_element(CTSmartTagRunImpl.qql, i);
+				get_store().remove_element(CTSmartTagRunImpl.SubDocName, i);
 			}
 		}
 		
@@ -113,7 +113,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				global::org.apache.xmlbeans.SimpleValue simpleValue = (global::org.apache.xmlbeans.SimpleValue)get_store().find_attribute_user(CTSmartTagRunImpl.qqm);
+				global::org.apache.xmlbeans.SimpleValue simpleValue = (global::org.apache.xmlbeans.SimpleValue)get_store().find_attribute_user(CTSmartTagRunImpl.UriName);
 				// An absent attribute reads as null, so callers can tell it apart from one that is
 				// present but empty.
 				if (simpleValue == null)
@@ -132,7 +132,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// Returns the live typed attribute, or null when it is absent; a returned object
 				// is not re-checked against the schema here.
-				global::org.openxmlformats.schemas.wordprocessingml.x2006.main.STString stString = (global::org.openxmlformats.schemas.wordprocessingml.x2006.main.STString)get_store().find_attribute_user(CTSmartTagRunImpl.qqm);
+				global::org.openxmlformats.schemas.wordprocessingml.x2006.main.STString stString = (global::org.openxmlformats.schemas.wordprocessingml.x2006.main.STString)get_store().find_attribute_user(CTSmartTagRunImpl.UriName);
 				return stString;
 			}
 		}
@@ -144,7 +144,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				// Only presence is tested; an attribute with an empty value still counts as set.
-				return (global::org.apache.xmlbeans.SimpleValue)get_store().find_attribute_user(CTSmartTagRunImpl.qqm) != null;
+				return (global::org.apache.xmlbeans.SimpleValue)get_store().find_attribute_user(CTSmartTagRunImpl.UriName) != null;
 			}
 		}
 		
@@ -156,11 +156,11 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// Reuses the existing attribute when present, so repeated sets never add a second
 				// uri attribute.
-				global::org.apache.xmlbeans.SimpleValue simpleValue = (global::org.apache.xmlbeans.SimpleValue)get_store().find_attribute_user(CTSmartTagRunImpl.qqm);
+				global::org.apache.xmlbeans.SimpleValue simpleValue = (global::org.apache.xmlbeans.SimpleValue)get_store().find_attribute_user(CTSmartTagRunImpl.UriName);
 				if (simpleValue == null)
 				{
 					// Created only on the first set, so a set always leaves exactly one attribute.
-					simpleValue = (global::org.apache.xmlbeans.SimpleValue)get_store().add_attribute_user(CTSmartTagRunImpl.qqm);
+					simpleValue = (global::org.apache.xmlbeans.SimpleValue)get_store().add_attribute_user(CTSmartTagRunImpl.UriName);
 				}
 				simpleValue.setStringValue(str);
 			}
@@ -172,10 +172,10 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				global::org.openxmlformats.schemas.wordprocessingml.x2006.main.STString stString = (global::org.openxmlformats.schemas.wordprocessingml.x2006.main.STString)get_store().find_attribute_user(CTSmartTagRunImpl.qqm);
+				global::org.openxmlformats.schemas.wordprocessingml.x2006.main.STString stString = (global::org.openxmlformats.schemas.wordprocessingml.x2006.main.STString)get_store().find_attribute_user(CTSmartTagRunImpl.UriName);
 				if (stString == null)
 				{
-					stString = (global::org.openxmlformats.schemas.wordprocessingml.x2006.main.STString)get_store().add_attribute_user(CTSmartTagRunImpl.qqm);
+					stString = (global::org.openxmlformats.schemas.wordprocessingml.x2006.main.STString)get_store().add_attribute_user(CTSmartTagRunImpl.UriName);
 				}
 				// Copies the value from sts into this object's own attribute rather than attaching
 				// sts itself.
@@ -191,7 +191,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// Calling this when the attribute is absent is part of the contract; afterwards
 				// isSetUri is false and getUri returns null.
-				get_store().remove_attribute(CTSmartTagRunImpl.qqm);
+				get_store().remove_attribute(CTSmartTagRunImpl.UriName);
 			}
 		}
 		
@@ -202,7 +202,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				// Same lookup pattern as getUri, applied to the element attribute.
-				global::org.apache.xmlbeans.SimpleValue simpleValue = (global::org.apache.xmlbeans.SimpleValue)get_store().find_attribute_user(CTSmartTagRunImpl.qqn);
+				global::org.apache.xmlbeans.SimpleValue simpleValue = (global::org.apache.xmlbeans.SimpleValue)get_store().find_attribute_user(CTSmartTagRunImpl.ElementName);
 				if (simpleValue == null)
 				{
 					return null;
@@ -218,7 +218,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				// Null when the element attribute is absent.
-				global::org.openxmlformats.schemas.wordprocessingml.x2006.main.STString stString = (global::org.openxmlformats.schemas.wordprocessingml.x2006.main.STString)get_store().find_attribute_user(CTSmartTagRunImpl.qqn);
+				global::org.openxmlformats.schemas.wordprocessingml.x2006.main.STString stString = (global::org.openxmlformats.schemas.wordprocessingml.x2006.main.STString)get_store().find_attribute_user(CTSmartTagRunImpl.ElementName);
 				return stString;
 			}
 		}
@@ -230,10 +230,10 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				// Find-then-add under one lock, so the element attribute is never duplicated.
-				global::org.apache.xmlbeans.SimpleValue simpleValue = (global::org.apache.xmlbeans.SimpleValue)get_store().find_attribute_user(CTSmartTagRunImpl.qqn);
+				global::org.apache.xmlbeans.SimpleValue simpleValue = (global::org.apache.xmlbeans.SimpleValue)get_store().find_attribute_user(CTSmartTagRunImpl.ElementName);
 				if (simpleValue == null)
 				{
-					simpleValue = (global::org.apache.xmlbeans.SimpleValue)get_store().add_attribute_user(CTSmartTagRunImpl.qqn);
+					simpleValue = (global::org.apache.xmlbeans.SimpleValue)get_store().add_attribute_user(CTSmartTagRunImpl.ElementName);
 				}
 				simpleValue.setStringValue(str);
 			}
@@ -246,10 +246,10 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				// Same reuse-or-create step as xsetUri, for the element attribute.
-				global::org.openxmlformats.schemas.wordprocessingml.x2006.main.STString stString = (global::org.openxmlformats.schemas.wordprocessingml.x2006.main.STString)get_store().find_attribute_user(CTSmartTagRunImpl.qqn);
+				global::org.openxmlformats.schemas.wordprocessingml.x2006.main.STString stString = (global::org.openxmlformats.schemas.wordprocessingml.x2006.main.STString)get_store().find_attribute_user(CTSmartTagRunImpl.ElementName);
 				if (stString == null)
 				{
-					stString = (global::org.openxmlformats.schemas.wordprocessingml.x2006.main.STString)get_store().add_attribute_user(CTSmartTagRunImpl.qqn);
+					stString = (global::org.openxmlformats.schemas.wordprocessingml.x2006.main.STString)get_store().add_attribute_user(CTSmartTagRunImpl.ElementName);
 				}
 				stString.set(sts);
 			}
