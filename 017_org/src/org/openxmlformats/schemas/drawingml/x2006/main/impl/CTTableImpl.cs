@@ -110,7 +110,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main.impl {
             lock (monitor()) {
                 this.check_orphaned();
                 // True when at least one tblPr element is present.
-                return ((((int)(this.get_store().count_elements(TblPrName))) == 0) ? 0 : 1) != 0;
+                return this.get_store().count_elements(TblPrName) != 0;
             }
         }
         
