@@ -597,7 +597,7 @@ namespace QuareTec {
         /// Builds a Solr query from the sender, subject, body and attachment-name boxes. The result
         /// is always limited to the given folder name.
         /// </summary>
-        private System.Collections.Generic.List<SolrMail> StringIsNullOrEmpty(SolrNet.ISolrOperations<SolrMail> solr, string FolderName) {
+        private System.Collections.Generic.List<SolrMail> QueryTextBoxFiltersInFolder(SolrNet.ISolrOperations<SolrMail> solr, string FolderName) {
             string txtsendervalue = !string.IsNullOrEmpty(this.txtSender.Text) ? this.txtSender.Text : string.Empty;
             string txtsubjectvalue = !string.IsNullOrEmpty(this.txtSubject.Text) ? this.txtSubject.Text : string.Empty;
             string txtcontentvalue = !string.IsNullOrEmpty(this.txtContent.Text) ? this.txtContent.Text : string.Empty;

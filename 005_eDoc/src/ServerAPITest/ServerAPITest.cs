@@ -225,7 +225,7 @@ namespace ServerAPITest
             up1.Add(meta1);
 
             // The first list argument adds metadata and the second removes it. The same item is
-            // added here and removed at line 217.
+            // added here and removed by the second update below.
             eDocServer.UpdateFile(path + testFilename, up1, null, "", null);  //up
             // Lists the file path itself rather than its folder, into the emptied list, so First
             // matches only an entry from this listing.
