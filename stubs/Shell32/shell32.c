@@ -1,7 +1,7 @@
 /* Stand-in for the Windows shell's file-drop calls (shell32.dll DragAcceptFiles / DragQueryFile),
    which eDOCUI's WebBrowserEx calls when its window is made and when WM_DROPFILES arrives, and for
    its change notice SHChangeNotify, which BatchProcess and edocSynUpdateTool send after a sync.
-   Built by 003_eDOCUI/eDOCUI.csproj into bin/libshell32.so; each program's .exe.config maps
+   Built by eDOCUI/eDOCUI.csproj into bin/libshell32.so; each program's .exe.config maps
    shell32.dll to it under Mono.
    An HDROP is read as Windows lays it out: a DROPFILES header (pFiles, pt.x, pt.y, fNC, fWide),
    then at pFiles the names, each ending in a NUL, the list ending in an empty name. Names are

@@ -16,7 +16,7 @@ trap 'kill $server 2>/dev/null; rm -rf "$work"' EXIT
 for i in $(seq 50); do grep -q listening "$work/server.log" && break; sleep 0.2; done
 
 # The server setting that eDocServer() reads through Configure (folder as Configure.cs names it).
-conf=$(sed -n 's/.*AppData_configure = .*LocalApplicationData) + @"\\\([^"\\]*\)\\configure".*/\1/p' "$root/004_eDocSDK/src/eDocSDK/Configure.cs" | head -1)
+conf=$(sed -n 's/.*AppData_configure = .*LocalApplicationData) + @"\\\([^"\\]*\)\\configure".*/\1/p' "$root/eDocSDK/src/eDocSDK/Configure.cs" | head -1)
 mkdir -p "$XDG_DATA_HOME/$conf/configure"
 cat > "$XDG_DATA_HOME/$conf/configure/simple_ServerList.xml" <<XML
 <?xml version="1.0" encoding="utf-8"?>
