@@ -11,6 +11,9 @@ public class FilterTests
     [Fact]
     public void FiltersNarrowTheGridAndClearRestoresIt()
     {
+        // The index status is read from the indexer's record, which the window leaves as it is.
+        string index = System.IO.Path.Combine(HVWorld.Base, "Indexer", "EvviRia.xml");
+        var written = System.IO.File.GetLastWriteTimeUtc(index);
         using (var form = UI.OnInbox(world))
         {
             UI.Click(HVWorld.Get<FCButton>(form, "btnSeven"));
@@ -39,6 +42,7 @@ public class FilterTests
             Assert.Equal(0, filters.Count);
             Assert.Equal(3, UI.Rows(form).Count);
             Assert.Equal("(3 messages)", HVWorld.Get<System.Windows.Forms.Label>(form, "lblRecentMsgs5k").Text);
+            Assert.Equal(written, System.IO.File.GetLastWriteTimeUtc(index));
         }
     }
 
