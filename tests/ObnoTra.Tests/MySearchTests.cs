@@ -23,6 +23,23 @@ public class MySearchTests
             Assert.True(File.Exists(saved));
             Assert.Contains("Alice", File.ReadAllText(saved));
 
+            // The same name again: the alert sends the user back to the name, and the saved search stays.
+            HVWorld.Call(form, "ClearFilter_Click", null, null);
+            UI.Enter(form, "txtSender", "Bob");
+            Dialogs.Answer<HVMySearchForm>(f =>
+            {
+                Dialogs.Answer<Form>(m =>
+                {
+                    Dialogs.Answer<HVMySearchForm>(g => { g.txtMySearchFileName.Text = "From Bob"; g.DialogResult = DialogResult.OK; });
+                    m.DialogResult = DialogResult.OK;
+                }, m => m.GetType().Name == "MessageBoxForm");
+                f.txtMySearchFileName.Text = "From Alice";
+                f.DialogResult = DialogResult.OK;
+            });
+            HVWorld.Call(form, "mnuSave_Click", null, null);
+            Assert.DoesNotContain("Bob", File.ReadAllText(saved));
+            Assert.Contains("Bob", File.ReadAllText(Path.Combine(Path.GetDirectoryName(saved), "From Bob.xml")));
+
             HVWorld.Call(form, "ClearFilter_Click", null, null);
             Assert.Equal(3, UI.Rows(form).Count);
 

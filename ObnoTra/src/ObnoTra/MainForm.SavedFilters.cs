@@ -862,12 +862,10 @@ namespace ObnoTra
                         {
                             string strAlertMess = "A \"My Search\" with this name already exists in the current folder. Please try a different name";
                             DialogResult alertresult = MessageBox.Show(strAlertMess, "Save Overwrite Alert Message ", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                            // The alert shows only an OK button, so this check does not match and
-                            // saving goes on with the name entered.
-                            if (alertresult == DialogResult.No)
+                            // Back to the name dialog, for another name.
+                            if (alertresult == DialogResult.OK)
                             {
-                                frm.txtMySearchFileName.Text = "";
-                                frm.Show();
+                                mnuSave_Click(sender, e);
                                 return;
                             }
 
