@@ -870,12 +870,9 @@ namespace EvviRia
 
         public void ShowFCCallsense()
         {
-            if ((FCCallSense != null) && (FCCallSense.WindowState != FormWindowState.Minimized))
+            if ((FCCallSense != null) && (FCCallSense.WindowState == FormWindowState.Minimized))
             {
                 FCCallSense.WindowState = FormWindowState.Normal;
-                // This only runs when the window is not minimised, so setting it to Normal here
-                // changes a window that is already Normal or Maximized.
-                MessageBox.Show("Normal");
             }
         }
 
