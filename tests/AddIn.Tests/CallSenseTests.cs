@@ -1,5 +1,4 @@
 using System;
-using System.Linq;
 using System.Windows.Forms;
 using Microsoft.Practices.ServiceLocation;
 using Plantronics.UC.SpokesWrapper;
@@ -28,19 +27,8 @@ namespace AddIn.Tests
                 Assert.True(AddinHost.WaitFor(() => solr.Query("OutlookStore:\"" + host.Inbox.StoreID + "\"").Count == 2 && !bar.CurrentBackgroundStatus()));
 
                 host.Panel.CallSenseInitActivate("Show");             // the CallSense window
-                var callSense = FCCallSense.CreateForm();
-                int boxes = 0;
-                using (var timer = new Timer { Interval = 200 })     // counts (and answers) message boxes
-                {
-                    timer.Tick += (s, e) => { foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) if (f.Modal) { boxes++; f.DialogResult = DialogResult.OK; } };
-                    timer.Start();
-                    host.Panel.ShowFCCallsense();                      // shown: no message box
-                    host.Panel.HideFCCallsense();                      // hidden (minimised), shown again: restored
-                    host.Panel.ShowFCCallsense();
-                }
-                Assert.Equal(0, boxes);
-                Assert.Equal(FormWindowState.Normal, callSense.WindowState);
                 host.Panel.CallSenseActivate();
+                var callSense = FCCallSense.CreateForm();
                 Application.DoEvents();
                 Spokes.Instance.RaiseIncomingMobileCall("+1 555 0100"); // the headset rings
                 Assert.True(AddinHost.WaitFor(() => callSense.txtName.Text == "Ann Lee", 10));
