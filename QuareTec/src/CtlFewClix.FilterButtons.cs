@@ -635,9 +635,7 @@ namespace QuareTec
             {
                 if (e.Button == MouseButtons.Left)
                 {
-                    // Passes "sender" as the kind, so this subject list is never closed here by
-                    // the kind-specific checks.
-                    if (this.IsChildPopupWindowExists("sender"))
+                    if (this.IsChildPopupWindowExists("subject"))
                     {
                         return;
                     }
