@@ -495,7 +495,7 @@ namespace QuareTec
 
                 voicemailQuery = "((\"http://schemas.microsoft.com/mapi/id/{00062003-0000-0000-C000-000000000046}/81050040\" >= '" + fromDateVal + "')" +
                       "  AND  " + "(\"http://schemas.microsoft.com/mapi/id/{00062003-0000-0000-C000-000000000046}/81050040\"" +
-                      " < " + "'" + toDateVal + "') AND (\"http://schemas.microsoft.com/mapi/id/{00062003-0000-0000-C000-000000000046}/81010003\" != 2))";
+                      " < " + "'" + toDateVal + "') AND (\"http://schemas.microsoft.com/mapi/id/{00062003-0000-0000-C000-000000000046}/81010003\" <> 2))";
             }
             else
             {
@@ -533,7 +533,7 @@ namespace QuareTec
 
                 voicemailQuery = "(" + "(" + "\"http://schemas.microsoft.com/mapi/id/{00062003-0000-0000-C000-000000000046}/81050040\"" + " >= " + "'" + fromDateVal + "'" + ""
                 + " AND " + "\"http://schemas.microsoft.com/mapi/id/{00062003-0000-0000-C000-000000000046}/81050040\"" + " " + "< " + "'" + toDateVal + "')" +
-                 " AND " + "(\"http://schemas.microsoft.com/mapi/id/{00062003-0000-0000-C000-000000000046}/81010003\"" + " != 2))";
+                 " AND " + "(\"http://schemas.microsoft.com/mapi/id/{00062003-0000-0000-C000-000000000046}/81010003\"" + " <> 2))";
             }
             return voicemailQuery;
         }

@@ -895,7 +895,7 @@ namespace QuareTec
                     btnEmailReplied.BackColor = Color.FromKnownColor(KnownColor.White);
                     btnEmailReplied.ResetState();
                     this.filterStrings.AddFilterString("ReplyForward", "0", false);
-                    this.olFilterString.AddFilterString("ReplyForward", "http://schemas.microsoft.com/mapi/proptag/0x10810003 !=102 AND http://schemas.microsoft.com/mapi/proptag/0x10810003 !=103 AND http://schemas.microsoft.com/mapi/proptag/0x10810003 !=104");
+                    this.olFilterString.AddFilterString("ReplyForward", "(\"http://schemas.microsoft.com/mapi/proptag/0x10810003\" <> 102 AND \"http://schemas.microsoft.com/mapi/proptag/0x10810003\" <> 103 AND \"http://schemas.microsoft.com/mapi/proptag/0x10810003\" <> 104)");
                 }
                 else
                 {

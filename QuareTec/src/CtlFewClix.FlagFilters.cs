@@ -543,7 +543,7 @@ namespace QuareTec
         // The first MAPI property is compared against the window. The second is required to be not
         // equal to 2, which the Completed button uses as its match value, so completed items are
         // left out of the date filters.
-        fltrQuery = "((\"http://schemas.microsoft.com/mapi/id/{00062003-0000-0000-C000-000000000046}/81050040\" > '" + taskEndDateStart + "') " + " AND " + " (\"http://schemas.microsoft.com/mapi/id/{00062003-0000-0000-C000-000000000046}/81050040\" < '" + TaskEndDateEnd + "')" + " AND " + "(\"http://schemas.microsoft.com/mapi/id/{00062003-0000-0000-C000-000000000046}/81010003\" != 2))";
+        fltrQuery = "((\"http://schemas.microsoft.com/mapi/id/{00062003-0000-0000-C000-000000000046}/81050040\" > '" + taskEndDateStart + "') " + " AND " + " (\"http://schemas.microsoft.com/mapi/id/{00062003-0000-0000-C000-000000000046}/81050040\" < '" + TaskEndDateEnd + "')" + " AND " + "(\"http://schemas.microsoft.com/mapi/id/{00062003-0000-0000-C000-000000000046}/81010003\" <> 2))";
         olFilterString.AddFilterString("TaskEndDate", fltrQuery);
       }
       else
@@ -584,7 +584,7 @@ namespace QuareTec
         // Same window as for Today, shifted forward by one day.
         taskEndDateStart = DateTime.Today.AddDays(1).AddSeconds(-1).ToUniversalTime().ToString(cultureDateFormat + " hh:mm:ss tt");
         TaskEndDateEnd = DateTime.Today.AddDays(2).ToUniversalTime().ToString(cultureDateFormat + " hh:mm:ss tt");
-        fltrQuery = "((\"http://schemas.microsoft.com/mapi/id/{00062003-0000-0000-C000-000000000046}/81050040\" > '" + taskEndDateStart + "') " + " AND " + " (\"http://schemas.microsoft.com/mapi/id/{00062003-0000-0000-C000-000000000046}/81050040\" < '" + TaskEndDateEnd + "')" + " AND " + "(\"http://schemas.microsoft.com/mapi/id/{00062003-0000-0000-C000-000000000046}/81010003\" != 2))";
+        fltrQuery = "((\"http://schemas.microsoft.com/mapi/id/{00062003-0000-0000-C000-000000000046}/81050040\" > '" + taskEndDateStart + "') " + " AND " + " (\"http://schemas.microsoft.com/mapi/id/{00062003-0000-0000-C000-000000000046}/81050040\" < '" + TaskEndDateEnd + "')" + " AND " + "(\"http://schemas.microsoft.com/mapi/id/{00062003-0000-0000-C000-000000000046}/81010003\" <> 2))";
         olFilterString.AddFilterString("TaskEndDate", fltrQuery);
       }
       else
@@ -834,7 +834,7 @@ namespace QuareTec
         // Overdue matches a due date on or before midnight yesterday, local time converted to UTC,
         // that is not marked with the completed value 2. This differs from the day windows used
         // for Today and Tomorrow.
-        String fltrQuery = "\"http://schemas.microsoft.com/mapi/id/{00062003-0000-0000-C000-000000000046}/81050040\"" + " <= " + "'" + outlookfilterdate + "' AND " + "\"http://schemas.microsoft.com/mapi/id/{00062003-0000-0000-C000-000000000046}/81010003\" != 2";
+        String fltrQuery = "\"http://schemas.microsoft.com/mapi/id/{00062003-0000-0000-C000-000000000046}/81050040\"" + " <= " + "'" + outlookfilterdate + "' AND " + "\"http://schemas.microsoft.com/mapi/id/{00062003-0000-0000-C000-000000000046}/81010003\" <> 2";
         olFilterString.AddFilterString("TaskEndDate", fltrQuery);
       }
       else

@@ -336,7 +336,7 @@ namespace QuareTec
                             // "0" excludes items whose property is 102, 103 or 104. Any other
                             // value requires one of those three.
                             if (value == "0")
-                                fc.AddFilterString("ReplyForward", "(\"http://schemas.microsoft.com/mapi/proptag/0x10810003\" != 102 AND \"http://schemas.microsoft.com/mapi/proptag/0x10810003\" != 103 AND \"http://schemas.microsoft.com/mapi/proptag/0x10810003\" != 104)");
+                                fc.AddFilterString("ReplyForward", "(\"http://schemas.microsoft.com/mapi/proptag/0x10810003\" <> 102 AND \"http://schemas.microsoft.com/mapi/proptag/0x10810003\" <> 103 AND \"http://schemas.microsoft.com/mapi/proptag/0x10810003\" <> 104)");
                             else
                                 fc.AddFilterString("ReplyForward", "(\"http://schemas.microsoft.com/mapi/proptag/0x10810003\" =102 OR \"http://schemas.microsoft.com/mapi/proptag/0x10810003\" = 103 OR \"http://schemas.microsoft.com/mapi/proptag/0x10810003\" = 104)");
                             break;
@@ -414,9 +414,9 @@ namespace QuareTec
                             // When no start date parsed, only the upper bound is applied. Both
                             // forms also exclude items whose status property equals 2.
                             if (string.IsNullOrEmpty(finalStartDate))
-                                fc.AddFilterString(key, "((\"http://schemas.microsoft.com/mapi/id/{00062003-0000-0000-C000-000000000046}/81050040\" < '" + finalEndDate + "')  AND  (\"http://schemas.microsoft.com/mapi/id/{00062003-0000-0000-C000-000000000046}/81010003\" != 2))");
+                                fc.AddFilterString(key, "((\"http://schemas.microsoft.com/mapi/id/{00062003-0000-0000-C000-000000000046}/81050040\" < '" + finalEndDate + "')  AND  (\"http://schemas.microsoft.com/mapi/id/{00062003-0000-0000-C000-000000000046}/81010003\" <> 2))");
                             else
-                                fc.AddFilterString(key, "((\"http://schemas.microsoft.com/mapi/id/{00062003-0000-0000-C000-000000000046}/81050040\" > '" + finalStartDate + "')  AND   (\"http://schemas.microsoft.com/mapi/id/{00062003-0000-0000-C000-000000000046}/81050040\" < '" + finalEndDate + "')  AND  (\"http://schemas.microsoft.com/mapi/id/{00062003-0000-0000-C000-000000000046}/81010003\" != 2))");
+                                fc.AddFilterString(key, "((\"http://schemas.microsoft.com/mapi/id/{00062003-0000-0000-C000-000000000046}/81050040\" > '" + finalStartDate + "')  AND   (\"http://schemas.microsoft.com/mapi/id/{00062003-0000-0000-C000-000000000046}/81050040\" < '" + finalEndDate + "')  AND  (\"http://schemas.microsoft.com/mapi/id/{00062003-0000-0000-C000-000000000046}/81010003\" <> 2))");
                             break;
                         }
                     #endregion

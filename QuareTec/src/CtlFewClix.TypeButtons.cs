@@ -622,9 +622,9 @@ namespace QuareTec
                 {
                     btnUnreadEmail.ResetState();
                     btnReadEmail.BackColor = Color.FromArgb(177, 214, 240);
-                    // Read items are Unreadflag 0 in the index and read != 0 in Outlook.
+                    // Read items are Unreadflag 0 in the index and read <> 0 in Outlook.
                     filterStrings.AddFilterString("Unreadflag", "0", false);
-                    olFilterString.AddFilterString("Unreadflag", "urn:schemas:httpmail:read != 0");
+                    olFilterString.AddFilterString("Unreadflag", "\"urn:schemas:httpmail:read\" <> 0");
                 }
                 else
                 {

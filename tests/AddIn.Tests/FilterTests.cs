@@ -60,10 +60,11 @@ namespace AddIn.Tests
             {
                 h.Mail("Inbox", "m1", "Ann Lee <ann@example.com>", "New", DateTime.Now.AddDays(-1), "one", "X-Unread: true\r\nX-Flag: followup\r\n");
                 h.Mail("Inbox", "m2", "Bob Ray <bob@contoso.net>", "Also new", DateTime.Now.AddDays(-2), "two", "X-Unread: true\r\n");
-                h.Mail("Inbox", "m3", "Cy Doe <cy@example.com>", "Read", DateTime.Now.AddDays(-3), "three");
+                h.Mail("Inbox", "m3", "Cy Doe <cy@example.com>", "Read", DateTime.Now.AddDays(-3), "three", "X-Last-Verb: reply\r\n");
             }))
             {
                 var bar = host.Bar;
+                host.Inbox.Items.Cast<MailItem>().First(m => m.Subject == "New").MarkAsTask(OlMarkInterval.olMarkToday);
                 bar.StartIndexFolder(host.Inbox, true);
                 var solr = ServiceLocator.Current.GetInstance<ISolrOperations<SolrMail>>();
                 Assert.True(AddinHost.WaitFor(() => solr.Query("OutlookStore:\"" + host.Inbox.StoreID + "\"").Count == 3 && !bar.CurrentBackgroundStatus()));
@@ -74,6 +75,22 @@ namespace AddIn.Tests
                 Assert.Equal(2, AddinHost.Shown(bar));
                 using (AddinHost.AnswerDialogs(DialogResult.OK))
                     AddinHost.Call(bar.btnEmailFlaged, "OnClick", EventArgs.Empty);
+                AddinHost.ApplyBehindLicence(bar);
+                Assert.Equal(1, AddinHost.Shown(bar));
+
+                bar.ClearAllFilters();
+                using (AddinHost.AnswerDialogs(DialogResult.OK))
+                    AddinHost.Call(bar.btnNotReplied, "OnClick", EventArgs.Empty); // all but the replied m3
+                AddinHost.ApplyBehindLicence(bar);
+                Assert.Equal(2, AddinHost.Shown(bar));
+                bar.ClearAllFilters();
+                using (AddinHost.AnswerDialogs(DialogResult.OK))
+                    AddinHost.Call(bar.btnReadEmail, "OnClick", EventArgs.Empty);
+                AddinHost.ApplyBehindLicence(bar);
+                Assert.Equal(1, AddinHost.Shown(bar));
+                bar.ClearAllFilters();
+                using (AddinHost.AnswerDialogs(DialogResult.OK))
+                    AddinHost.Call(bar.btnFlagToday, "OnClick", EventArgs.Empty);   // m1, due today
                 AddinHost.ApplyBehindLicence(bar);
                 Assert.Equal(1, AddinHost.Shown(bar));
             }
