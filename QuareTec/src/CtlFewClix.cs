@@ -267,8 +267,13 @@ namespace QuareTec
                 var folder = this.CurrentFolder.Items;
                 folder.Sort("[ReceivedTime]", Type.Missing);
                 var restrictItems = folder.Restrict(filterRule);
-                // Outlook collections are 1-based. An empty restriction makes both indexers throw,
-                // so the folder must hold at least one IPM.Note.
+                // Outlook collections are 1-based. An empty restriction has no first or last item,
+                // so it leaves the date filter off, as for a single year.
+                if (restrictItems.Count == 0)
+                {
+                    datefiltershow = false;
+                    return;
+                }
                 dynamic first = restrictItems[1];
                 dynamic last = restrictItems[restrictItems.Count];
 
