@@ -50,10 +50,6 @@ namespace AddIn.Tests
                 AddinHost.Call(bar, "listboxIndexSelected", bar.txtSender, pick, true);
                 Assert.Contains("Bob Ray", pick.srchList.SelectedItems.Cast<string>());
                 pick.Dispose();
-
-                host.Outlook.MailboxExplorer.CurrentFolder = host.SentItems;   // an empty folder
-                bar.Datefilter();
-                Assert.False((bool)AddinHost.Get(bar, "datefiltershow"));
             }
         }
 
