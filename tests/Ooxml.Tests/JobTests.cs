@@ -3,6 +3,8 @@ using org.apache.xmlbeans;
 using Xunit;
 using C = org.openxmlformats.schemas.drawingml.x2006.chart;
 using A = org.openxmlformats.schemas.drawingml.x2006.main;
+using D = org.openxmlformats.schemas.drawingml.x2006.spreadsheetDrawing;
+using CP = org.openxmlformats.schemas.officeDocument.x2006.customProperties;
 using P = org.openxmlformats.schemas.presentationml.x2006.main;
 using S = org.openxmlformats.schemas.spreadsheetml.x2006.main;
 using W = org.openxmlformats.schemas.wordprocessingml.x2006.main;
@@ -146,6 +148,18 @@ public class JobTests
         Assert.Equal(1, insBack.sizeOfRArray());
         Assert.Equal("Heading1", W.CTStyles.Factory.parse(styles.xmlText()).getStyleArray(0).getStyleId());
         Assert.Equal("Calibri", W.CTFonts.Factory.parse(fonts.xmlText()).getAscii());
+    }
+
+    [Fact]
+    public void Factories_MakeObjectsOfTheInterfacesSchemaType()
+    {
+        Assert.Same(C.CTPageMargins.type, C.CTPageMargins.Factory.newInstance().schemaType());
+        Assert.Same(A.CTTable.type, A.CTTable.Factory.newInstance().schemaType());
+        Assert.Same(A.CTTextBodyProperties.type, A.CTTextBodyProperties.Factory.newInstance().schemaType());
+        Assert.Same(D.CTConnectorNonVisual.type, D.CTConnectorNonVisual.Factory.newInstance().schemaType());
+        Assert.Same(CP.CTProperty.type, CP.CTProperty.Factory.newInstance().schemaType());
+        Assert.Same(S.CTConditionalFormatting.type, S.CTConditionalFormatting.Factory.newInstance().schemaType());
+        Assert.Same(W.CTTbl.type, W.CTTbl.Factory.newInstance().schemaType());
     }
 
     [Fact]

@@ -10,7 +10,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.chart
 	{
 		// Schema type used by every Factory method below. Input whose root element does not match
 		// this type fails to parse.
-		public static readonly global::org.apache.xmlbeans.SchemaType type;
+		public static readonly global::org.apache.xmlbeans.SchemaType type = ((global::org.apache.xmlbeans.SchemaType)(org.apache.xmlbeans.XmlBeans.typeSystemForClassLoader(global::ikvm.runtime.Util.getClassFromTypeHandle(typeof(global::org.openxmlformats.schemas.drawingml.x2006.chart.CTPageMargins).TypeHandle).getClassLoader(), "schemaorg_apache_xmlbeans.system.s219E1A43B7C4A99C87F7B606565A8E58").resolveHandle("ctpagemarginsb730type")));
 		
 		// Each plain setter writes one attribute from a double. The typed xset counterparts of
 		// these setters take an XmlDouble instead.
