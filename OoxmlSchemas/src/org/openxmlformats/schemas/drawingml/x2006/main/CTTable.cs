@@ -9,7 +9,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main
     {
         // Schema type passed to every Factory call below as the target type. __Fields.type copies
         // this value for code that reads it as a field.
-        public static readonly global::org.apache.xmlbeans.SchemaType type = null;
+        public static readonly global::org.apache.xmlbeans.SchemaType type = ((global::org.apache.xmlbeans.SchemaType)(org.apache.xmlbeans.XmlBeans.typeSystemForClassLoader(global::ikvm.runtime.Util.getClassFromTypeHandle(typeof(org.openxmlformats.schemas.drawingml.x2006.main.CTTable).TypeHandle).getClassLoader(), "schemaorg_apache_xmlbeans.system.s219E1A43B7C4A99C87F7B606565A8E58").resolveHandle("cttable5f3ftype")));
         // The Signature attribute records that the list holds CTTableRow entries. The .NET return
         // type is a raw java.util.List, so callers must cast each element themselves.
         [global::IKVM.Attributes.Signature("()Ljava/util/List<Lorg/openxmlformats/schemas/drawingml/x2006/main/CTTableRow;>;")]
