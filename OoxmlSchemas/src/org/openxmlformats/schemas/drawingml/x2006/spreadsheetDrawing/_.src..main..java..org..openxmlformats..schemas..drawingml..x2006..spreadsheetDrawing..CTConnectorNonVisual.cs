@@ -25,7 +25,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.spreadsheetDrawing
 	{
 		// Schema type every factory method below passes to the context type loader, so parsed or
 		// created objects are typed as this element.
-		public static readonly SchemaType type;
+		public static readonly SchemaType type = XmlBeans.typeSystemForClassLoader(ikvm.runtime.Util.getClassFromTypeHandle(typeof(CTConnectorNonVisual).TypeHandle).getClassLoader(), "schemaorg_apache_xmlbeans.system.s219E1A43B7C4A99C87F7B606565A8E58").resolveHandle("ctconnectornonvisual1a74type");
 
 		// Creates and attaches an empty cNvPr child, then returns it so the caller can fill it in.
 		CTNonVisualDrawingProps addNewCNvPr();
