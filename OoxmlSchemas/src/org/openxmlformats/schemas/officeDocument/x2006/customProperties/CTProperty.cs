@@ -9,7 +9,7 @@ namespace org.openxmlformats.schemas.officeDocument.x2006.customProperties {
         // Resolved once when the interface is first used, from the type system on this interface's
         // own class loader. Every factory method below passes this value, so a wrong handle would
         // make all of them build or parse against the wrong schema type.
-        public static readonly global::org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeSystemForClassLoader(global::ikvm.runtime.Util.getClassFromTypeHandle(typeof(CTProperty).TypeHandle).getClassLoader(), "schemaorg_apache_xmlbeans.system.s14829EFEC64FEF228C9FD92567026E82").resolveHandle("customproperty0975doctype");
+        public static readonly global::org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeSystemForClassLoader(global::ikvm.runtime.Util.getClassFromTypeHandle(typeof(CTProperty).TypeHandle).getClassLoader(), "schemaorg_apache_xmlbeans.system.s14829EFEC64FEF228C9FD92567026E82").resolveHandle("ctproperty5ffatype");
 #pragma warning restore 0109
         [global::System.Runtime.CompilerServices.SpecialName]
         private static global::ikvm.@internal.CallerID txv;
