@@ -7,9 +7,9 @@ namespace org.apache.xerces.xni
     [global::IKVM.Attributes.SourceFileAttribute(null)]
     public interface NamespaceContext
     {
-        public static readonly string XML_URI;
+        public static readonly string XML_URI = "http://www.w3.org/XML/1998/namespace";
         
-        public static readonly string XMLNS_URI;
+        public static readonly string XMLNS_URI = "http://www.w3.org/2000/xmlns/";
         
         void reset();
         
