@@ -11,7 +11,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main
         /// Schema type used by every Factory method to create and parse instances; the casts in
         /// Factory rely on the loader producing objects of this type.
         /// </summary>
-        public static readonly org.apache.xmlbeans.SchemaType type;
+        public static readonly org.apache.xmlbeans.SchemaType type = org.apache.xmlbeans.XmlBeans.typeSystemForClassLoader(ikvm.runtime.Util.getClassFromTypeHandle(typeof(CTTbl).TypeHandle).getClassLoader(), "schemaorg_apache_xmlbeans.system.s2D6FD414798DEE0CAE2CFBC63164B264").resolveHandle("cttblc014type");
 
         /// <summary>
         /// Count of row children; valid indexes for getTrArray, setTrArray, insertNewTr and
