@@ -12,7 +12,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.chart {
         
         // Every Factory method passes this SchemaType to the type loader, so each created or
         // parsed instance is bound to it. Reading it through __Fields gives the same value.
-        public static readonly global::org.apache.xmlbeans.SchemaType type;
+        public static readonly global::org.apache.xmlbeans.SchemaType type = ((global::org.apache.xmlbeans.SchemaType)(org.apache.xmlbeans.XmlBeans.typeSystemForClassLoader(global::ikvm.runtime.Util.getClassFromTypeHandle(typeof(org.openxmlformats.schemas.drawingml.x2006.chart.CTAxDataSource).TypeHandle).getClassLoader(), "schemaorg_apache_xmlbeans.system.s219E1A43B7C4A99C87F7B606565A8E58").resolveHandle("ctaxdatasource1440type")));
         
         [global::System.Runtime.CompilerServices.SpecialName()]
         private static global::ikvm.@internal.CallerID callerId;

@@ -14,7 +14,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.chart
         // Schema type that every Factory method passes to the loader; the parsed root must match
         // it, so a document whose root is another element is rejected instead of being cast to
         // CTChart.
-        public static readonly global::org.apache.xmlbeans.SchemaType type;
+        public static readonly global::org.apache.xmlbeans.SchemaType type = ((global::org.apache.xmlbeans.SchemaType)(org.apache.xmlbeans.XmlBeans.typeSystemForClassLoader(global::ikvm.runtime.Util.getClassFromTypeHandle(typeof(org.openxmlformats.schemas.drawingml.x2006.chart.CTChart).TypeHandle).getClassLoader(), "schemaorg_apache_xmlbeans.system.s219E1A43B7C4A99C87F7B606565A8E58").resolveHandle("ctchartc108type")));
 
         // Caller identity slot for the IKVM runtime; it is marked special-name so the runtime can
         // find it, and it is not part of the chart model.

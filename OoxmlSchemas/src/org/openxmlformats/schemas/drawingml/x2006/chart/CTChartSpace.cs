@@ -13,7 +13,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.chart
     {
         // Root schema type used by Factory. A chart part whose root is not a chart space fails to
         // parse instead of loading as the wrong type.
-        public static readonly global::org.apache.xmlbeans.SchemaType type;
+        public static readonly global::org.apache.xmlbeans.SchemaType type = ((global::org.apache.xmlbeans.SchemaType)(org.apache.xmlbeans.XmlBeans.typeSystemForClassLoader(global::ikvm.runtime.Util.getClassFromTypeHandle(typeof(org.openxmlformats.schemas.drawingml.x2006.chart.CTChartSpace).TypeHandle).getClassLoader(), "schemaorg_apache_xmlbeans.system.s219E1A43B7C4A99C87F7B606565A8E58").resolveHandle("ctchartspacef9b4type")));
 
         // Caller identity slot for the IKVM runtime; it is not part of the chart space model.
         [global::System.Runtime.CompilerServices.SpecialNameAttribute]

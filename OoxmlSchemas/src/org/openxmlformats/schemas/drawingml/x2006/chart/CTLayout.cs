@@ -10,7 +10,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.chart
 	{
 		// Schema type every factory method passes to the context type loader, so parsed or created
 		// objects are checked against this element's definition rather than a generic XmlObject.
-		public static readonly org.apache.xmlbeans.SchemaType type;
+		public static readonly org.apache.xmlbeans.SchemaType type = org.apache.xmlbeans.XmlBeans.typeSystemForClassLoader(ikvm.runtime.Util.getClassFromTypeHandle(typeof(CTLayout).TypeHandle).getClassLoader(), "schemaorg_apache_xmlbeans.system.s219E1A43B7C4A99C87F7B606565A8E58").resolveHandle("ctlayout3192type");
 
 		[global::System.Runtime.CompilerServices.SpecialName]
 		private static ikvm.@internal.CallerID callerID;

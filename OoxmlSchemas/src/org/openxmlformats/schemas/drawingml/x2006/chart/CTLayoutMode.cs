@@ -10,7 +10,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.chart
 	{
 		// Schema type every factory method hands to the context type loader, tying results to the
 		// layout mode definition.
-		public static readonly org.apache.xmlbeans.SchemaType type;
+		public static readonly org.apache.xmlbeans.SchemaType type = org.apache.xmlbeans.XmlBeans.typeSystemForClassLoader(ikvm.runtime.Util.getClassFromTypeHandle(typeof(CTLayoutMode).TypeHandle).getClassLoader(), "schemaorg_apache_xmlbeans.system.s219E1A43B7C4A99C87F7B606565A8E58").resolveHandle("ctlayoutmode53eftype");
 
 		[global::System.Runtime.CompilerServices.SpecialName]
 		private static ikvm.@internal.CallerID callerID;

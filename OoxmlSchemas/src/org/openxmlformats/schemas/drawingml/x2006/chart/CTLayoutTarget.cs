@@ -7,7 +7,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.chart
     {
         // The schema type for this element. Every factory method passes it to the loader, so a
         // parsed or new object is built against this binding and not a generic XmlObject.
-        public static readonly global::org.apache.xmlbeans.SchemaType type;
+        public static readonly global::org.apache.xmlbeans.SchemaType type = ((global::org.apache.xmlbeans.SchemaType)(org.apache.xmlbeans.XmlBeans.typeSystemForClassLoader(global::ikvm.runtime.Util.getClassFromTypeHandle(typeof(org.openxmlformats.schemas.drawingml.x2006.chart.CTLayoutTarget).TypeHandle).getClassLoader(), "schemaorg_apache_xmlbeans.system.s219E1A43B7C4A99C87F7B606565A8E58").resolveHandle("ctlayouttarget1001type")));
         
         // Runtime hook used by IKVM for caller-sensitive Java calls. No method shown here reads
         // it.

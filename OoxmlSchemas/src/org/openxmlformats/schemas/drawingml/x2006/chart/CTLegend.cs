@@ -7,7 +7,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.chart
     {
         // The schema type used by every factory method in this interface to create and parse
         // legend objects.
-        public static readonly global::org.apache.xmlbeans.SchemaType type;
+        public static readonly global::org.apache.xmlbeans.SchemaType type = ((global::org.apache.xmlbeans.SchemaType)(org.apache.xmlbeans.XmlBeans.typeSystemForClassLoader(global::ikvm.runtime.Util.getClassFromTypeHandle(typeof(org.openxmlformats.schemas.drawingml.x2006.chart.CTLegend).TypeHandle).getClassLoader(), "schemaorg_apache_xmlbeans.system.s219E1A43B7C4A99C87F7B606565A8E58").resolveHandle("ctlegenda54ftype")));
         
         // IKVM hook for caller-sensitive calls. No method shown here uses it.
         [global::System.Runtime.CompilerServices.SpecialName]

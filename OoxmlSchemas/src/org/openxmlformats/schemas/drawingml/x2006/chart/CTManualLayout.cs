@@ -14,7 +14,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.chart{
 		/// Schema type handed to the context type loader by every Factory method, so creating or
 		/// parsing always yields this element type rather than a generic XML object.
 		/// </summary>
-		public static readonly global::org.apache.xmlbeans.SchemaType type;
+		public static readonly global::org.apache.xmlbeans.SchemaType type = ((global::org.apache.xmlbeans.SchemaType)(org.apache.xmlbeans.XmlBeans.typeSystemForClassLoader(global::ikvm.runtime.Util.getClassFromTypeHandle(typeof(org.openxmlformats.schemas.drawingml.x2006.chart.CTManualLayout).TypeHandle).getClassLoader(), "schemaorg_apache_xmlbeans.system.s219E1A43B7C4A99C87F7B606565A8E58").resolveHandle("ctmanuallayout872ctype")));
 		
 		/// <summary>
 		/// Check this before reading the width, since the child is optional and may be absent from

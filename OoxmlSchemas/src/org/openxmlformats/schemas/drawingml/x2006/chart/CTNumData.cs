@@ -14,7 +14,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.chart{
 		/// Schema type the Factory passes to the context type loader, so parsed data is always read
 		/// as this element type.
 		/// </summary>
-		public static readonly global::org.apache.xmlbeans.SchemaType type;
+		public static readonly global::org.apache.xmlbeans.SchemaType type = ((global::org.apache.xmlbeans.SchemaType)(org.apache.xmlbeans.XmlBeans.typeSystemForClassLoader(global::ikvm.runtime.Util.getClassFromTypeHandle(typeof(org.openxmlformats.schemas.drawingml.x2006.chart.CTNumData).TypeHandle).getClassLoader(), "schemaorg_apache_xmlbeans.system.s219E1A43B7C4A99C87F7B606565A8E58").resolveHandle("ctnumdata4f16type")));
 		
 		/// <summary>
 		/// Creates and attaches a new point count child. That count is kept separately from the

@@ -16,7 +16,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.chart
 	{
 		// Schema type that every Factory method passes to the context type loader. Parsed or
 		// created objects are cast to this interface, so the binding must match it.
-		public new static readonly SchemaType type;
+		public new static readonly SchemaType type = XmlBeans.typeSystemForClassLoader(ikvm.runtime.Util.getClassFromTypeHandle(typeof(CTNumDataSource).TypeHandle).getClassLoader(), "schemaorg_apache_xmlbeans.system.s219E1A43B7C4A99C87F7B606565A8E58").resolveHandle("ctnumdatasourcef0bbtype");
 
 		[SpecialName]
 		private static CallerID callerId;

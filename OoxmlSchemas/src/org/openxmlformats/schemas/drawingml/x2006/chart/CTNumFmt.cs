@@ -16,7 +16,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.chart
 	{
 		// Schema type used by every Factory method below. It must stay the CTNumFmt binding or the
 		// casts fail.
-		public new readonly static SchemaType type;
+		public new readonly static SchemaType type = XmlBeans.typeSystemForClassLoader(ikvm.runtime.Util.getClassFromTypeHandle(typeof(CTNumFmt).TypeHandle).getClassLoader(), "schemaorg_apache_xmlbeans.system.s219E1A43B7C4A99C87F7B606565A8E58").resolveHandle("ctnumfmtc0f5type");
 
 		[SpecialName]
 		private static CallerID callerId;

@@ -12,7 +12,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.chart
 		// Schema type that every Factory method passes to the context type loader. Parsing and
 		// creation check input against this type, so a document whose root does not match it is
 		// rejected rather than returned under the wrong interface.
-		public static readonly global::org.apache.xmlbeans.SchemaType type;
+		public static readonly global::org.apache.xmlbeans.SchemaType type = ((global::org.apache.xmlbeans.SchemaType)(org.apache.xmlbeans.XmlBeans.typeSystemForClassLoader(global::ikvm.runtime.Util.getClassFromTypeHandle(typeof(org.openxmlformats.schemas.drawingml.x2006.chart.CTOrientation).TypeHandle).getClassLoader(), "schemaorg_apache_xmlbeans.system.s219E1A43B7C4A99C87F7B606565A8E58").resolveHandle("ctorientationcb16type")));
 		
 		// Writes the attribute from an enum constant. Only members of STOrientation.Enum can be
 		// passed, so the value cannot fall outside the orientation enumeration through this

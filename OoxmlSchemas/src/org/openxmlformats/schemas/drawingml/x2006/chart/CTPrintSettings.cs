@@ -15,7 +15,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.chart {
 		// Schema type that every Factory method passes to the context type loader. Parsed or
 		// created objects are bound to this type, so it must name the print settings element and
 		// no other.
-		public static readonly global::org.apache.xmlbeans.SchemaType type;
+		public static readonly global::org.apache.xmlbeans.SchemaType type = ((global::org.apache.xmlbeans.SchemaType)(org.apache.xmlbeans.XmlBeans.typeSystemForClassLoader(global::ikvm.runtime.Util.getClassFromTypeHandle(typeof(org.openxmlformats.schemas.drawingml.x2006.chart.CTPrintSettings).TypeHandle).getClassLoader(), "schemaorg_apache_xmlbeans.system.s219E1A43B7C4A99C87F7B606565A8E58").resolveHandle("ctprintsettings61b6type")));
 		
 		// Creates a new empty header/footer child and returns it for filling in. The returned
 		// object stays attached to this element, so edits made through it show up in the

@@ -13,7 +13,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.chart {
 		
 		// Schema type passed to the context type loader for every create and parse call in the
 		// Factory. It must name the scaling element.
-		public static readonly global::org.apache.xmlbeans.SchemaType type;
+		public static readonly global::org.apache.xmlbeans.SchemaType type = ((global::org.apache.xmlbeans.SchemaType)(org.apache.xmlbeans.XmlBeans.typeSystemForClassLoader(global::ikvm.runtime.Util.getClassFromTypeHandle(typeof(org.openxmlformats.schemas.drawingml.x2006.chart.CTScaling).TypeHandle).getClassLoader(), "schemaorg_apache_xmlbeans.system.s219E1A43B7C4A99C87F7B606565A8E58").resolveHandle("ctscaling1dfftype")));
 		
 		// Reports whether a logarithm base is present. Its absence means the axis carries no log
 		// base setting.

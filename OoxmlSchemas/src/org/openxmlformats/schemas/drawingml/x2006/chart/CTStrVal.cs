@@ -8,7 +8,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.chart
   {
     // Schema type both the factory and the loader key on; every factory method passes it so the
     // loader builds or checks exactly this element type and nothing else.
-    public static readonly org.apache.xmlbeans.SchemaType type;
+    public static readonly org.apache.xmlbeans.SchemaType type = org.apache.xmlbeans.XmlBeans.typeSystemForClassLoader(ikvm.runtime.Util.getClassFromTypeHandle(typeof(CTStrVal).TypeHandle).getClassLoader(), "schemaorg_apache_xmlbeans.system.s219E1A43B7C4A99C87F7B606565A8E58").resolveHandle("ctstrval86cctype");
     
     [global::System.Runtime.CompilerServices.SpecialName]
     private static global::ikvm.@internal.CallerID callerID;

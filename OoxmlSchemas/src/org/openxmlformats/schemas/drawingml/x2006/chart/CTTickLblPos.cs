@@ -8,7 +8,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.chart
   {
     // Schema type for the tick label position element; every factory method passes it to the
     // loader.
-    public static readonly org.apache.xmlbeans.SchemaType type;
+    public static readonly org.apache.xmlbeans.SchemaType type = org.apache.xmlbeans.XmlBeans.typeSystemForClassLoader(ikvm.runtime.Util.getClassFromTypeHandle(typeof(CTTickLblPos).TypeHandle).getClassLoader(), "schemaorg_apache_xmlbeans.system.s219E1A43B7C4A99C87F7B606565A8E58").resolveHandle("ctticklblposff61type");
     
     [global::System.Runtime.CompilerServices.SpecialName]
     private static global::ikvm.@internal.CallerID callerID;

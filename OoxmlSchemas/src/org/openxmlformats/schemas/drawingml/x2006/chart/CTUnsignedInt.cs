@@ -9,7 +9,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.chart
 		// Schema type the factory passes to the context type loader, so parsed or created objects
 		// are bound to this element's definition. Every Factory method depends on it being set
 		// before first use.
-		public static readonly global::org.apache.xmlbeans.SchemaType type;
+		public static readonly global::org.apache.xmlbeans.SchemaType type = ((global::org.apache.xmlbeans.SchemaType)(org.apache.xmlbeans.XmlBeans.typeSystemForClassLoader(global::ikvm.runtime.Util.getClassFromTypeHandle(typeof(org.openxmlformats.schemas.drawingml.x2006.chart.CTUnsignedInt).TypeHandle).getClassLoader(), "schemaorg_apache_xmlbeans.system.s219E1A43B7C4A99C87F7B606565A8E58").resolveHandle("ctunsignedinte8ectype")));
 		
 		[global::System.Runtime.CompilerServices.SpecialName]
 		private static global::ikvm.@internal.CallerID callerId;

@@ -5,7 +5,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.chart {
     public interface ChartSpaceDocument : global::org.apache.xmlbeans.XmlObject, global::org.apache.xmlbeans.XmlTokenSource
     {
         /// <summary>The schema type of this document.</summary>
-        public static readonly global::org.apache.xmlbeans.SchemaType type;
+        public static readonly global::org.apache.xmlbeans.SchemaType type = ((global::org.apache.xmlbeans.SchemaType)(org.apache.xmlbeans.XmlBeans.typeSystemForClassLoader(global::ikvm.runtime.Util.getClassFromTypeHandle(typeof(org.openxmlformats.schemas.drawingml.x2006.chart.ChartSpaceDocument).TypeHandle).getClassLoader(), "schemaorg_apache_xmlbeans.system.s219E1A43B7C4A99C87F7B606565A8E58").resolveHandle("chartspace36e0doctype")));
         
         /// <summary>Gets the "chartSpace" element</summary>
         global::org.openxmlformats.schemas.drawingml.x2006.chart.CTChartSpace getChartSpace();
@@ -185,7 +185,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.chart {
     public interface STAxPos : global::org.apache.xmlbeans.XmlString, global::org.apache.xmlbeans.XmlAnySimpleType, global::org.apache.xmlbeans.XmlObject, global::org.apache.xmlbeans.XmlTokenSource
     {
         /// <summary>The schema type of this value type.</summary>
-        public static readonly global::org.apache.xmlbeans.SchemaType type;
+        public static readonly global::org.apache.xmlbeans.SchemaType type = ((global::org.apache.xmlbeans.SchemaType)(org.apache.xmlbeans.XmlBeans.typeSystemForClassLoader(global::ikvm.runtime.Util.getClassFromTypeHandle(typeof(org.openxmlformats.schemas.drawingml.x2006.chart.STAxPos).TypeHandle).getClassLoader(), "schemaorg_apache_xmlbeans.system.s219E1A43B7C4A99C87F7B606565A8E58").resolveHandle("staxpos4379type")));
         
         /// <summary>A constant representing the B value for this enum type.</summary>
         public static readonly global::org.openxmlformats.schemas.drawingml.x2006.chart.STAxPos.Enum B;

@@ -23,7 +23,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main
     {
         // Schema type handed to every Factory call so the loader builds and validates this element
         // rather than a generic XmlObject.
-        public static readonly SchemaType type;
+        public static readonly SchemaType type = XmlBeans.typeSystemForClassLoader(ikvm.runtime.Util.getClassFromTypeHandle(typeof(CTBlipFillProperties).TypeHandle).getClassLoader(), "schemaorg_apache_xmlbeans.system.s219E1A43B7C4A99C87F7B606565A8E58").resolveHandle("ctblipfillproperties0382type");
 
         private sealed class CallerIdHolder : CallerID
         {

@@ -21,7 +21,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main
     public interface CTColor : org.apache.xmlbeans.XmlObject, XmlTokenSource
     {
         // Schema type handed to every Factory call so parsed input binds as a color element.
-        public static readonly SchemaType type;
+        public static readonly SchemaType type = XmlBeans.typeSystemForClassLoader(ikvm.runtime.Util.getClassFromTypeHandle(typeof(CTColor).TypeHandle).getClassLoader(), "schemaorg_apache_xmlbeans.system.s219E1A43B7C4A99C87F7B606565A8E58").resolveHandle("ctcolorb114type");
 
         private sealed class CallerIdHolder : CallerID
         {

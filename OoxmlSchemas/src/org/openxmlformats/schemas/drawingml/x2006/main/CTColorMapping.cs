@@ -12,7 +12,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main
 		// Schema type handed to every Factory call; parse, newInstance and the validating stream
 		// all use it to decide which element shape the XML must have, so replacing it changes what
 		// input is accepted.
-		public static readonly global::org.apache.xmlbeans.SchemaType type;
+		public static readonly global::org.apache.xmlbeans.SchemaType type = ((global::org.apache.xmlbeans.SchemaType)(org.apache.xmlbeans.XmlBeans.typeSystemForClassLoader(global::ikvm.runtime.Util.getClassFromTypeHandle(typeof(org.openxmlformats.schemas.drawingml.x2006.main.CTColorMapping).TypeHandle).getClassLoader(), "schemaorg_apache_xmlbeans.system.s219E1A43B7C4A99C87F7B606565A8E58").resolveHandle("ctcolormapping5bc6type")));
 		
 		// Per-type caller identity used by the IKVM runtime for caller-sensitive Java calls;
 		// nothing in this file reads it directly.

@@ -12,7 +12,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main
 	{
 		// Schema type bound into every Factory call for this element; parsing fails with
 		// XmlException when the input does not match it.
-		public static readonly global::org.apache.xmlbeans.SchemaType type;
+		public static readonly global::org.apache.xmlbeans.SchemaType type = ((global::org.apache.xmlbeans.SchemaType)(org.apache.xmlbeans.XmlBeans.typeSystemForClassLoader(global::ikvm.runtime.Util.getClassFromTypeHandle(typeof(org.openxmlformats.schemas.drawingml.x2006.main.CTColorMappingOverride).TypeHandle).getClassLoader(), "schemaorg_apache_xmlbeans.system.s219E1A43B7C4A99C87F7B606565A8E58").resolveHandle("ctcolormappingoverridea2b2type")));
 		
 		// Per-type caller identity used by the IKVM runtime; not read in this file.
 		[global::System.Runtime.CompilerServices.SpecialName]

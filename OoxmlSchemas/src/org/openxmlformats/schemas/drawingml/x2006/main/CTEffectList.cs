@@ -11,7 +11,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main {
         // Schema type handle that every factory method passes to the context type loader. Parsing
         // and creation are tied to this element type, so changing it changes what every parse
         // accepts.
-        public static readonly global::org.apache.xmlbeans.SchemaType type;
+        public static readonly global::org.apache.xmlbeans.SchemaType type = ((global::org.apache.xmlbeans.SchemaType)(org.apache.xmlbeans.XmlBeans.typeSystemForClassLoader(global::ikvm.runtime.Util.getClassFromTypeHandle(typeof(org.openxmlformats.schemas.drawingml.x2006.main.CTEffectList).TypeHandle).getClassLoader(), "schemaorg_apache_xmlbeans.system.s219E1A43B7C4A99C87F7B606565A8E58").resolveHandle("cteffectlist6featype")));
         
         // Hidden from Java callers, this class mirrors the interface's static type so the nested
         // factory can reach it through a plain class field.

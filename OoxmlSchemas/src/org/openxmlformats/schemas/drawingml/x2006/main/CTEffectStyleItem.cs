@@ -9,7 +9,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main {
     public interface CTEffectStyleItem : global::org.apache.xmlbeans.XmlObject, global::org.apache.xmlbeans.XmlTokenSource {
         // Schema type handle used by every factory method for this element. Changing it changes
         // what parse accepts.
-        public static readonly global::org.apache.xmlbeans.SchemaType type;
+        public static readonly global::org.apache.xmlbeans.SchemaType type = ((global::org.apache.xmlbeans.SchemaType)(org.apache.xmlbeans.XmlBeans.typeSystemForClassLoader(global::ikvm.runtime.Util.getClassFromTypeHandle(typeof(org.openxmlformats.schemas.drawingml.x2006.main.CTEffectStyleItem).TypeHandle).getClassLoader(), "schemaorg_apache_xmlbeans.system.s219E1A43B7C4A99C87F7B606565A8E58").resolveHandle("cteffectstyleitem05c4type")));
         
         // Hidden from Java callers, this class mirrors the static type so the nested factory can
         // reach it.

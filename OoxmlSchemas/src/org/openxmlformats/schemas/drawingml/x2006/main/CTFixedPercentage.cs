@@ -14,7 +14,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main
     {
         // Schema type that every factory method passes to the context type loader. It must be set
         // before any factory call.
-        public static readonly org.apache.xmlbeans.SchemaType type;
+        public static readonly org.apache.xmlbeans.SchemaType type = org.apache.xmlbeans.XmlBeans.typeSystemForClassLoader(ikvm.runtime.Util.getClassFromTypeHandle(typeof(CTFixedPercentage).TypeHandle).getClassLoader(), "schemaorg_apache_xmlbeans.system.s219E1A43B7C4A99C87F7B606565A8E58").resolveHandle("ctfixedpercentagea2dftype");
         // Marked special name so the runtime treats it as a bookkeeping slot, not as a member of
         // the schema type.
         [global::System.Runtime.CompilerServices.SpecialName]

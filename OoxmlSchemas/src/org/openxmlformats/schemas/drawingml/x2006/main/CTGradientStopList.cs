@@ -12,7 +12,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main
 	{
 		// Schema type that every factory method passes to the context type loader, so each parse
 		// or new instance is checked against and cast to this interface.
-		public static readonly org.apache.xmlbeans.SchemaType type;
+		public static readonly org.apache.xmlbeans.SchemaType type = org.apache.xmlbeans.XmlBeans.typeSystemForClassLoader(ikvm.runtime.Util.getClassFromTypeHandle(typeof(CTGradientStopList).TypeHandle).getClassLoader(), "schemaorg_apache_xmlbeans.system.s219E1A43B7C4A99C87F7B606565A8E58").resolveHandle("ctgradientstoplist7eabtype");
 
 		// Per-type caller identity used by the IKVM runtime for calls that depend on the calling
 		// class.

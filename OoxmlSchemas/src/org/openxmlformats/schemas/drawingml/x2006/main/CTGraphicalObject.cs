@@ -10,7 +10,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main
 	{
 		// Schema type passed to every factory call, so results are created and checked as this
 		// element.
-		public static readonly org.apache.xmlbeans.SchemaType type;
+		public static readonly org.apache.xmlbeans.SchemaType type = org.apache.xmlbeans.XmlBeans.typeSystemForClassLoader(ikvm.runtime.Util.getClassFromTypeHandle(typeof(CTGraphicalObject).TypeHandle).getClassLoader(), "schemaorg_apache_xmlbeans.system.s219E1A43B7C4A99C87F7B606565A8E58").resolveHandle("ctgraphicalobject1ce3type");
 
 		// Per-type caller identity used by the IKVM runtime for caller-sensitive calls.
 		[global::System.Runtime.CompilerServices.SpecialName]

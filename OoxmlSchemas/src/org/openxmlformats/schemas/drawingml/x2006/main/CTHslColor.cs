@@ -678,7 +678,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main
 		
 		// Schema type handed to every factory call below. Every parse and newInstance call passes
 		// it, so the result is bound to this element type and can be cast to CTHslColor.
-		public static readonly global::org.apache.xmlbeans.SchemaType type;
+		public static readonly global::org.apache.xmlbeans.SchemaType type = ((global::org.apache.xmlbeans.SchemaType)(org.apache.xmlbeans.XmlBeans.typeSystemForClassLoader(global::ikvm.runtime.Util.getClassFromTypeHandle(typeof(org.openxmlformats.schemas.drawingml.x2006.main.CTHslColor).TypeHandle).getClassLoader(), "schemaorg_apache_xmlbeans.system.s219E1A43B7C4A99C87F7B606565A8E58").resolveHandle("cthslcolora63dtype")));
 		
 		[global::System.Runtime.CompilerServices.SpecialName]
 		private static ikvm.@internal.CallerID rlx;

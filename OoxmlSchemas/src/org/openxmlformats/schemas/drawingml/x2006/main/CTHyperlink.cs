@@ -149,7 +149,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main
 		
 		// This schema type is passed to every factory call below. If it is not initialised, the
 		// loader calls cannot make or parse this element.
-		public static readonly global::org.apache.xmlbeans.SchemaType type;
+		public static readonly global::org.apache.xmlbeans.SchemaType type = ((global::org.apache.xmlbeans.SchemaType)(org.apache.xmlbeans.XmlBeans.typeSystemForClassLoader(global::ikvm.runtime.Util.getClassFromTypeHandle(typeof(org.openxmlformats.schemas.drawingml.x2006.main.CTHyperlink).TypeHandle).getClassLoader(), "schemaorg_apache_xmlbeans.system.s219E1A43B7C4A99C87F7B606565A8E58").resolveHandle("cthyperlink4457type")));
 		
 		// The caller identity is used by the IKVM runtime for Java calls that depend on who the
 		// caller is. It is never read in this file.

@@ -61,7 +61,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main
 		
 		// This schema type is passed to every factory call below. It ties parsing to the line-end
 		// element type.
-		public static readonly global::org.apache.xmlbeans.SchemaType type;
+		public static readonly global::org.apache.xmlbeans.SchemaType type = ((global::org.apache.xmlbeans.SchemaType)(org.apache.xmlbeans.XmlBeans.typeSystemForClassLoader(global::ikvm.runtime.Util.getClassFromTypeHandle(typeof(org.openxmlformats.schemas.drawingml.x2006.main.CTLineEndProperties).TypeHandle).getClassLoader(), "schemaorg_apache_xmlbeans.system.s219E1A43B7C4A99C87F7B606565A8E58").resolveHandle("ctlineendproperties8acbtype")));
 		
 		// The caller identity is used by the IKVM runtime for Java calls that depend on who the
 		// caller is. It is never read in this file.

@@ -10,7 +10,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main
 	{
 		// Schema type descriptor shared by every factory call in this interface; all loaders pass
 		// it so the returned object is typed as CTLineJoinRound.
-		public static readonly global::org.apache.xmlbeans.SchemaType type;
+		public static readonly global::org.apache.xmlbeans.SchemaType type = ((global::org.apache.xmlbeans.SchemaType)(org.apache.xmlbeans.XmlBeans.typeSystemForClassLoader(global::ikvm.runtime.Util.getClassFromTypeHandle(typeof(org.openxmlformats.schemas.drawingml.x2006.main.CTLineJoinRound).TypeHandle).getClassLoader(), "schemaorg_apache_xmlbeans.system.s219E1A43B7C4A99C87F7B606565A8E58").resolveHandle("ctlinejoinround7be1type")));
 
 		// Runtime caller identity slot; the class holding it is private and empty, so nothing
 		// outside this interface can create one.

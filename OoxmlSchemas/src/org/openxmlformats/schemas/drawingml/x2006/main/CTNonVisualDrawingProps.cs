@@ -16,7 +16,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main
 		// Schema type handed to the context type loader by every Factory method. Each Factory call
 		// depends on it, so it must be assigned before any of them runs; the __Fields class copies
 		// this same reference.
-		public static readonly global::org.apache.xmlbeans.SchemaType type;
+		public static readonly global::org.apache.xmlbeans.SchemaType type = ((global::org.apache.xmlbeans.SchemaType)(org.apache.xmlbeans.XmlBeans.typeSystemForClassLoader(global::ikvm.runtime.Util.getClassFromTypeHandle(typeof(org.openxmlformats.schemas.drawingml.x2006.main.CTNonVisualDrawingProps).TypeHandle).getClassLoader(), "schemaorg_apache_xmlbeans.system.s219E1A43B7C4A99C87F7B606565A8E58").resolveHandle("ctnonvisualdrawingprops8fb0type")));
 		
 		// Caller identity slot used by IKVM for caller-sensitive Java calls; CallerIDImpl is its
 		// concrete type.

@@ -13,7 +13,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main
 	{
 		// Schema type passed by every Factory method to the context type loader; __Fields copies
 		// this reference.
-		public static readonly global::org.apache.xmlbeans.SchemaType type;
+		public static readonly global::org.apache.xmlbeans.SchemaType type = ((global::org.apache.xmlbeans.SchemaType)(org.apache.xmlbeans.XmlBeans.typeSystemForClassLoader(global::ikvm.runtime.Util.getClassFromTypeHandle(typeof(org.openxmlformats.schemas.drawingml.x2006.main.CTNonVisualDrawingShapeProps).TypeHandle).getClassLoader(), "schemaorg_apache_xmlbeans.system.s219E1A43B7C4A99C87F7B606565A8E58").resolveHandle("ctnonvisualdrawingshapepropsf17btype")));
 		
 		// Caller identity slot used by IKVM for caller-sensitive calls; CallerIDImpl is its
 		// concrete type.

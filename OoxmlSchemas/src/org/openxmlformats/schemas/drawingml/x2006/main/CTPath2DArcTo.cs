@@ -11,7 +11,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main
         
         // Schema type passed to every factory call below so the loader builds, parses and
         // validates arc elements.
-        public static readonly global::org.apache.xmlbeans.SchemaType type;
+        public static readonly global::org.apache.xmlbeans.SchemaType type = ((global::org.apache.xmlbeans.SchemaType)(org.apache.xmlbeans.XmlBeans.typeSystemForClassLoader(global::ikvm.runtime.Util.getClassFromTypeHandle(typeof(org.openxmlformats.schemas.drawingml.x2006.main.CTPath2DArcTo).TypeHandle).getClassLoader(), "schemaorg_apache_xmlbeans.system.s219E1A43B7C4A99C87F7B606565A8E58").resolveHandle("ctpath2darctodaa7type")));
         
         [global::System.Runtime.CompilerServices.SpecialName]
         private static global::ikvm.@internal.CallerID callerId;

@@ -13,7 +13,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main
     {
         // Schema type for this element. Every Factory method passes it to the type loader, so the
         // loader builds or checks a CTPresetColor and not some other type.
-        public static readonly global::org.apache.xmlbeans.SchemaType type;
+        public static readonly global::org.apache.xmlbeans.SchemaType type = ((global::org.apache.xmlbeans.SchemaType)(org.apache.xmlbeans.XmlBeans.typeSystemForClassLoader(global::ikvm.runtime.Util.getClassFromTypeHandle(typeof(org.openxmlformats.schemas.drawingml.x2006.main.CTPresetColor).TypeHandle).getClassLoader(), "schemaorg_apache_xmlbeans.system.s219E1A43B7C4A99C87F7B606565A8E58").resolveHandle("ctpresetcolora675type")));
 
         [System.Runtime.CompilerServices.SpecialName]
         private static ikvm.@internal.CallerID rpq;

@@ -17,7 +17,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main
         // Schema type that every factory call passes to the loader, so the loader knows which
         // element shape to build or expect. Changing it would make all factory methods produce or
         // validate a different type.
-        public static readonly global::org.apache.xmlbeans.SchemaType type;
+        public static readonly global::org.apache.xmlbeans.SchemaType type = ((global::org.apache.xmlbeans.SchemaType)(org.apache.xmlbeans.XmlBeans.typeSystemForClassLoader(global::ikvm.runtime.Util.getClassFromTypeHandle(typeof(org.openxmlformats.schemas.drawingml.x2006.main.CTPresetGeometry2D).TypeHandle).getClassLoader(), "schemaorg_apache_xmlbeans.system.s219E1A43B7C4A99C87F7B606565A8E58").resolveHandle("ctpresetgeometry2db1detype")));
 
         // Reports whether the optional adjustment list is present. Check this before reading when
         // absence and an empty list must be told apart.

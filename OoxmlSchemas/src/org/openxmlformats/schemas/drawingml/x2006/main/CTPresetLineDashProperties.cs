@@ -15,7 +15,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main
 
         // Schema type passed to the loader by every factory call; changing it changes what all of
         // them build, parse and validate.
-        public static readonly global::org.apache.xmlbeans.SchemaType type;
+        public static readonly global::org.apache.xmlbeans.SchemaType type = ((global::org.apache.xmlbeans.SchemaType)(org.apache.xmlbeans.XmlBeans.typeSystemForClassLoader(global::ikvm.runtime.Util.getClassFromTypeHandle(typeof(org.openxmlformats.schemas.drawingml.x2006.main.CTPresetLineDashProperties).TypeHandle).getClassLoader(), "schemaorg_apache_xmlbeans.system.s219E1A43B7C4A99C87F7B606565A8E58").resolveHandle("ctpresetlinedashproperties4553type")));
 
         // Sets the dash style by its enumerated name; the attribute then counts as present.
         void setVal(global::org.openxmlformats.schemas.drawingml.x2006.main.STPresetLineDashVal.Enum stpldve);

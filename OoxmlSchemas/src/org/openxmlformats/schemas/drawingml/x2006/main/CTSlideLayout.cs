@@ -16,7 +16,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main
         /// Schema type handed to every factory call below; all creation and parsing of this binding
         /// is keyed on it.
         /// </summary>
-        public static readonly org.apache.xmlbeans.SchemaType type;
+        public static readonly org.apache.xmlbeans.SchemaType type = org.apache.xmlbeans.XmlBeans.typeSystemForClassLoader(ikvm.runtime.Util.getClassFromTypeHandle(typeof(CTShapeProperties).TypeHandle).getClassLoader(), "schemaorg_apache_xmlbeans.system.s219E1A43B7C4A99C87F7B606565A8E58").resolveHandle("ctshapeproperties30e5type");
 
         /// <summary>
         /// Presence tests let callers tell an absent optional child from one that is present, which
@@ -347,7 +347,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main
     [SourceFile(null)]
     public interface CTShapeStyle : org.apache.xmlbeans.XmlObject, org.apache.xmlbeans.XmlTokenSource
     {
-        public static readonly org.apache.xmlbeans.SchemaType type;
+        public static readonly org.apache.xmlbeans.SchemaType type = org.apache.xmlbeans.XmlBeans.typeSystemForClassLoader(ikvm.runtime.Util.getClassFromTypeHandle(typeof(CTShapeStyle).TypeHandle).getClassLoader(), "schemaorg_apache_xmlbeans.system.s219E1A43B7C4A99C87F7B606565A8E58").resolveHandle("ctshapestyle81ebtype");
 
         /// <summary>
         /// Only getters, setters and addNew are offered here, with no presence tests or unset, so

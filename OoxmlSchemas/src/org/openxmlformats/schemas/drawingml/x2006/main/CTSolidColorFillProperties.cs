@@ -42,7 +42,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main
 
 		// Schema type every Factory method passes to the type loader; parsed or created objects
 		// are checked and cast against it.
-		public static readonly SchemaType type;
+		public static readonly SchemaType type = XmlBeans.typeSystemForClassLoader(ikvm.runtime.Util.getClassFromTypeHandle(typeof(CTSolidColorFillProperties).TypeHandle).getClassLoader(), "schemaorg_apache_xmlbeans.system.s219E1A43B7C4A99C87F7B606565A8E58").resolveHandle("ctsolidcolorfillproperties9cc9type");
 
 		// Replaces the sRGB colour child with a copy of the given value, creating the child if it
 		// is absent.

@@ -40,7 +40,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main
 
 		// Schema type used by every Factory overload below to check and cast the parsed or created
 		// root.
-		public static readonly SchemaType type;
+		public static readonly SchemaType type = XmlBeans.typeSystemForClassLoader(ikvm.runtime.Util.getClassFromTypeHandle(typeof(CTStretchInfoProperties).TypeHandle).getClassLoader(), "schemaorg_apache_xmlbeans.system.s219E1A43B7C4A99C87F7B606565A8E58").resolveHandle("ctstretchinfopropertiesde57type");
 
 		// Appends an empty fill rectangle child and returns it; fill its values on the returned
 		// object, which stays bound to this element.

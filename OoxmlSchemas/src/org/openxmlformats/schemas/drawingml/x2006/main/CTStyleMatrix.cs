@@ -10,7 +10,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main
     {
         // Schema type handed to every Factory call below. Changing it would make parse and
         // newInstance build or check against a different schema type.
-        public static readonly global::org.apache.xmlbeans.SchemaType type;
+        public static readonly global::org.apache.xmlbeans.SchemaType type = ((global::org.apache.xmlbeans.SchemaType)(org.apache.xmlbeans.XmlBeans.typeSystemForClassLoader(global::ikvm.runtime.Util.getClassFromTypeHandle(typeof(org.openxmlformats.schemas.drawingml.x2006.main.CTStyleMatrix).TypeHandle).getClassLoader(), "schemaorg_apache_xmlbeans.system.s219E1A43B7C4A99C87F7B606565A8E58").resolveHandle("ctstylematrix1903type")));
 
         // Static entry points for this type. Each one forwards to XmlBeans.getContextTypeLoader()
         // with `type`, so the loader found for the current thread decides the concrete class

@@ -9,7 +9,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main
     {
         // Schema type used by every Factory call for references. It must stay the
         // CTStyleMatrixReference type, or parsing would bind against the wrong schema.
-        public static readonly global::org.apache.xmlbeans.SchemaType type;
+        public static readonly global::org.apache.xmlbeans.SchemaType type = ((global::org.apache.xmlbeans.SchemaType)(org.apache.xmlbeans.XmlBeans.typeSystemForClassLoader(global::ikvm.runtime.Util.getClassFromTypeHandle(typeof(org.openxmlformats.schemas.drawingml.x2006.main.CTStyleMatrixReference).TypeHandle).getClassLoader(), "schemaorg_apache_xmlbeans.system.s219E1A43B7C4A99C87F7B606565A8E58").resolveHandle("ctstylematrixreference6ef4type")));
 
         // Static constructors and parsers. Each one delegates to the context type loader with
         // `type`, and a null options argument means default options.

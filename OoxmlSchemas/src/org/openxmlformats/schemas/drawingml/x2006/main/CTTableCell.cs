@@ -8,7 +8,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main
     public interface CTTableCell : global::org.apache.xmlbeans.XmlObject, global::org.apache.xmlbeans.XmlTokenSource
     {
         // Schema type passed to every Factory call below. __Fields.type copies this value.
-        public static readonly global::org.apache.xmlbeans.SchemaType type = null;
+        public static readonly global::org.apache.xmlbeans.SchemaType type = ((global::org.apache.xmlbeans.SchemaType)(org.apache.xmlbeans.XmlBeans.typeSystemForClassLoader(global::ikvm.runtime.Util.getClassFromTypeHandle(typeof(org.openxmlformats.schemas.drawingml.x2006.main.CTTableCell).TypeHandle).getClassLoader(), "schemaorg_apache_xmlbeans.system.s219E1A43B7C4A99C87F7B606565A8E58").resolveHandle("cttablecell3ac1type")));
         // The text body is optional. Check isSetTxBody before relying on a returned value.
         CTTextBody getTxBody();
         

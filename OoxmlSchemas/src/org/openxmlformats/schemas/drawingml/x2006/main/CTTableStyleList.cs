@@ -10,7 +10,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main {
     // Schema type handed to the context type loader by every Factory method; the loader uses it to
     // decide which typed class the parse or newInstance result is, so the casts in Factory depend
     // on it.
-    public static readonly global::org.apache.xmlbeans.SchemaType type;
+    public static readonly global::org.apache.xmlbeans.SchemaType type = ((global::org.apache.xmlbeans.SchemaType)(org.apache.xmlbeans.XmlBeans.typeSystemForClassLoader(global::ikvm.runtime.Util.getClassFromTypeHandle(typeof(org.openxmlformats.schemas.drawingml.x2006.main.CTTableStyleList).TypeHandle).getClassLoader(), "schemaorg_apache_xmlbeans.system.s219E1A43B7C4A99C87F7B606565A8E58").resolveHandle("cttablestylelist4bdctype")));
 
     [global::System.Runtime.CompilerServices.SpecialName]
     private static global::ikvm.@internal.CallerID callerID;

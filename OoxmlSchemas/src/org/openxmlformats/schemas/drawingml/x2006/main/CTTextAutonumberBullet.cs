@@ -9,7 +9,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main {
   public interface CTTextAutonumberBullet : global::org.apache.xmlbeans.XmlObject, global::org.apache.xmlbeans.XmlTokenSource {
     // Schema type handed to the context type loader by every Factory method; it decides which
     // typed class each created or parsed instance is.
-    public static readonly global::org.apache.xmlbeans.SchemaType type;
+    public static readonly global::org.apache.xmlbeans.SchemaType type = ((global::org.apache.xmlbeans.SchemaType)(org.apache.xmlbeans.XmlBeans.typeSystemForClassLoader(global::ikvm.runtime.Util.getClassFromTypeHandle(typeof(org.openxmlformats.schemas.drawingml.x2006.main.CTTextAutonumberBullet).TypeHandle).getClassLoader(), "schemaorg_apache_xmlbeans.system.s219E1A43B7C4A99C87F7B606565A8E58").resolveHandle("cttextautonumberbulletd602type")));
 
     [global::System.Runtime.CompilerServices.SpecialName]
     private static global::ikvm.@internal.CallerID callerID;

@@ -10,7 +10,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main
     {
         // Schema type used by every Factory method below; the factories cast the loader result to
         // this interface, so the type must describe this same element.
-        public static readonly global::org.apache.xmlbeans.SchemaType type;
+        public static readonly global::org.apache.xmlbeans.SchemaType type = ((global::org.apache.xmlbeans.SchemaType)(org.apache.xmlbeans.XmlBeans.typeSystemForClassLoader(global::ikvm.runtime.Util.getClassFromTypeHandle(typeof(org.openxmlformats.schemas.drawingml.x2006.main.CTTextParagraphProperties).TypeHandle).getClassLoader(), "schemaorg_apache_xmlbeans.system.s219E1A43B7C4A99C87F7B606565A8E58").resolveHandle("cttextparagraphpropertiesdd05type")));
         
         // Static caller identity slot used by the IKVM runtime for caller-sensitive calls; it is
         // not part of the schema surface.

@@ -10,7 +10,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main
     {
         // Schema type that every Factory method here hands to the loader; the cast in each factory
         // relies on it describing this element.
-        public static readonly global::org.apache.xmlbeans.SchemaType type;
+        public static readonly global::org.apache.xmlbeans.SchemaType type = ((global::org.apache.xmlbeans.SchemaType)(org.apache.xmlbeans.XmlBeans.typeSystemForClassLoader(global::ikvm.runtime.Util.getClassFromTypeHandle(typeof(org.openxmlformats.schemas.drawingml.x2006.main.CTTextShapeAutofit).TypeHandle).getClassLoader(), "schemaorg_apache_xmlbeans.system.s219E1A43B7C4A99C87F7B606565A8E58").resolveHandle("cttextshapeautofita009type")));
         
         // Caller identity slot for the IKVM runtime, not part of the schema surface.
         [global::System.Runtime.CompilerServices.SpecialName]

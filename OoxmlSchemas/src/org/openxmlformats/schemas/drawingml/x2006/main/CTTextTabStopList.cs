@@ -7,7 +7,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main
 	{
 		// Schema type handed to every Factory method below; each result is cast to this interface,
 		// so the loader must map this type to an implementation of it.
-		public static readonly global::org.apache.xmlbeans.SchemaType type;
+		public static readonly global::org.apache.xmlbeans.SchemaType type = ((global::org.apache.xmlbeans.SchemaType)(org.apache.xmlbeans.XmlBeans.typeSystemForClassLoader(global::ikvm.runtime.Util.getClassFromTypeHandle(typeof(org.openxmlformats.schemas.drawingml.x2006.main.CTTextTabStopList).TypeHandle).getClassLoader(), "schemaorg_apache_xmlbeans.system.s219E1A43B7C4A99C87F7B606565A8E58").resolveHandle("cttexttabstoplistf539type")));
 
 		#region MethodCode
 		// Appends a new empty tab element at the end of the list and returns it for the caller to

@@ -7,7 +7,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main
 	{
 		// Schema type used by every Factory method; each result is cast to CTTransform2D, so the
 		// loader must map this type to an implementation of it.
-		public static readonly global::org.apache.xmlbeans.SchemaType type;
+		public static readonly global::org.apache.xmlbeans.SchemaType type = ((global::org.apache.xmlbeans.SchemaType)(org.apache.xmlbeans.XmlBeans.typeSystemForClassLoader(global::ikvm.runtime.Util.getClassFromTypeHandle(typeof(org.openxmlformats.schemas.drawingml.x2006.main.CTTransform2D).TypeHandle).getClassLoader(), "schemaorg_apache_xmlbeans.system.s219E1A43B7C4A99C87F7B606565A8E58").resolveHandle("cttransform2d5deftype")));
 
 		#region MethodCode
 		// Offset element of the transform; check isSetOff first, since it may be absent.

@@ -12,7 +12,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main {
         /// choose the concrete implementation, so each cast in Factory relies on this matching
         /// CTBackgroundFillStyleList.
         /// </summary>
-        public static readonly SchemaType type;
+        public static readonly SchemaType type = XmlBeans.typeSystemForClassLoader(ikvm.runtime.Util.getClassFromTypeHandle(typeof(CTBackgroundFillStyleList).TypeHandle).getClassLoader(), "schemaorg_apache_xmlbeans.system.s219E1A43B7C4A99C87F7B606565A8E58").resolveHandle("ctbackgroundfillstylelist13cftype");
 
         /// <summary>
         /// Each fill kind follows the same pattern: a list view, a whole-array getter marked
@@ -211,7 +211,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main {
         /// Schema type for CTBaseStyles; the Factory casts below hold only while this matches the
         /// interface.
         /// </summary>
-        public static readonly SchemaType type;
+        public static readonly SchemaType type = XmlBeans.typeSystemForClassLoader(ikvm.runtime.Util.getClassFromTypeHandle(typeof(CTBaseStyles).TypeHandle).getClassLoader(), "schemaorg_apache_xmlbeans.system.s219E1A43B7C4A99C87F7B606565A8E58").resolveHandle("ctbasestyles122etype");
 
         /// <summary>
         /// The colour, font and format schemes have no isSet or unset members, unlike the extension

@@ -25,7 +25,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.spreadsheetDrawing
 	{
 		// Schema type every factory method passes to the context type loader, so parsed results
 		// are typed as the drawing element.
-		public static readonly SchemaType type;
+		public static readonly SchemaType type = XmlBeans.typeSystemForClassLoader(ikvm.runtime.Util.getClassFromTypeHandle(typeof(CTDrawing).TypeHandle).getClassLoader(), "schemaorg_apache_xmlbeans.system.s219E1A43B7C4A99C87F7B606565A8E58").resolveHandle("ctdrawing2748type");
 
 		[HideFromJava]
 		public static class __Fields
