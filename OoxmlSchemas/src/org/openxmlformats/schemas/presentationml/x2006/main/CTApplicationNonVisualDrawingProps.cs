@@ -13,7 +13,7 @@ namespace org.openxmlformats.schemas.presentationml.x2006.main
 		// Schema type that every Factory method passes to the context type loader. Parsed or
 		// created objects are bound to this type, and a result is cast to this interface only
 		// because it was requested with it.
-		public static readonly global::org.apache.xmlbeans.SchemaType type;
+		public static readonly global::org.apache.xmlbeans.SchemaType type = ((global::org.apache.xmlbeans.SchemaType)(org.apache.xmlbeans.XmlBeans.typeSystemForClassLoader(global::ikvm.runtime.Util.getClassFromTypeHandle(typeof(org.openxmlformats.schemas.presentationml.x2006.main.CTApplicationNonVisualDrawingProps).TypeHandle).getClassLoader(), "schemaorg_apache_xmlbeans.system.s219E1A43B7C4A99C87F7B606565A8E58").resolveHandle("ctapplicationnonvisualdrawingprops2fb6type")));
 		
 		// Hidden from Java, this class exposes the interface's static type field to callers that
 		// cannot reach interface statics directly.

@@ -12,7 +12,7 @@ namespace org.openxmlformats.schemas.presentationml.x2006.main
 	{
 		// Schema type that every Factory method passes to the context type loader, which ties
 		// parsed or created instances to this interface.
-		public static readonly global::org.apache.xmlbeans.SchemaType type;
+		public static readonly global::org.apache.xmlbeans.SchemaType type = ((global::org.apache.xmlbeans.SchemaType)(org.apache.xmlbeans.XmlBeans.typeSystemForClassLoader(global::ikvm.runtime.Util.getClassFromTypeHandle(typeof(org.openxmlformats.schemas.presentationml.x2006.main.CTBackground).TypeHandle).getClassLoader(), "schemaorg_apache_xmlbeans.system.s219E1A43B7C4A99C87F7B606565A8E58").resolveHandle("ctbackground36f7type")));
 		
 		// Hidden from Java, this class republishes the interface's static type for callers that
 		// cannot read interface statics.

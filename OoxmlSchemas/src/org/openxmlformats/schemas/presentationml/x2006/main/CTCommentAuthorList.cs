@@ -6,7 +6,7 @@ namespace org.openxmlformats.schemas.presentationml.x2006.main {
         
         // Schema type given to the context type loader by every Factory method below; it fixes
         // which root element parse accepts.
-        public static readonly global::org.apache.xmlbeans.SchemaType type;
+        public static readonly global::org.apache.xmlbeans.SchemaType type = ((global::org.apache.xmlbeans.SchemaType)(org.apache.xmlbeans.XmlBeans.typeSystemForClassLoader(global::ikvm.runtime.Util.getClassFromTypeHandle(typeof(org.openxmlformats.schemas.presentationml.x2006.main.CTCommentAuthorList).TypeHandle).getClassLoader(), "schemaorg_apache_xmlbeans.system.s219E1A43B7C4A99C87F7B606565A8E58").resolveHandle("ctcommentauthorlisteb07type")));
         
         [global::System.Runtime.CompilerServices.SpecialName()]
         private static global::ikvm.@internal.CallerID callerId;

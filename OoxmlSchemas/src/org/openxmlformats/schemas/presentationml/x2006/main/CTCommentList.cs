@@ -12,7 +12,7 @@ namespace org.openxmlformats.schemas.presentationml.x2006.main {
     public interface CTCommentList : org.apache.xmlbeans.XmlObject, org.apache.xmlbeans.XmlTokenSource {
         // Schema type for this binding. Every factory call passes it so the loader builds or
         // checks this exact type and no other.
-        public static readonly org.apache.xmlbeans.SchemaType type;
+        public static readonly org.apache.xmlbeans.SchemaType type = org.apache.xmlbeans.XmlBeans.typeSystemForClassLoader(ikvm.runtime.Util.getClassFromTypeHandle(typeof(CTCommentList).TypeHandle).getClassLoader(), "schemaorg_apache_xmlbeans.system.s219E1A43B7C4A99C87F7B606565A8E58").resolveHandle("ctcommentlistf692type");
         [SpecialName]
         private static global::ikvm.@internal.CallerID __callerID;
         // Live list view of the cm elements. Changes made through it appear in the document,

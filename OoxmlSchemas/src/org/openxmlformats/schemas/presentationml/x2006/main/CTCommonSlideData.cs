@@ -13,7 +13,7 @@ namespace org.openxmlformats.schemas.presentationml.x2006.main {
     public interface CTCommonSlideData : org.apache.xmlbeans.XmlObject, org.apache.xmlbeans.XmlTokenSource {
         // Schema type for this binding. Every factory call passes it so the loader builds or
         // checks this exact type.
-        public static readonly org.apache.xmlbeans.SchemaType type;
+        public static readonly org.apache.xmlbeans.SchemaType type = org.apache.xmlbeans.XmlBeans.typeSystemForClassLoader(ikvm.runtime.Util.getClassFromTypeHandle(typeof(CTCommonSlideData).TypeHandle).getClassLoader(), "schemaorg_apache_xmlbeans.system.s219E1A43B7C4A99C87F7B606565A8E58").resolveHandle("ctcommonslidedata8c7ftype");
         [SpecialName]
         private static global::ikvm.@internal.CallerID __callerID;
         CTGroupShape getSpTree();

@@ -11,7 +11,7 @@ namespace org.openxmlformats.schemas.presentationml.x2006.main
 		// Compiled schema type for this element. Every Factory call passes it to the type loader,
 		// so parsed or created objects are typed as this slide type and not as a generic
 		// XmlObject.
-		public static readonly global::org.apache.xmlbeans.SchemaType type;
+		public static readonly global::org.apache.xmlbeans.SchemaType type = ((global::org.apache.xmlbeans.SchemaType)(org.apache.xmlbeans.XmlBeans.typeSystemForClassLoader(global::ikvm.runtime.Util.getClassFromTypeHandle(typeof(org.openxmlformats.schemas.presentationml.x2006.main.CTSlide).TypeHandle).getClassLoader(), "schemaorg_apache_xmlbeans.system.s219E1A43B7C4A99C87F7B606565A8E58").resolveHandle("ctslided7betype")));
 		
 		// Used by the IKVM runtime to identify the calling type. It is not slide data.
 		[global::System.Runtime.CompilerServices.SpecialName]

@@ -10,7 +10,7 @@ namespace org.openxmlformats.schemas.presentationml.x2006.main
 	{
 		// Compiled schema type for the list. The Factory passes it to the loader so parsed results
 		// have this type.
-		public static readonly global::org.apache.xmlbeans.SchemaType type;
+		public static readonly global::org.apache.xmlbeans.SchemaType type = ((global::org.apache.xmlbeans.SchemaType)(org.apache.xmlbeans.XmlBeans.typeSystemForClassLoader(global::ikvm.runtime.Util.getClassFromTypeHandle(typeof(org.openxmlformats.schemas.presentationml.x2006.main.CTSlideIdList).TypeHandle).getClassLoader(), "schemaorg_apache_xmlbeans.system.s219E1A43B7C4A99C87F7B606565A8E58").resolveHandle("ctslideidlist70a5type")));
 		
 		// IKVM runtime caller identity. It is not list data.
 		[global::System.Runtime.CompilerServices.SpecialName]

@@ -11,7 +11,7 @@ namespace org.openxmlformats.schemas.presentationml.x2006.main
 	{
 		// Schema type that every factory method passes to the context type loader; parsing and
 		// creation are checked against it, so replacing it changes which documents are accepted.
-		public static readonly global::org.apache.xmlbeans.SchemaType type;
+		public static readonly global::org.apache.xmlbeans.SchemaType type = ((global::org.apache.xmlbeans.SchemaType)(org.apache.xmlbeans.XmlBeans.typeSystemForClassLoader(global::ikvm.runtime.Util.getClassFromTypeHandle(typeof(org.openxmlformats.schemas.presentationml.x2006.main.CTSlideMasterIdListEntry).TypeHandle).getClassLoader(), "schemaorg_apache_xmlbeans.system.s219E1A43B7C4A99C87F7B606565A8E58").resolveHandle("ctslidemasteridlistentryae7ftype")));
 
 		// Java caller identity field used by the runtime bridge for caller-sensitive calls; the
 		// interface members never read it.

@@ -10,7 +10,7 @@ namespace org.openxmlformats.schemas.presentationml.x2006.main
 	{
 		// Schema type shared by every factory method. Documents are parsed and validated against
 		// it, so replacing it changes which XML is accepted.
-		public static readonly global::org.apache.xmlbeans.SchemaType type;
+		public static readonly global::org.apache.xmlbeans.SchemaType type = ((global::org.apache.xmlbeans.SchemaType)(org.apache.xmlbeans.XmlBeans.typeSystemForClassLoader(global::ikvm.runtime.Util.getClassFromTypeHandle(typeof(org.openxmlformats.schemas.presentationml.x2006.main.CTSlideMasterTextStyles).TypeHandle).getClassLoader(), "schemaorg_apache_xmlbeans.system.s219E1A43B7C4A99C87F7B606565A8E58").resolveHandle("ctslidemastertextstylesb48dtype")));
 
 		// Java caller identity field used by the runtime bridge; the style members never touch it.
 		[global::System.Runtime.CompilerServices.SpecialName]

@@ -13,7 +13,7 @@ namespace org.openxmlformats.schemas.presentationml.x2006.main
 	{
 		// Schema type that every factory call passes to the loader. The Java-visible copy of it is
 		// exposed through __Fields.type.
-		public static readonly global::org.apache.xmlbeans.SchemaType type;
+		public static readonly global::org.apache.xmlbeans.SchemaType type = ((global::org.apache.xmlbeans.SchemaType)(org.apache.xmlbeans.XmlBeans.typeSystemForClassLoader(global::ikvm.runtime.Util.getClassFromTypeHandle(typeof(org.openxmlformats.schemas.presentationml.x2006.main.NotesDocument).TypeHandle).getClassLoader(), "schemaorg_apache_xmlbeans.system.s219E1A43B7C4A99C87F7B606565A8E58").resolveHandle("notes4a02doctype")));
 
 		// Per-class caller identity for the IKVM runtime. Nothing in the shown members reads it.
 		[global::System.Runtime.CompilerServices.SpecialName]

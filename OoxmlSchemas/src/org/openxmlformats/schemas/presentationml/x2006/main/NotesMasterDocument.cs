@@ -12,7 +12,7 @@ namespace org.openxmlformats.schemas.presentationml.x2006.main
 	{
 		// Schema type passed to the loader by every factory method here. Mixing it up with
 		// NotesDocument.type would make the return casts fail.
-		public static readonly global::org.apache.xmlbeans.SchemaType type;
+		public static readonly global::org.apache.xmlbeans.SchemaType type = ((global::org.apache.xmlbeans.SchemaType)(org.apache.xmlbeans.XmlBeans.typeSystemForClassLoader(global::ikvm.runtime.Util.getClassFromTypeHandle(typeof(org.openxmlformats.schemas.presentationml.x2006.main.NotesMasterDocument).TypeHandle).getClassLoader(), "schemaorg_apache_xmlbeans.system.s219E1A43B7C4A99C87F7B606565A8E58").resolveHandle("notesmaster8840doctype")));
 
 		// IKVM caller identity slot. The shown members never read it.
 		[global::System.Runtime.CompilerServices.SpecialName]
