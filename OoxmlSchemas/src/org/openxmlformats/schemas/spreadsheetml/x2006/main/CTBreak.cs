@@ -18,7 +18,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main
 	public interface CTBreak : XmlObject, XmlTokenSource
 	{
 		// Schema type that the Factory methods below pass to the loader for CTBreak.
-		public static readonly global::org.apache.xmlbeans.SchemaType type;
+		public static readonly global::org.apache.xmlbeans.SchemaType type = ((global::org.apache.xmlbeans.SchemaType)(org.apache.xmlbeans.XmlBeans.typeSystemForClassLoader(global::ikvm.runtime.Util.getClassFromTypeHandle(typeof(org.openxmlformats.schemas.spreadsheetml.x2006.main.CTBreak).TypeHandle).getClassLoader(), "schemaorg_apache_xmlbeans.system.s219E1A43B7C4A99C87F7B606565A8E58").resolveHandle("ctbreak815etype")));
 
 		// Id is unsigned 32-bit and exposed as a long; keep values between zero and 4294967295.
 		long getId();

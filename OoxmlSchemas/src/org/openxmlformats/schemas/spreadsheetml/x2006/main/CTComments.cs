@@ -10,7 +10,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main
 	{
         // Schema type descriptor for this element. Every Factory method passes it to the loader,
         // so the loader builds or parses against this element's schema.
-        public static readonly global::org.apache.xmlbeans.SchemaType type;
+        public static readonly global::org.apache.xmlbeans.SchemaType type = ((global::org.apache.xmlbeans.SchemaType)(org.apache.xmlbeans.XmlBeans.typeSystemForClassLoader(global::ikvm.runtime.Util.getClassFromTypeHandle(typeof(org.openxmlformats.schemas.spreadsheetml.x2006.main.CTComments).TypeHandle).getClassLoader(), "schemaorg_apache_xmlbeans.system.s219E1A43B7C4A99C87F7B606565A8E58").resolveHandle("ctcommentse3bdtype")));
 
 		
 		

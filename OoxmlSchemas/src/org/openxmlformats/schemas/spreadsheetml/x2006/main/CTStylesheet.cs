@@ -11,7 +11,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main {
     
     // Schema type descriptor that every Factory method passes to the type loader; parsing checks
     // the document against it, so a change here changes what every parse overload accepts.
-    public static readonly global::org.apache.xmlbeans.SchemaType type;
+    public static readonly global::org.apache.xmlbeans.SchemaType type = ((global::org.apache.xmlbeans.SchemaType)(org.apache.xmlbeans.XmlBeans.typeSystemForClassLoader(global::ikvm.runtime.Util.getClassFromTypeHandle(typeof(org.openxmlformats.schemas.spreadsheetml.x2006.main.CTStylesheet).TypeHandle).getClassLoader(), "schemaorg_apache_xmlbeans.system.s219E1A43B7C4A99C87F7B606565A8E58").resolveHandle("ctstylesheet4257type")));
     
     // Holds the caller identity used by the IKVM runtime for caller-sensitive Java calls made from
     // this interface.

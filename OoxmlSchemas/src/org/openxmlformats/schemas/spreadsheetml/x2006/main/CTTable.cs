@@ -10,7 +10,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main {
     
     // Schema type descriptor passed to the loader by every Factory method; parse overloads check
     // the root element against it.
-    public static readonly global::org.apache.xmlbeans.SchemaType type;
+    public static readonly global::org.apache.xmlbeans.SchemaType type = ((global::org.apache.xmlbeans.SchemaType)(org.apache.xmlbeans.XmlBeans.typeSystemForClassLoader(global::ikvm.runtime.Util.getClassFromTypeHandle(typeof(org.openxmlformats.schemas.spreadsheetml.x2006.main.CTTable).TypeHandle).getClassLoader(), "schemaorg_apache_xmlbeans.system.s219E1A43B7C4A99C87F7B606565A8E58").resolveHandle("cttable736dtype")));
     
     [global::System.Runtime.CompilerServices.SpecialName]
     private static global::ikvm.@internal.CallerID callerId;
