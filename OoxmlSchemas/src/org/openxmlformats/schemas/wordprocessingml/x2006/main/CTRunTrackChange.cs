@@ -11,9 +11,8 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main {
     public interface CTRunTrackChange : CTTrackChange, CTMarkup, global::org.apache.xmlbeans.XmlObject, global::org.apache.xmlbeans.XmlTokenSource {
         
         // Schema type of this binding. Every Factory method passes it to the type loader, so
-        // parsed and new objects are bound to this type. It gets no value in this file; __Fields
-        // reads it from here.
-        public static readonly global::org.apache.xmlbeans.SchemaType type;
+        // parsed and new objects are bound to this type. __Fields reads it from here.
+        public static readonly global::org.apache.xmlbeans.SchemaType type = ((global::org.apache.xmlbeans.SchemaType)(org.apache.xmlbeans.XmlBeans.typeSystemForClassLoader(global::ikvm.runtime.Util.getClassFromTypeHandle(typeof(org.openxmlformats.schemas.wordprocessingml.x2006.main.CTRunTrackChange).TypeHandle).getClassLoader(), "schemaorg_apache_xmlbeans.system.s2D6FD414798DEE0CAE2CFBC63164B264").resolveHandle("ctruntrackchangea458type")));
         
         // The Signature attribute records the Java element type, here the main-namespace CTR run.
         // The .NET signature returns a raw java.util.List, so callers cast each element to that

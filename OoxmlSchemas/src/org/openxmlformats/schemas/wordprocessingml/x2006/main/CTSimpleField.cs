@@ -5,7 +5,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main {
         
         // Schema type of the field. The Factory passes it to the type loader so parsed or created
         // objects are bound as this interface. It is also the value behind __Fields.type.
-        public static readonly global::org.apache.xmlbeans.SchemaType type;
+        public static readonly global::org.apache.xmlbeans.SchemaType type = ((global::org.apache.xmlbeans.SchemaType)(org.apache.xmlbeans.XmlBeans.typeSystemForClassLoader(global::ikvm.runtime.Util.getClassFromTypeHandle(typeof(org.openxmlformats.schemas.wordprocessingml.x2006.main.CTSimpleField).TypeHandle).getClassLoader(), "schemaorg_apache_xmlbeans.system.s2D6FD414798DEE0CAE2CFBC63164B264").resolveHandle("ctsimplefieldacaatype")));
         
         // The signature attribute records the element type of the returned list for Java callers.
         // The list itself is untyped, so .NET callers must cast each element to CTR.

@@ -13,7 +13,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main{
 		// Schema type that every Factory method passes to the context type loader. Creation,
 		// parsing and validation are all checked against this one value, so a parsed document
 		// whose root does not match it is rejected rather than returned as a CTSmartTagRun.
-		public static readonly org.apache.xmlbeans.SchemaType type;
+		public static readonly org.apache.xmlbeans.SchemaType type = org.apache.xmlbeans.XmlBeans.typeSystemForClassLoader(ikvm.runtime.Util.getClassFromTypeHandle(typeof(CTSmartTagRun).TypeHandle).getClassLoader(), "schemaorg_apache_xmlbeans.system.s2D6FD414798DEE0CAE2CFBC63164B264").resolveHandle("ctsmarttagrune098type");
 		
 		// CallerID slot used by the IKVM runtime for caller-sensitive Java calls made on behalf of
 		// this type. It is paired with CallerIdImpl below, and nothing in this interface reads it

@@ -14,7 +14,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main
 		// Schema type handed to every Factory method, so each result is checked against this exact
 		// type rather than a type guessed from the input. Declaring it new hides the member of the
 		// same name that the base XmlObject declares.
-		new public static readonly global::org.apache.xmlbeans.SchemaType type;
+		new public static readonly global::org.apache.xmlbeans.SchemaType type = ((global::org.apache.xmlbeans.SchemaType)(org.apache.xmlbeans.XmlBeans.typeSystemForClassLoader(global::ikvm.runtime.Util.getClassFromTypeHandle(typeof(org.openxmlformats.schemas.wordprocessingml.x2006.main.CTTblBorders).TypeHandle).getClassLoader(), "schemaorg_apache_xmlbeans.system.s2D6FD414798DEE0CAE2CFBC63164B264").resolveHandle("cttblborders459ftype")));
 
 		
 		// Caller identity slot for the runtime. It is marked as a special name and kept private so

@@ -13,7 +13,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main
 	{
 		// Schema type passed to every Factory method in this interface. It hides the field of the
 		// same name that the base XmlObject declares.
-		new public static readonly global::org.apache.xmlbeans.SchemaType type;
+		new public static readonly global::org.apache.xmlbeans.SchemaType type = ((global::org.apache.xmlbeans.SchemaType)(org.apache.xmlbeans.XmlBeans.typeSystemForClassLoader(global::ikvm.runtime.Util.getClassFromTypeHandle(typeof(org.openxmlformats.schemas.wordprocessingml.x2006.main.CTTblCellMar).TypeHandle).getClassLoader(), "schemaorg_apache_xmlbeans.system.s2D6FD414798DEE0CAE2CFBC63164B264").resolveHandle("cttblcellmar66eatype")));
 
 		
 		[global::System.Runtime.CompilerServices.SpecialName]

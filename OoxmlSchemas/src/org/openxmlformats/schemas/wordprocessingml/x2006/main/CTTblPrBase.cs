@@ -198,7 +198,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main
         // Schema descriptor for the base type, which the factory below uses. Parsing through this
         // factory gives the base view, not CTTblPr, so the change-tracking accessors are not
         // reachable from the result.
-        public static readonly global::org.apache.xmlbeans.SchemaType type;
+        public static readonly global::org.apache.xmlbeans.SchemaType type = ((global::org.apache.xmlbeans.SchemaType)(org.apache.xmlbeans.XmlBeans.typeSystemForClassLoader(global::ikvm.runtime.Util.getClassFromTypeHandle(typeof(org.openxmlformats.schemas.wordprocessingml.x2006.main.CTTblPrBase).TypeHandle).getClassLoader(), "schemaorg_apache_xmlbeans.system.s2D6FD414798DEE0CAE2CFBC63164B264").resolveHandle("cttblprbaseeba1type")));
 
         [global::System.Runtime.CompilerServices.SpecialName]
         private static global::ikvm.@internal.CallerID callerId;

@@ -11,7 +11,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main
 		// The schema type passed to the type loader by every Factory method below. Parse and
 		// newInstance results are typed by it, so changing it changes which schema element this
 		// interface binds to.
-		public static readonly global::org.apache.xmlbeans.SchemaType type;
+		public static readonly global::org.apache.xmlbeans.SchemaType type = ((global::org.apache.xmlbeans.SchemaType)(org.apache.xmlbeans.XmlBeans.typeSystemForClassLoader(global::ikvm.runtime.Util.getClassFromTypeHandle(typeof(org.openxmlformats.schemas.wordprocessingml.x2006.main.CTTcPrBase).TypeHandle).getClassLoader(), "schemaorg_apache_xmlbeans.system.s2D6FD414798DEE0CAE2CFBC63164B264").resolveHandle("cttcprbase93e6type")));
 		
 		// Per-type caller identity slot looked up by name by the IKVM runtime. Do not rename it or
 		// change its type.

@@ -11,7 +11,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main
 	{
 		// The schema type that every Factory method passes to the type loader. It is the only link
 		// between this interface and the schema, so parse and newInstance results are typed by it.
-		public static readonly global::org.apache.xmlbeans.SchemaType type;
+		public static readonly global::org.apache.xmlbeans.SchemaType type = ((global::org.apache.xmlbeans.SchemaType)(org.apache.xmlbeans.XmlBeans.typeSystemForClassLoader(global::ikvm.runtime.Util.getClassFromTypeHandle(typeof(org.openxmlformats.schemas.wordprocessingml.x2006.main.CTTcPrInner).TypeHandle).getClassLoader(), "schemaorg_apache_xmlbeans.system.s2D6FD414798DEE0CAE2CFBC63164B264").resolveHandle("cttcprinnerc56dtype")));
 		
 		// Per-type caller identity slot used by the IKVM runtime for caller-sensitive Java calls.
 		// It is marked SpecialName so it stays out of the normal member surface, and it must not
