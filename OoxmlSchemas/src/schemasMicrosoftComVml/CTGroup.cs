@@ -28,7 +28,7 @@ namespace schemasMicrosoftComVml
 		
 		// The schema type that every factory method passes to the loader and casts its result
 		// against. It must describe this group type, or the casts in the factory fail.
-		public static readonly org.apache.xmlbeans.SchemaType type;
+		public static readonly org.apache.xmlbeans.SchemaType type = org.apache.xmlbeans.XmlBeans.typeSystemForClassLoader(ikvm.runtime.Util.getClassFromTypeHandle(typeof(CTGroup).TypeHandle).getClassLoader(), "schemaorg_apache_xmlbeans.system.s219E1A43B7C4A99C87F7B606565A8E58").resolveHandle("ctgroup2b13type");
 		
 		// Appends a shapetype child. This declaration is equivalent to the one in the shapetype
 		// member group further down.

@@ -4,7 +4,7 @@ namespace schemasMicrosoftComVml {
     public interface CTShape : org.apache.xmlbeans.XmlObject, org.apache.xmlbeans.XmlTokenSource {
         // This is the schema type descriptor that every factory method passes to the loader.
         // Parsing and instance creation all depend on it.
-        public static readonly org.apache.xmlbeans.SchemaType type;
+        public static readonly org.apache.xmlbeans.SchemaType type = org.apache.xmlbeans.XmlBeans.typeSystemForClassLoader(ikvm.runtime.Util.getClassFromTypeHandle(typeof(CTShape).TypeHandle).getClassLoader(), "schemaorg_apache_xmlbeans.system.s219E1A43B7C4A99C87F7B606565A8E58").resolveHandle("ctshape5cb5type");
         [global::System.Runtime.CompilerServices.SpecialName]
         private static global::ikvm.@internal.CallerID callerId;
         // While the attribute is absent this returns null, so check isSetStyle() or handle null.
