@@ -69,7 +69,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main
         // this interface. Every factory call and every validating stream is bound to this value.
         // If the handle cannot be resolved, type initialisation fails, and each later use of
         // CTTextBody fails with it.
-        public static readonly global::org.apache.xmlbeans.SchemaType type = ((global::org.apache.xmlbeans.SchemaType)(org.apache.xmlbeans.XmlBeans.typeSystemForClassLoader(global::ikvm.runtime.Util.getClassFromTypeHandle(typeof(org.openxmlformats.schemas.drawingml.x2006.main.CTTextBody).TypeHandle).getClassLoader(), "schemaorg_apache_xmlbeans.system.s219E1A43B7C4A99C87F7B606565A8E58").resolveHandle("cttextbody1c90type")));
+        public static readonly global::org.apache.xmlbeans.SchemaType type = ((global::org.apache.xmlbeans.SchemaType)(org.apache.xmlbeans.XmlBeans.typeSystemForClassLoader(global::ikvm.runtime.Util.getClassFromTypeHandle(typeof(org.openxmlformats.schemas.drawingml.x2006.main.CTTextBody).TypeHandle).getClassLoader(), "schemaorg_apache_xmlbeans.system.s219E1A43B7C4A99C87F7B606565A8E58").resolveHandle("cttextbodya3catype")));
         
         [global::System.Runtime.CompilerServices.SpecialName()]
         private static global::ikvm.@internal.CallerID rsn;

@@ -26,7 +26,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main
 		// be resolved, the failure surfaces as a type-initialization error. After that, every
 		// later use of CTRow.type, and every Factory method, fails the same way. Every Factory
 		// call passes this value, so it must stay the single schema type for the row.
-		public static readonly org.apache.xmlbeans.SchemaType type = org.apache.xmlbeans.XmlBeans.typeSystemForClassLoader(GetCallerID().getCallerClassLoader(), "schemaorg_apache_xmlbeans.system.s2D6FD414798DEE0CAE2CFBC63164B264").resolveHandle("ctrowe520type");
+		public static readonly org.apache.xmlbeans.SchemaType type = org.apache.xmlbeans.XmlBeans.typeSystemForClassLoader(GetCallerID().getCallerClassLoader(), "schemaorg_apache_xmlbeans.system.s2D6FD414798DEE0CAE2CFBC63164B264").resolveHandle("ctrow3b78type");
 		
 		/// <summary>
 		/// Gets a List of "tc" elements
