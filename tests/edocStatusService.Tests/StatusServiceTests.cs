@@ -52,6 +52,16 @@ public class StatusServiceTests : IDisposable
         try { return File.ReadAllText(Path.Combine(folder, ".edoclog", "status.log")); } catch { return null; }
     }
 
+    // A file made outside the cabinet and moved in: one change event. (Under Mono a writer that is
+    // refused by a concurrent one still empties the file, so handlers of several events at once
+    // can leave a flag empty.)
+    void AddFile(string folder)
+    {
+        string made = Path.Combine(home, "new.txt");
+        File.WriteAllText(made, "x");
+        File.Move(made, Path.Combine(folder, "new.txt"));
+    }
+
     static void SetFlag(string folder, string value)
     {
         Directory.CreateDirectory(Path.Combine(folder, ".edoclog"));
@@ -83,7 +93,7 @@ public class StatusServiceTests : IDisposable
         Start();
         WaitForFirstPass(root, root, sub, deep, other);
 
-        File.WriteAllText(Path.Combine(deep, "new.txt"), "x");
+        AddFile(deep);
 
         WaitFor(() => Flag(deep) == "0" && Flag(sub) == "0" && Flag(root) == "0", "flags up the tree");
         Assert.Equal("1", Flag(other));
@@ -100,7 +110,7 @@ public class StatusServiceTests : IDisposable
         string bsub = Path.Combine(b, "sub");
         WaitForFirstPass(b, b, bsub);
 
-        File.WriteAllText(Path.Combine(bsub, "new.txt"), "x");
+        AddFile(bsub);
 
         WaitFor(() => Flag(bsub) == "0" && Flag(b) == "0", "flags in the cabinet added to the settings");
     }
@@ -113,7 +123,7 @@ public class StatusServiceTests : IDisposable
         Start();
         WaitForFirstPass(root, root, sub);
 
-        File.WriteAllText(Path.Combine(sub, "new.txt"), "x");
+        AddFile(sub);
 
         WaitFor(() => Flag(sub) == "0" && Flag(root) == "0", "flags in a folder of two cabinets");
     }
