@@ -209,7 +209,7 @@ namespace org.apache.xmlbeans
 
     public class SchemaTypeLoader
     {
-        // Most binding interfaces leave their static `type` unset; the Factory that calls here is
+        // A binding interface that leaves its static `type` unset: the Factory that calls here is
         // nested in the interface it makes, so the type is taken from the calling Factory.
         private static SchemaType Resolve(SchemaType type)
         {
